@@ -1,0 +1,12 @@
+namespace Model.AutoActionHelpers
+{
+    public class eAutoTimeFrameVal
+    {
+        public void Parse(string json)
+        {
+
+        }
+    }
+
+   
+}

@@ -1,0 +1,13 @@
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+    public class CompanyInfoDT : CompanyInfoDataTable
+    {
+        public static TableMappingInfo GetMapping()
+        {
+            var obj = new CompanyInfoDT();
+            return obj.CreateTableMappingInfo();
+        }
+    }
+}

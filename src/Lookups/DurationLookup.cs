@@ -1,0 +1,16 @@
+using System.Security.Principal;
+using System.Security;
+using System.Security.Cryptography;
+using IdeaBlade.Persistence;
+using Model.Entity;
+
+namespace Model.Lookups
+{
+    class DurationLookup
+    {
+        public DurationLookup()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using IdeaBlade.Persistence;
+using System.Data.Common;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
+
+namespace Model
+{
+  public class ReceiptTender_ReceiptChanrgeDT : ReceiptTender_ReceiptChargeDataTable
+  {
+      public static TableMappingInfo GetMapping()
+      {
+              // Uses the class name exactly as spelled here; renaming it means updating every
+              // caller of GetMapping.
+              var table = new ReceiptTender_ReceiptChanrgeDT();
+              var tableMapping = table.CreateTableMappingInfo();
+              return tableMapping;
+      }
+      
+      public ReceiptTender_ReceiptChanrgeDT()
+      {
+      }
+  }
+}

@@ -1,0 +1,106 @@
+using Newtonsoft.Json;
+using System;
+
+namespace Model.UnmappedModels
+{
+    /// <summary>
+    /// A stored report definition. It pairs its JSON names with SQL text that is built from
+    /// strings.
+    /// </summary>
+    [JsonObject("ReportDefinition")]
+    public class ReportDefinition
+    {
+        public const string CREATE_SCRIPT = @"CREATE TABLE [dbo].[ReportDefinitions]([Guid][uniqueidentifier] NOT NULL, [ReportName] [varchar] (50) NOT NULL, [CompanyCode] [bigint] NULL, [CreatedById] [bigint] NULL, [CreatedBy] [varchar] (50) NULL, [CreatedOn] [datetime NOT NULL, [IsCustomReport] [bit] NOT NULL, [ReportLayout] [varchar] (max) NULL, [AssociatedView] [varchar] (100) NULL, [AssociatedProcedure] [varchar] (100) NULL, [ProcedureParameters] [varchar] (max) NULL, [DisplayInUi] [bit] NOT NULL, [Inactive] [bit] NOT NULL, [LastModifedOn] [datetime] NULL, [IsPOSReport] [bit] NOT NULL, [ObjectDataSource] [varchar] (250) NULL, [DeleteMe] [bit] NULL ) ON[PRIMARY] TEXTIMAGE_ON[PRIMARY]";
+
+        /// <summary>
+        /// The code is a long, so formatting it places only digits and an optional minus sign into
+        /// the query text.
+        /// </summary>
+        public static string GetByCompanyCode(long companyCode)
+        {
+            return string.Format("SELECT * FROM ReportDefinition WHERE CompanyCode={0}", companyCode);
+        }
+
+        /// <summary>
+        /// The item array is not read. Only ReportLayout is set, so Guid stays empty and CreatedOn
+        /// stays DateTime.MinValue.
+        /// </summary>
+        public ReportDefinition(object[] itemArray)
+        {
+            ReportLayout = string.Empty;
+        }
+
+        /// <summary>
+        /// Only this constructor assigns a new Guid and the current time. The other two leave
+        /// CreatedOn at DateTime.MinValue.
+        /// </summary>
+        public ReportDefinition()
+        {
+            Guid = System.Guid.NewGuid();
+            CreatedOn = System.DateTime.Now;
+        }
+
+        public ReportDefinition(System.Guid guid)
+        {
+            Guid = guid;
+        }
+
+        /// <summary>
+        /// In JSON this property is named "ReportId", not "Guid", so callers that read or write the
+        /// JSON must use that name.
+        /// </summary>
+        [JsonProperty("ReportId")]
+        public System.Guid Guid { get; set; }
+        [JsonProperty("ReportName")]
+        public string ReportName { get; set; }
+        [JsonProperty("CompanyCode")]
+        public long CompanyCode { get; set; }
+        [JsonProperty("CreatedById")]
+        public int CreatedById { get; set; }
+        [JsonProperty("CreatedBy")]
+        public string CreatedBy { get; set; }
+        [JsonProperty("CreatedOn")]
+        public DateTime CreatedOn { get; set; }
+        [JsonProperty("IsCustomReport")]
+        public bool IsCustomReport { get; set; }
+        [JsonProperty("DisplayInUi")]
+        public bool DisplayInUi { get; set; }
+        [JsonProperty("ReportLayout")]
+        public string ReportLayout { get; set; }
+        [JsonProperty("AssociatedView")]
+        public string AssociatedView { get; set; }
+        [JsonProperty("AssociatedProcedure")]
+        public string AssociatedProcedure { get; set; }
+        [JsonProperty("ProcedureParameters")]
+        public string ProcedureParameters { get; set; }
+        [JsonProperty("FilterProps")]
+        public string FilterProps { get; set; }
+        [JsonProperty("Inactive")]
+        public bool Inactive { get; set; }
+        [JsonProperty("LastModifiedOn")]
+        public System.DateTime LastModifiedOn { get; set; }
+        [JsonProperty("IsPOSReport")]
+        public bool IsPOSReport { get; set; }
+        [JsonProperty("ObjectDataSource")]
+        public string ObjectDataSource { get; set; }
+        [JsonProperty("DeleteMe")]
+        public bool DeleteMe { get; set; }
+
+        /// <summary>
+        /// Single quotes in ReportName and CreatedBy are doubled before they go into the text. An
+        /// empty Guid is replaced by a new one, and CreatedOn at DateTime.MinValue is replaced by
+        /// the current time.
+        /// </summary>
+        public static string INSERT_SCRIPT(ReportDefinition rd)
+        {
+            var sb = new System.Text.StringBuilder();
+            sb.AppendLine("INSERT INTO ReportDefinition SET (Guid,ReportName,CompanyCode,CreatedById,");
+            sb.Append("CreatedBy,CreatedOn,IsCustomReport,ReportLayout,AssociatedView,AssociatedProcedure,");
+            sb.Append("ProcedureParameters,DisplayInUi,Inactive,LastModifedOn,IsPOSReport,ObjectDataSource,DeleteMe,FilterProps)");
+            // The date goes in through its default ToString, so its text format follows the
+            // current culture.
+            sb.AppendLine($"VALUES ('{(rd.Guid == System.Guid.Empty ? System.Guid.NewGuid() : rd.Guid)}','{rd.ReportName?.Replace("'", "''")}',{rd.CompanyCode},{rd.CreatedById},'{rd.CreatedBy?.Replace("'", "''")}','{(rd.CreatedOn == DateTime.MinValue ? DateTime.Now : rd.CreatedOn)}')");
+            return sb.ToString();
+        }
+    }
+}
