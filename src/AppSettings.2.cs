@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;

@@ -4,7 +4,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence.Rdb.MetaModel;
 using IdeaBlade.Util;
-using AppHelper;
 
 namespace Model {
 	/// <summary>

@@ -6,7 +6,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Rdb;
 using IdeaBlade.Util;
-using AppHelper;
 using System.Data.Common;
 namespace Model {
 	/// <summary>

@@ -5,7 +5,6 @@ using IdeaBlade.Rdb;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Validation;
-using AppHelper;
 #endregion
 
 namespace Model

@@ -1,5 +1,6 @@
 namespace Model {
   using IdeaBlade.Persistence;
+  using IdeaBlade.Persistence.Rdb;
   using IdeaBlade.Util;
   using System;
   using System.ComponentModel;

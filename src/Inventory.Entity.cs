@@ -1,4 +1,3 @@
-using AppHelper;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Rdb;

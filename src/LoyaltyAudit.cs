@@ -4,7 +4,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Newtonsoft.Json;
-using AppHelper;
 
 
 /// <summary>Representa uma linha na tabela ...</summary>

@@ -2,7 +2,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Newtonsoft.Json;
-using AppHelper;
 
 /// <summary>Define os metadados para a tabela ... .</summary>
 namespace Model

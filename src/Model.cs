@@ -10,7 +10,6 @@ namespace Model
     using IdeaBlade.Persistence;
     using IdeaBlade.Persistence.Rdb;
     using IdeaBlade.Util;
-    using AppHelper;
 
     using System.Windows.Forms;
     using Newtonsoft.Json;

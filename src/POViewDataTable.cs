@@ -13,7 +13,7 @@ namespace Model {
   /// </summary>
   [Serializable()]
   [IdeaBlade.Util.BindingBrowsable(false)]
-  public class POViewDataTable : EntityTable, IRdbTable {
+  public class POViewDataTable : _viewPOViewDataTable, IRdbTable {
 
     public POViewDataTable() {
     }

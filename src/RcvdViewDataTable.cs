@@ -16,7 +16,7 @@ namespace Model
 	/// Represents the strongly named DataTable class.
 	/// </summary>
 	[Serializable, BindingBrowsable(false)]
-	public class RcvdViewDataTable : EntityTable, IRdbTable
+	public class RcvdViewDataTable : _viewRcvdViewDataTable, IRdbTable
 	{
 		/// <summary>
 		/// Each column field stays null until its property first reads it, and then holds the

@@ -4,7 +4,6 @@ using System.Data;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Rdb;
-using AppHelper;
 
 namespace Model {
 	/// <summary>

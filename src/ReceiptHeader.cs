@@ -262,6 +262,8 @@ namespace Model {
       }
     }
 
+    public string StationName { get { return CompanyLocation.StoreNum; } }
+
     /// <summary>Gets the value of SubTotalAdj.</summary>
     /// <value>The SubTotalAdj.</value>
     public Decimal SubTotalAdj {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AppHelper;
 
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;

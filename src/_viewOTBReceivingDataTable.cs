@@ -5,7 +5,6 @@ namespace Model {
     using IdeaBlade.Persistence;
     using IdeaBlade.Persistence.Rdb;
     using IdeaBlade.Util;
-    using APP=AppHelper;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ using System.Security.Principal;
 using System.Security;
 using System.Security.Cryptography;
 using IdeaBlade.Persistence;
-using Model.Entity;
 
 namespace Model.Lookups
 {

@@ -1,5 +1,4 @@
 using System;
-using GenericTables_Enterprise;
 using Newtonsoft.Json;
 
 namespace Model.UnmappedModels

@@ -1,4 +1,3 @@
-using GenericTables_Enterprise;
 
 namespace Model.UnmappedModels
 {

@@ -1,5 +1,4 @@
 using IdeaBlade.Persistence;
-using Model.Entity;
 using System;
 using System.Collections.Generic;
 using System.Linq;

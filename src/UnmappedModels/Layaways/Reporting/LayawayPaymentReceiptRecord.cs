@@ -1,4 +1,3 @@
-using Model.Entity;
 using Model.UnmappedModels.Lookups;
 using Newtonsoft.Json;
 using System;

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class CashDrawerAudit : CashDrawerAuditDataRow {
+
+		#region Factory constructor
+		private CashDrawerAudit() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public CashDrawerAudit(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class CashDrawerCount : CashDrawerCountDataRow {
+
+		#region Factory constructor
+		private CashDrawerCount() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public CashDrawerCount(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class DB_Version : DB_VersionDataRow {
+
+		#region Factory constructor
+		private DB_Version() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public DB_Version(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class GiftCardHeader : GiftCardHeaderDataRow {
+
+		#region Factory constructor
+		private GiftCardHeader() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public GiftCardHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

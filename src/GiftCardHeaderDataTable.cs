@@ -1,0 +1,87 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Runtime.Serialization;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
+
+namespace Model {
+
+	/// <summary>Table class for GiftCardHeader.</summary>
+	[Serializable]
+	[BindingBrowsable(false)]
+	public class GiftCardHeaderDataTable : EntityTable, IRdbTable {
+
+		#region Fields
+		private DataColumn mIdColumn;
+		private DataColumn mInvGroupIdColumn;
+		#endregion
+
+		#region Ctor
+		public GiftCardHeaderDataTable() {
+		}
+
+		protected GiftCardHeaderDataTable(SerializationInfo pInfo, StreamingContext pContext) : base(pInfo, pContext) {
+		}
+		#endregion
+
+		#region Public Methods
+		protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+			return new GiftCardHeader(pRowBuilder);
+		}
+
+		protected override Type GetRowType() {
+			return typeof(GiftCardHeader);
+		}
+		#endregion
+
+		#region Public Properties
+		public override string DataSourceKeyName {
+			get { return "default"; }
+		}
+
+		public DataColumn IdColumn {
+			get {
+				if ((mIdColumn != null)) return mIdColumn;
+				mIdColumn = GetColumn("Id", true);
+				return mIdColumn;
+			}
+		}
+
+		public DataColumn InvGroupIdColumn {
+			get {
+				if ((mInvGroupIdColumn != null)) return mInvGroupIdColumn;
+				mInvGroupIdColumn = GetColumn("InvGroupId", true);
+				return mInvGroupIdColumn;
+			}
+		}
+		#endregion
+
+		#region Protected Methods
+		protected override TableMappingInfo CreateTableMappingInfo() {
+			RdbTableMappingInfo tableMap = new RdbTableMappingInfo(this);
+			tableMap.SourceOwnerName = "dbo";
+			tableMap.SourceTableName = "GiftCardHeader";
+			tableMap.ConcurrencyColumnName = "";
+			tableMap.SourceColumnNames = "\"Id\", \"InvGroupId\" ";
+			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
+			columnMap.Clear();
+			columnMap.Add("Id", "Id");
+			columnMap.Add("InvGroupId", "InvGroupId");
+			return tableMap;
+		}
+
+		protected override void UpdateTableMappingInfo() {
+			base.UpdateTableMappingInfo();
+		}
+
+		public override void InitColumnProperties() {
+			base.InitColumnProperties();
+			IdColumn.Caption = "Id";
+			InvGroupIdColumn.Caption = "InvGroupId";
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class GiftCardTender : GiftCardTenderDataRow {
+
+		#region Factory constructor
+		private GiftCardTender() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public GiftCardTender(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,71 @@
+namespace Model {
+	using IdeaBlade.Persistence;
+	using IdeaBlade.Persistence.Rdb;
+	using IdeaBlade.Util;
+	using System;
+	using System.ComponentModel;
+	using System.Data;
+
+	/// <summary>RowType for the GiftCardTender DataTable.</summary>
+	[global::System.Serializable()]
+	public abstract class GiftCardTenderDataRow : Entity, IRdbEntity {
+
+		protected GiftCardTenderDataRow(System.Data.DataRowBuilder pRowBuilder)
+			: base(pRowBuilder) {
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public global::Model.GiftCardTenderDataTable TypedTable {
+			get { return ((global::Model.GiftCardTenderDataTable)(this.Table)); }
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public static new System.Type GetTableType() {
+			return typeof(global::Model.GiftCardTenderDataTable);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual string SqlWhereClause {
+			get { return ""; }
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual bool ForceSqlDistinct {
+			get { return false; }
+		}
+
+		#region Column Accessors
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn IdColumn {
+			get { return this.TypedTable.IdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual long Id {
+			get {
+				long retVal;
+				if (this.GetInterceptor<long>("Id", delegate() { return GetIdImpl(); }, out retVal)) return retVal;
+				return GetIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<long>("Id", value, delegate(long val) { SetIdImpl(val); })) {
+					SetIdImpl(value);
+				}
+			}
+		}
+
+		private long GetIdImpl() {
+			return (long)this.GetColumnValue(this.IdColumn, typeof(long), false);
+		}
+
+		private void SetIdImpl(long value) {
+			this.SetColumnValue(this.IdColumn, value);
+		}
+
+		#endregion
+
+		#region EntityColumns
+		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.GiftCardTender), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		#endregion
+	}
+}

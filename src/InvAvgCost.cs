@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class InvAvgCost : InvAvgCostDataRow {
+
+		#region Factory constructor
+		private InvAvgCost() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public InvAvgCost(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

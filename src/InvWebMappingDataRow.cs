@@ -1,0 +1,118 @@
+namespace Model {
+	using IdeaBlade.Persistence;
+	using IdeaBlade.Persistence.Rdb;
+	using IdeaBlade.Util;
+	using System;
+	using System.ComponentModel;
+	using System.Data;
+
+	/// <summary>RowType for the InvWebMapping DataTable.</summary>
+	[global::System.Serializable()]
+	public abstract class InvWebMappingDataRow : Entity, IRdbEntity {
+
+		protected InvWebMappingDataRow(System.Data.DataRowBuilder pRowBuilder)
+			: base(pRowBuilder) {
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public global::Model.InvWebMappingDataTable TypedTable {
+			get { return ((global::Model.InvWebMappingDataTable)(this.Table)); }
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public static new System.Type GetTableType() {
+			return typeof(global::Model.InvWebMappingDataTable);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual string SqlWhereClause {
+			get { return ""; }
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual bool ForceSqlDistinct {
+			get { return false; }
+		}
+
+		#region Column Accessors
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn IdColumn {
+			get { return this.TypedTable.IdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual long Id {
+			get {
+				long retVal;
+				if (this.GetInterceptor<long>("Id", delegate() { return GetIdImpl(); }, out retVal)) return retVal;
+				return GetIdImpl();
+			}
+		}
+
+		private long GetIdImpl() {
+			return (long)this.GetColumnValue(this.IdColumn, typeof(long), false);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn InvWebFieldIdColumn {
+			get { return this.TypedTable.InvWebFieldIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> InvWebFieldId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("InvWebFieldId", delegate() { return GetInvWebFieldIdImpl(); }, out retVal)) return retVal;
+				return GetInvWebFieldIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("InvWebFieldId", value, delegate(Nullable<long> val) { SetInvWebFieldIdImpl(val); })) {
+					SetInvWebFieldIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetInvWebFieldIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.InvWebFieldIdColumn, typeof(long), true);
+		}
+
+		private void SetInvWebFieldIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.InvWebFieldIdColumn, value);
+		}
+
+		#endregion
+
+		#region EntityColumns
+		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.InvWebMapping), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.InvWebMapping), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn InvWebFieldIdEntityColumn = new EntityColumn(typeof(global::Model.InvWebMapping), "InvWebFieldId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		#endregion
+	}
+}

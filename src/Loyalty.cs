@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class Loyalty : LoyaltyDataRow {
+
+		#region Factory constructor
+		private Loyalty() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public Loyalty(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class LoyaltyRule : LoyaltyRuleDataRow {
+
+		#region Factory constructor
+		private LoyaltyRule() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public LoyaltyRule(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class PackagesItem : PackagesItemDataRow {
+
+		#region Factory constructor
+		private PackagesItem() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public PackagesItem(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

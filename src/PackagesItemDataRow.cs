@@ -1,0 +1,146 @@
+namespace Model {
+	using IdeaBlade.Persistence;
+	using IdeaBlade.Persistence.Rdb;
+	using IdeaBlade.Util;
+	using System;
+	using System.ComponentModel;
+	using System.Data;
+
+	/// <summary>RowType for the PackagesItem DataTable.</summary>
+	[global::System.Serializable()]
+	public abstract class PackagesItemDataRow : Entity, IRdbEntity {
+
+		protected PackagesItemDataRow(System.Data.DataRowBuilder pRowBuilder)
+			: base(pRowBuilder) {
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public global::Model.PackagesItemDataTable TypedTable {
+			get { return ((global::Model.PackagesItemDataTable)(this.Table)); }
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public static new System.Type GetTableType() {
+			return typeof(global::Model.PackagesItemDataTable);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual string SqlWhereClause {
+			get { return ""; }
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual bool ForceSqlDistinct {
+			get { return false; }
+		}
+
+		#region Column Accessors
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn IdColumn {
+			get { return this.TypedTable.IdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual long Id {
+			get {
+				long retVal;
+				if (this.GetInterceptor<long>("Id", delegate() { return GetIdImpl(); }, out retVal)) return retVal;
+				return GetIdImpl();
+			}
+		}
+
+		private long GetIdImpl() {
+			return (long)this.GetColumnValue(this.IdColumn, typeof(long), false);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ItemNumColumn {
+			get { return this.TypedTable.ItemNumColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ItemNum {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ItemNum", delegate() { return GetItemNumImpl(); }, out retVal)) return retVal;
+				return GetItemNumImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ItemNum", value, delegate(Nullable<long> val) { SetItemNumImpl(val); })) {
+					SetItemNumImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetItemNumImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ItemNumColumn, typeof(long), true);
+		}
+
+		private void SetItemNumImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ItemNumColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn PackagesGroupIdColumn {
+			get { return this.TypedTable.PackagesGroupIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> PackagesGroupId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("PackagesGroupId", delegate() { return GetPackagesGroupIdImpl(); }, out retVal)) return retVal;
+				return GetPackagesGroupIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("PackagesGroupId", value, delegate(Nullable<long> val) { SetPackagesGroupIdImpl(val); })) {
+					SetPackagesGroupIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetPackagesGroupIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.PackagesGroupIdColumn, typeof(long), true);
+		}
+
+		private void SetPackagesGroupIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.PackagesGroupIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		#endregion
+
+		#region EntityColumns
+		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.PackagesItem), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.PackagesItem), "ItemNum", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn PackagesGroupIdEntityColumn = new EntityColumn(typeof(global::Model.PackagesItem), "PackagesGroupId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.PackagesItem), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		#endregion
+	}
+}

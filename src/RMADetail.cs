@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class RMADetail : RMADetailDataRow {
+
+		#region Factory constructor
+		private RMADetail() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public RMADetail(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class ReceiptCharge : ReceiptChargeDataRow {
+
+		#region Factory constructor
+		private ReceiptCharge() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public ReceiptCharge(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class ReceiptPackItem : ReceiptPackItemDataRow {
+
+		#region Factory constructor
+		private ReceiptPackItem() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public ReceiptPackItem(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class ReceiptStaff : ReceiptStaffDataRow {
+
+		#region Factory constructor
+		private ReceiptStaff() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public ReceiptStaff(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Runtime.Serialization;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using IdeaBlade.Util;
+
+namespace Model {
+
+	/// <summary>Table class for ReceiptStaff.</summary>
+	[Serializable]
+	[BindingBrowsable(false)]
+	public class ReceiptStaffDataTable : EntityTable, IRdbTable {
+
+		#region Fields
+		private DataColumn mIdColumn;
+		#endregion
+
+		#region Ctor
+		public ReceiptStaffDataTable() {
+		}
+
+		protected ReceiptStaffDataTable(SerializationInfo pInfo, StreamingContext pContext) : base(pInfo, pContext) {
+		}
+		#endregion
+
+		#region Public Methods
+		protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+			return new ReceiptStaff(pRowBuilder);
+		}
+
+		protected override Type GetRowType() {
+			return typeof(ReceiptStaff);
+		}
+		#endregion
+
+		#region Public Properties
+		public override string DataSourceKeyName {
+			get { return "default"; }
+		}
+
+		public DataColumn IdColumn {
+			get {
+				if ((mIdColumn != null)) return mIdColumn;
+				mIdColumn = GetColumn("Id", true);
+				return mIdColumn;
+			}
+		}
+		#endregion
+
+		#region Protected Methods
+		protected override TableMappingInfo CreateTableMappingInfo() {
+			RdbTableMappingInfo tableMap = new RdbTableMappingInfo(this);
+			tableMap.SourceOwnerName = "dbo";
+			tableMap.SourceTableName = "ReceiptStaff";
+			tableMap.ConcurrencyColumnName = "";
+			tableMap.SourceColumnNames = "\"Id\" ";
+			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
+			columnMap.Clear();
+			columnMap.Add("Id", "Id");
+			return tableMap;
+		}
+
+		protected override void UpdateTableMappingInfo() {
+			base.UpdateTableMappingInfo();
+		}
+
+		public override void InitColumnProperties() {
+			base.InitColumnProperties();
+			IdColumn.Caption = "Id";
+		}
+		#endregion
+	}
+}

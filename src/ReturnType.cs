@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class ReturnType : ReturnTypeDataRow {
+
+		#region Factory constructor
+		private ReturnType() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public ReturnType(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class RoleRights : RoleRightsDataRow {
+
+		#region Factory constructor
+		private RoleRights() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public RoleRights(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

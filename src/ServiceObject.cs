@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class ServiceObject : ServiceObjectDataRow {
+
+		#region Factory constructor
+		private ServiceObject() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public ServiceObject(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,205 @@
+namespace Model {
+	using IdeaBlade.Persistence;
+	using IdeaBlade.Persistence.Rdb;
+	using IdeaBlade.Util;
+	using System;
+	using System.ComponentModel;
+	using System.Data;
+
+	/// <summary>RowType for the TransferDefectDetail DataTable.</summary>
+	[global::System.Serializable()]
+	public abstract class TransferDefectDetailDataRow : Entity, IRdbEntity {
+
+		protected TransferDefectDetailDataRow(System.Data.DataRowBuilder pRowBuilder)
+			: base(pRowBuilder) {
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public global::Model.TransferDefectDetailDataTable TypedTable {
+			get { return ((global::Model.TransferDefectDetailDataTable)(this.Table)); }
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public static new System.Type GetTableType() {
+			return typeof(global::Model.TransferDefectDetailDataTable);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual string SqlWhereClause {
+			get { return ""; }
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual bool ForceSqlDistinct {
+			get { return false; }
+		}
+
+		#region ParentPropertys
+
+		/// <summary>Gets or sets the <see cref = "Inventory"/> where ItemNum equals the value of the ItemNum.</summary>
+		[RelationProperty("Inventory_TransferDefectDetail", QueryDirection.ParentQuery)]
+		public virtual global::Model.Inventory Inventory {
+			get {
+				global::Model.Inventory retVal;
+				if (this.GetInterceptor<global::Model.Inventory>("Inventory", delegate() { return GetInventoryImpl(); }, out retVal)) return retVal;
+				return GetInventoryImpl();
+			}
+			set {
+				if (!this.SetInterceptor<global::Model.Inventory>("Inventory", value, delegate(Model.Inventory val) { SetInventoryImpl(val); })) {
+					SetInventoryImpl(value);
+				}
+			}
+		}
+
+		private global::Model.Inventory GetInventoryImpl() {
+			return this.GetParent<global::Model.Inventory>(global::Model.EntityRelations.Inventory_TransferDefectDetail, PersistenceManager.DefaultQueryStrategy);
+		}
+
+		private void SetInventoryImpl(global::Model.Inventory value) {
+			if (value == null) {
+				this.SetNull(this.ItemNumColumn);
+			} else {
+				this.SetColumnValue(this.ItemNumColumn, value, value.ItemNumColumn);
+			}
+			this.OnPropertyChanged(new PropertyChangedEventArgs("Inventory"));
+		}
+		#endregion
+
+		#region Column Accessors
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn IdColumn {
+			get { return this.TypedTable.IdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual long Id {
+			get {
+				long retVal;
+				if (this.GetInterceptor<long>("Id", delegate() { return GetIdImpl(); }, out retVal)) return retVal;
+				return GetIdImpl();
+			}
+		}
+
+		private long GetIdImpl() {
+			return (long)this.GetColumnValue(this.IdColumn, typeof(long), false);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn TDHeaderIdColumn {
+			get { return this.TypedTable.TDHeaderIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> TDHeaderId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("TDHeaderId", delegate() { return GetTDHeaderIdImpl(); }, out retVal)) return retVal;
+				return GetTDHeaderIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("TDHeaderId", value, delegate(Nullable<long> val) { SetTDHeaderIdImpl(val); })) {
+					SetTDHeaderIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetTDHeaderIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.TDHeaderIdColumn, typeof(long), true);
+		}
+
+		private void SetTDHeaderIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.TDHeaderIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ItemNumColumn {
+			get { return this.TypedTable.ItemNumColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ItemNum {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ItemNum", delegate() { return GetItemNumImpl(); }, out retVal)) return retVal;
+				return GetItemNumImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ItemNum", value, delegate(Nullable<long> val) { SetItemNumImpl(val); })) {
+					SetItemNumImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetItemNumImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ItemNumColumn, typeof(long), true);
+		}
+
+		private void SetItemNumImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ItemNumColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn QuantityColumn {
+			get { return this.TypedTable.QuantityColumn; }
+		}
+
+		[DBDataType(typeof(decimal))]
+		public virtual Nullable<decimal> Quantity {
+			get {
+				Nullable<decimal> retVal;
+				if (this.GetInterceptor<Nullable<decimal>>("Quantity", delegate() { return GetQuantityImpl(); }, out retVal)) return retVal;
+				return GetQuantityImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<decimal>>("Quantity", value, delegate(Nullable<decimal> val) { SetQuantityImpl(val); })) {
+					SetQuantityImpl(value);
+				}
+			}
+		}
+
+		private Nullable<decimal> GetQuantityImpl() {
+			return (Nullable<decimal>)this.GetColumnValue(this.QuantityColumn, typeof(decimal), true);
+		}
+
+		private void SetQuantityImpl(Nullable<decimal> value) {
+			this.SetColumnValue(this.QuantityColumn, value);
+		}
+
+		#endregion
+
+		#region EntityColumns
+		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.TransferDefectDetail), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn TDHeaderIdEntityColumn = new EntityColumn(typeof(global::Model.TransferDefectDetail), "TDHeaderId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.TransferDefectDetail), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.TransferDefectDetail), "ItemNum", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn QuantityEntityColumn = new EntityColumn(typeof(global::Model.TransferDefectDetail), "Quantity", typeof(decimal), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		#endregion
+	}
+}

@@ -1,0 +1,6 @@
+namespace Model.UnmappedModels.Layaways
+{
+    public class LayawayInventory
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class WebOrderDetail : WebOrderDetailDataRow {
+
+		#region Factory constructor
+		private WebOrderDetail() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public WebOrderDetail(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class WebOrderShipping : WebOrderShippingDataRow {
+
+		#region Factory constructor
+		private WebOrderShipping() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public WebOrderShipping(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+

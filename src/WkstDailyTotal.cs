@@ -1,0 +1,15 @@
+namespace Model {
+
+	[System.Serializable]
+	public sealed class WkstDailyTotal : WkstDailyTotalDataRow {
+
+		#region Factory constructor
+		private WkstDailyTotal() : this((System.Data.DataRowBuilder) null) {
+		}
+
+		public WkstDailyTotal(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {
+		}
+		#endregion
+	}
+}
+
