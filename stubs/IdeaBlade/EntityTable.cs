@@ -109,7 +109,8 @@ namespace IdeaBlade.Persistence {
 			if (mMappedColumns == null) {
 				mMappedColumns = new List<string[]>();
 				foreach (DataColumnMapping m in TableMappingInfo.TableMapping.ColumnMappings)
-					if (Columns.Contains(m.DataSetColumn)) mMappedColumns.Add(new[] { m.SourceColumn, Columns[m.DataSetColumn].ColumnName });
+					if (Columns.Contains(m.DataSetColumn) && !mMappedColumns.Any(c => string.Equals(c[0], m.SourceColumn, StringComparison.OrdinalIgnoreCase)))
+						mMappedColumns.Add(new[] { m.SourceColumn, Columns[m.DataSetColumn].ColumnName });
 				if (mMappedColumns.Count == 0) foreach (DataColumn c in Columns) mMappedColumns.Add(new[] { c.ColumnName, c.ColumnName });
 			}
 			return mMappedColumns;
