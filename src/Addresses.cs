@@ -43,7 +43,7 @@ namespace Model {
 
             entity.Address1 = mAddress1;
             entity.Address2 = mAddress2;
-            entity.ZipId = null;
+            entity.ZipId = mZipId;
             entity.CompanyCode = companyCode;
 
             return entity;

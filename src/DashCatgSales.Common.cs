@@ -13,13 +13,13 @@ namespace Model {
   /// Base class for DashCatgSales business object rows.
   /// </remarks>
   [Serializable()]
-  public abstract class DashCatgSales : Model.DashCatgSalesDataRow {
+  public class DashCatgSales : Model.DashCatgSalesDataRow {
   
     #region Logical Relations
     
     #endregion    
 
-    protected DashCatgSales(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
+    public DashCatgSales(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
     public static DashCatgSales Create(PersistenceManager pPersMgr) {
       // The generic CreateEntity builds the row, and AddToManager then puts it into the manager.
       // Skipping the second call leaves the row outside the manager.
@@ -157,6 +157,14 @@ namespace Model {
         }
         return this.mLocationIdColumn;
       }
+    }
+
+    protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+      return new DashCatgSales(pRowBuilder);
+    }
+
+    protected override Type GetRowType() {
+      return typeof(DashCatgSales);
     }
 
     /// <summary>

@@ -543,6 +543,18 @@ namespace Model
             SetColumnValue(LocationIdColumn, value);
         }
         #endregion
+
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "ItemNum", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "Description", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn CategoryCodeEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "CategoryCode", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn CategoryNameEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "CategoryName", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn DepartmentCodeEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "DepartmentCode", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "DepartmentName", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "Price", typeof(decimal), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "Quantity", typeof(int), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "ExtPrice", typeof(decimal), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(global::Model.DashCatgSales), "LocationId", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
     }
     #endregion
 	// END class DashCatgSalesDataRow
@@ -558,12 +570,17 @@ namespace Model
     /// Represents an entity with an underlying <see cref="System.Data.DataRow"/> of type <see cref="DashTop10ItemsDataRow"/>.
     /// </summary>
 	[Serializable()]
-	public abstract class DashTop10Items : DashTop10ItemsDataRow {
+	public class DashTop10Items : DashTop10ItemsDataRow {
 		/// <summary>
 		/// Internal use only.  Initializes a new instance of the <see cref="DashTop10Items"/> class.
 		/// </summary>
 		/// <param name="pRowBuilder">An instance of a helper class used by ADO.NET to build entities.</param>
-		protected DashTop10Items(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
+		public DashTop10Items(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
+
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public static Type GetTableType() {
+			return typeof(DashTop10ItemsDataTable);
+		}
 
 		/// <summary>
 		/// Creates a new instance of the <see cref="DashTop10Items"/> entity class with zero quantity and sales total.
@@ -707,6 +724,14 @@ namespace Model
 		#endregion
 
 		#endregion
+		protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+			return new DashTop10Items(pRowBuilder);
+		}
+
+		protected override Type GetRowType() {
+			return typeof(DashTop10Items);
+		}
+
 		#region UpdateTableMappingInfo
 		protected override void UpdateTableMappingInfo() {
 			base.UpdateTableMappingInfo();
@@ -932,6 +957,11 @@ namespace Model
             SetColumnValue(SalesTotalColumn, value);
         }
         #endregion
+
+        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.DashTop10Items), "ItemNum", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(global::Model.DashTop10Items), "Description", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(global::Model.DashTop10Items), "Quantity", typeof(decimal), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+        public static readonly EntityColumn SalesTotalEntityColumn = new EntityColumn(typeof(global::Model.DashTop10Items), "SalesTotal", typeof(decimal), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
     }
     #endregion
 	// END class DashTop10ItemsDataRow
@@ -1468,11 +1498,11 @@ namespace Model
 			return entity;
 		}
 		/// <summary>
-		/// Creates a new instance of the <see cref="DiscountLevel"/> entity class with an empty level name and a zero percentage.
+		/// Creates a new instance of the <see cref="DiscountLevel"/> entity class with the given level name and percentage.
 		/// </summary>
 		/// <param name="pPersMgr">An instance of a <see cref="IdeaBlade.Persistence.PersistenceManager"/> to which the new entity will belong.</param>
-		/// <param name="LevelName">Not used; the level name is set to an empty string.</param>
-		/// <param name="Percentage">Not used; the percentage is set to zero.</param>
+		/// <param name="LevelName">The level name.</param>
+		/// <param name="Percentage">The percentage.</param>
 		/// <returns>A new instance of the <see cref="DiscountLevel"/> entity type.</returns>
 		public static DiscountLevel Create(PersistenceManager pPersMgr, string LevelName, decimal Percentage) {
 			DiscountLevel entity = (DiscountLevel) pPersMgr.CreateEntity(typeof(DiscountLevel));
@@ -1480,8 +1510,8 @@ namespace Model
 			entity.AddToManager();
 			// Like the parameterless overload, this stamps the current user's company.
 			entity.CompanyCode = CommonUser.CurrentUser.CompanyCode ;
-			entity.LevelName = "";
-			entity.Percentage =0M;
+			entity.LevelName = LevelName;
+			entity.Percentage = Percentage;
 			return entity;
 		}
 		#endregion

@@ -20,6 +20,7 @@ namespace Model {
     {
         InvTaxDetail aTaxDetail = pPersMgr.CreateEntity<InvTaxDetail>();
         pPersMgr.GenerateId(aTaxDetail, InvTaxDetailDataRow.IdEntityColumn);   
+        aTaxDetail.InvTaxId = GroupId;
         aTaxDetail.TaxNum = Num + 1;
                  
         aTaxDetail.AddToManager();

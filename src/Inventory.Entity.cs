@@ -273,7 +273,7 @@ namespace Model {
                     result += "-" + (CategoryName ?? "").Trim();
                     if (this.SubCategory.Description != null)
                     {
-                        result += "-" + this.SubCategory.Id;
+                        result += "-" + this.SubCategory.Description.Trim();
                     }
                 }
                 catch

@@ -16,6 +16,8 @@ namespace Model {
 
 		#region Fields
 		private DataColumn mIdColumn;
+		private DataColumn mAddressIdColumn;
+		private DataColumn mPOIdColumn;
 		#endregion
 
 		#region Ctor
@@ -48,6 +50,22 @@ namespace Model {
 				return mIdColumn;
 			}
 		}
+
+		public DataColumn AddressIdColumn {
+			get {
+				if ((mAddressIdColumn != null)) return mAddressIdColumn;
+				mAddressIdColumn = GetColumn("AddressId", true);
+				return mAddressIdColumn;
+			}
+		}
+
+		public DataColumn POIdColumn {
+			get {
+				if ((mPOIdColumn != null)) return mPOIdColumn;
+				mPOIdColumn = GetColumn("POId", true);
+				return mPOIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -56,10 +74,12 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "POAddress";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"AddressId\", \"POId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
+			columnMap.Add("AddressId", "AddressId");
+			columnMap.Add("POId", "POId");
 			return tableMap;
 		}
 
@@ -70,6 +90,8 @@ namespace Model {
 		public override void InitColumnProperties() {
 			base.InitColumnProperties();
 			IdColumn.Caption = "Id";
+			AddressIdColumn.Caption = "AddressId";
+			POIdColumn.Caption = "POId";
 		}
 		#endregion
 	}

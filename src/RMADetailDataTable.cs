@@ -19,6 +19,7 @@ namespace Model {
 		private DataColumn mRMAHeaderIdColumn;
 		private DataColumn mItemNumColumn;
 		private DataColumn mQuantityColumn;
+		private DataColumn mCompanyCodeColumn;
 		#endregion
 
 		#region Ctor
@@ -75,6 +76,14 @@ namespace Model {
 				return mQuantityColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -83,13 +92,14 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "RMADetail";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"RMAHeaderId\", \"ItemNum\", \"Quantity\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"RMAHeaderId\", \"ItemNum\", \"Quantity\", \"CompanyCode\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
 			columnMap.Add("RMAHeaderId", "RMAHeaderId");
 			columnMap.Add("ItemNum", "ItemNum");
 			columnMap.Add("Quantity", "Quantity");
+			columnMap.Add("CompanyCode", "CompanyCode");
 			return tableMap;
 		}
 
@@ -103,6 +113,7 @@ namespace Model {
 			RMAHeaderIdColumn.Caption = "RMAHeaderId";
 			ItemNumColumn.Caption = "ItemNum";
 			QuantityColumn.Caption = "Quantity";
+			CompanyCodeColumn.Caption = "CompanyCode";
 		}
 		#endregion
 	}

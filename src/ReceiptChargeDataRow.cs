@@ -143,6 +143,114 @@ namespace Model {
 			this.SetColumnValue(this.SOPaymentIdColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn LocationIdColumn {
+			get { return this.TypedTable.LocationIdColumn; }
+		}
+
+		[DBDataType(typeof(string))]
+		public virtual string LocationId {
+			get {
+				string retVal;
+				if (this.GetInterceptor<string>("LocationId", delegate() { return GetLocationIdImpl(); }, out retVal)) return retVal;
+				return GetLocationIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<string>("LocationId", value, delegate(string val) { SetLocationIdImpl(val); })) {
+					SetLocationIdImpl(value);
+				}
+			}
+		}
+
+		private string GetLocationIdImpl() {
+			return (string)this.GetColumnValue(this.LocationIdColumn, typeof(string), true);
+		}
+
+		private void SetLocationIdImpl(string value) {
+			this.SetColumnValue(this.LocationIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn GCTenderIdColumn {
+			get { return this.TypedTable.GCTenderIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> GCTenderId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("GCTenderId", delegate() { return GetGCTenderIdImpl(); }, out retVal)) return retVal;
+				return GetGCTenderIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("GCTenderId", value, delegate(Nullable<long> val) { SetGCTenderIdImpl(val); })) {
+					SetGCTenderIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetGCTenderIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.GCTenderIdColumn, typeof(long), true);
+		}
+
+		private void SetGCTenderIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.GCTenderIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ServiceTenderIdColumn {
+			get { return this.TypedTable.ServiceTenderIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ServiceTenderId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ServiceTenderId", delegate() { return GetServiceTenderIdImpl(); }, out retVal)) return retVal;
+				return GetServiceTenderIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ServiceTenderId", value, delegate(Nullable<long> val) { SetServiceTenderIdImpl(val); })) {
+					SetServiceTenderIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetServiceTenderIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ServiceTenderIdColumn, typeof(long), true);
+		}
+
+		private void SetServiceTenderIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ServiceTenderIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
@@ -150,6 +258,10 @@ namespace Model {
 		public static readonly IdeaBlade.Persistence.EntityColumn TenderIDEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "TenderID", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn CardTypeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "CardType", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn SOPaymentIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "SOPaymentId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "LocationId", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn GCTenderIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "GCTenderId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ServiceTenderIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptCharge), "ServiceTenderId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

@@ -19,6 +19,10 @@ namespace Model {
 		private DataColumn mTenderIDColumn;
 		private DataColumn mCardTypeColumn;
 		private DataColumn mSOPaymentIdColumn;
+		private DataColumn mCompanyCodeColumn;
+		private DataColumn mLocationIdColumn;
+		private DataColumn mGCTenderIdColumn;
+		private DataColumn mServiceTenderIdColumn;
 		#endregion
 
 		#region Ctor
@@ -75,6 +79,38 @@ namespace Model {
 				return mSOPaymentIdColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
+
+		public DataColumn LocationIdColumn {
+			get {
+				if ((mLocationIdColumn != null)) return mLocationIdColumn;
+				mLocationIdColumn = GetColumn("LocationId", true);
+				return mLocationIdColumn;
+			}
+		}
+
+		public DataColumn GCTenderIdColumn {
+			get {
+				if ((mGCTenderIdColumn != null)) return mGCTenderIdColumn;
+				mGCTenderIdColumn = GetColumn("GCTenderId", true);
+				return mGCTenderIdColumn;
+			}
+		}
+
+		public DataColumn ServiceTenderIdColumn {
+			get {
+				if ((mServiceTenderIdColumn != null)) return mServiceTenderIdColumn;
+				mServiceTenderIdColumn = GetColumn("ServiceTenderId", true);
+				return mServiceTenderIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -83,13 +119,18 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "ReceiptCharge";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"TenderID\", \"CardType\", \"SOPaymentId\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"TenderID\", \"CardType\", \"SOPaymentId\", \"CompanyCode\", \"LocationId\", " +
+				"\"GCTenderId\", \"ServiceTenderId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
 			columnMap.Add("TenderID", "TenderID");
 			columnMap.Add("CardType", "CardType");
 			columnMap.Add("SOPaymentId", "SOPaymentId");
+			columnMap.Add("CompanyCode", "CompanyCode");
+			columnMap.Add("LocationId", "LocationId");
+			columnMap.Add("GCTenderId", "GCTenderId");
+			columnMap.Add("ServiceTenderId", "ServiceTenderId");
 			return tableMap;
 		}
 
@@ -103,6 +144,10 @@ namespace Model {
 			TenderIDColumn.Caption = "TenderID";
 			CardTypeColumn.Caption = "CardType";
 			SOPaymentIdColumn.Caption = "SOPaymentId";
+			CompanyCodeColumn.Caption = "CompanyCode";
+			LocationIdColumn.Caption = "LocationId";
+			GCTenderIdColumn.Caption = "GCTenderId";
+			ServiceTenderIdColumn.Caption = "ServiceTenderId";
 		}
 		#endregion
 	}

@@ -449,6 +449,87 @@ namespace Model {
 			this.SetColumnValue(this.SaleCouponHeaderIdColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn EmployeeIdColumn {
+			get { return this.TypedTable.EmployeeIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> EmployeeId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("EmployeeId", delegate() { return GetEmployeeIdImpl(); }, out retVal)) return retVal;
+				return GetEmployeeIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("EmployeeId", value, delegate(Nullable<long> val) { SetEmployeeIdImpl(val); })) {
+					SetEmployeeIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetEmployeeIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.EmployeeIdColumn, typeof(long), true);
+		}
+
+		private void SetEmployeeIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.EmployeeIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn InvSNIdColumn {
+			get { return this.TypedTable.InvSNIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> InvSNId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("InvSNId", delegate() { return GetInvSNIdImpl(); }, out retVal)) return retVal;
+				return GetInvSNIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("InvSNId", value, delegate(Nullable<long> val) { SetInvSNIdImpl(val); })) {
+					SetInvSNIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetInvSNIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.InvSNIdColumn, typeof(long), true);
+		}
+
+		private void SetInvSNIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.InvSNIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ReturnSoDetailIdColumn {
+			get { return this.TypedTable.ReturnSoDetailIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ReturnSoDetailId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ReturnSoDetailId", delegate() { return GetReturnSoDetailIdImpl(); }, out retVal)) return retVal;
+				return GetReturnSoDetailIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ReturnSoDetailId", value, delegate(Nullable<long> val) { SetReturnSoDetailIdImpl(val); })) {
+					SetReturnSoDetailIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetReturnSoDetailIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ReturnSoDetailIdColumn, typeof(long), true);
+		}
+
+		private void SetReturnSoDetailIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ReturnSoDetailIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
@@ -463,6 +544,9 @@ namespace Model {
 		public static readonly IdeaBlade.Persistence.EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.ReceiptDetail), "ItemNum", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptDetail), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn SaleCouponHeaderIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptDetail), "SaleCouponHeaderId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptDetail), "EmployeeId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn InvSNIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptDetail), "InvSNId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ReturnSoDetailIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptDetail), "ReturnSoDetailId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

@@ -26,6 +26,9 @@ namespace Model {
 		private DataColumn mItemNumColumn;
 		private DataColumn mCompanyCodeColumn;
 		private DataColumn mSaleCouponHeaderIdColumn;
+		private DataColumn mEmployeeIdColumn;
+		private DataColumn mInvSNIdColumn;
+		private DataColumn mReturnSoDetailIdColumn;
 		#endregion
 
 		#region Ctor
@@ -138,6 +141,30 @@ namespace Model {
 				return mSaleCouponHeaderIdColumn;
 			}
 		}
+
+		public DataColumn EmployeeIdColumn {
+			get {
+				if ((mEmployeeIdColumn != null)) return mEmployeeIdColumn;
+				mEmployeeIdColumn = GetColumn("EmployeeId", true);
+				return mEmployeeIdColumn;
+			}
+		}
+
+		public DataColumn InvSNIdColumn {
+			get {
+				if ((mInvSNIdColumn != null)) return mInvSNIdColumn;
+				mInvSNIdColumn = GetColumn("InvSNId", true);
+				return mInvSNIdColumn;
+			}
+		}
+
+		public DataColumn ReturnSoDetailIdColumn {
+			get {
+				if ((mReturnSoDetailIdColumn != null)) return mReturnSoDetailIdColumn;
+				mReturnSoDetailIdColumn = GetColumn("ReturnSoDetailId", true);
+				return mReturnSoDetailIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -147,7 +174,8 @@ namespace Model {
 			tableMap.SourceTableName = "ReceiptDetail";
 			tableMap.ConcurrencyColumnName = "";
 			tableMap.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceiptNum\", \"CategoryCode\", \"Quantity\", \"Price\", " +
-				"\"OrigPrice\", \"ExtPrice\", \"ItemNum\", \"CompanyCode\", \"SaleCouponHeaderId\" ";
+				"\"OrigPrice\", \"ExtPrice\", \"ItemNum\", \"CompanyCode\", \"SaleCouponHeaderId\", \"EmployeeId\", " +
+				"\"InvSNId\", \"ReturnSoDetailId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
@@ -161,6 +189,9 @@ namespace Model {
 			columnMap.Add("ItemNum", "ItemNum");
 			columnMap.Add("CompanyCode", "CompanyCode");
 			columnMap.Add("SaleCouponHeaderId", "SaleCouponHeaderId");
+			columnMap.Add("EmployeeId", "EmployeeId");
+			columnMap.Add("InvSNId", "InvSNId");
+			columnMap.Add("ReturnSoDetailId", "ReturnSoDetailId");
 			return tableMap;
 		}
 
@@ -181,6 +212,9 @@ namespace Model {
 			ItemNumColumn.Caption = "ItemNum";
 			CompanyCodeColumn.Caption = "CompanyCode";
 			SaleCouponHeaderIdColumn.Caption = "SaleCouponHeaderId";
+			EmployeeIdColumn.Caption = "EmployeeId";
+			InvSNIdColumn.Caption = "InvSNId";
+			ReturnSoDetailIdColumn.Caption = "ReturnSoDetailId";
 		}
 		#endregion
 	}

@@ -89,11 +89,123 @@ namespace Model {
 			this.SetColumnValue(this.InvGroupIdColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn LocationIdColumn {
+			get { return this.TypedTable.LocationIdColumn; }
+		}
+
+		[DBDataType(typeof(string))]
+		public virtual string LocationId {
+			get {
+				string retVal;
+				if (this.GetInterceptor<string>("LocationId", delegate() { return GetLocationIdImpl(); }, out retVal)) return retVal;
+				return GetLocationIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<string>("LocationId", value, delegate(string val) { SetLocationIdImpl(val); })) {
+					SetLocationIdImpl(value);
+				}
+			}
+		}
+
+		private string GetLocationIdImpl() {
+			return (string)this.GetColumnValue(this.LocationIdColumn, typeof(string), true);
+		}
+
+		private void SetLocationIdImpl(string value) {
+			this.SetColumnValue(this.LocationIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ReceiptDetailIdColumn {
+			get { return this.TypedTable.ReceiptDetailIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ReceiptDetailId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ReceiptDetailId", delegate() { return GetReceiptDetailIdImpl(); }, out retVal)) return retVal;
+				return GetReceiptDetailIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ReceiptDetailId", value, delegate(Nullable<long> val) { SetReceiptDetailIdImpl(val); })) {
+					SetReceiptDetailIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetReceiptDetailIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ReceiptDetailIdColumn, typeof(long), true);
+		}
+
+		private void SetReceiptDetailIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ReceiptDetailIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ReceiptTenderIdColumn {
+			get { return this.TypedTable.ReceiptTenderIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ReceiptTenderId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ReceiptTenderId", delegate() { return GetReceiptTenderIdImpl(); }, out retVal)) return retVal;
+				return GetReceiptTenderIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ReceiptTenderId", value, delegate(Nullable<long> val) { SetReceiptTenderIdImpl(val); })) {
+					SetReceiptTenderIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetReceiptTenderIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ReceiptTenderIdColumn, typeof(long), true);
+		}
+
+		private void SetReceiptTenderIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ReceiptTenderIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
 		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptGiftCard), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptGiftCard), "InvGroupId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptGiftCard), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptGiftCard), "LocationId", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptGiftCard), "ReceiptDetailId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ReceiptTenderIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptGiftCard), "ReceiptTenderId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

@@ -17,6 +17,10 @@ namespace Model {
 		#region Fields
 		private DataColumn mIdColumn;
 		private DataColumn mInvGroupIdColumn;
+		private DataColumn mCompanyCodeColumn;
+		private DataColumn mLocationIdColumn;
+		private DataColumn mReceiptDetailIdColumn;
+		private DataColumn mReceiptTenderIdColumn;
 		#endregion
 
 		#region Ctor
@@ -57,6 +61,38 @@ namespace Model {
 				return mInvGroupIdColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
+
+		public DataColumn LocationIdColumn {
+			get {
+				if ((mLocationIdColumn != null)) return mLocationIdColumn;
+				mLocationIdColumn = GetColumn("LocationId", true);
+				return mLocationIdColumn;
+			}
+		}
+
+		public DataColumn ReceiptDetailIdColumn {
+			get {
+				if ((mReceiptDetailIdColumn != null)) return mReceiptDetailIdColumn;
+				mReceiptDetailIdColumn = GetColumn("ReceiptDetailId", true);
+				return mReceiptDetailIdColumn;
+			}
+		}
+
+		public DataColumn ReceiptTenderIdColumn {
+			get {
+				if ((mReceiptTenderIdColumn != null)) return mReceiptTenderIdColumn;
+				mReceiptTenderIdColumn = GetColumn("ReceiptTenderId", true);
+				return mReceiptTenderIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -65,11 +101,15 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "ReceiptGiftCard";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"InvGroupId\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"InvGroupId\", \"CompanyCode\", \"LocationId\", \"ReceiptDetailId\", \"ReceiptTenderId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
 			columnMap.Add("InvGroupId", "InvGroupId");
+			columnMap.Add("CompanyCode", "CompanyCode");
+			columnMap.Add("LocationId", "LocationId");
+			columnMap.Add("ReceiptDetailId", "ReceiptDetailId");
+			columnMap.Add("ReceiptTenderId", "ReceiptTenderId");
 			return tableMap;
 		}
 
@@ -81,6 +121,10 @@ namespace Model {
 			base.InitColumnProperties();
 			IdColumn.Caption = "Id";
 			InvGroupIdColumn.Caption = "InvGroupId";
+			CompanyCodeColumn.Caption = "CompanyCode";
+			LocationIdColumn.Caption = "LocationId";
+			ReceiptDetailIdColumn.Caption = "ReceiptDetailId";
+			ReceiptTenderIdColumn.Caption = "ReceiptTenderId";
 		}
 		#endregion
 	}

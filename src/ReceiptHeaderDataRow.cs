@@ -654,6 +654,60 @@ namespace Model {
 			this.SetColumnValue(this.IsTaxInclusiveColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn VoidByColumn {
+			get { return this.TypedTable.VoidByColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> VoidBy {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("VoidBy", delegate() { return GetVoidByImpl(); }, out retVal)) return retVal;
+				return GetVoidByImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("VoidBy", value, delegate(Nullable<long> val) { SetVoidByImpl(val); })) {
+					SetVoidByImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetVoidByImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.VoidByColumn, typeof(long), true);
+		}
+
+		private void SetVoidByImpl(Nullable<long> value) {
+			this.SetColumnValue(this.VoidByColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn OrigSoIdColumn {
+			get { return this.TypedTable.OrigSoIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> OrigSoId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("OrigSoId", delegate() { return GetOrigSoIdImpl(); }, out retVal)) return retVal;
+				return GetOrigSoIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("OrigSoId", value, delegate(Nullable<long> val) { SetOrigSoIdImpl(val); })) {
+					SetOrigSoIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetOrigSoIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.OrigSoIdColumn, typeof(long), true);
+		}
+
+		private void SetOrigSoIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.OrigSoIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
@@ -674,6 +728,8 @@ namespace Model {
 		public static readonly IdeaBlade.Persistence.EntityColumn RestockingFeeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptHeader), "RestockingFee", typeof(decimal), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn HasBeenHeldEntityColumn = new EntityColumn(typeof(global::Model.ReceiptHeader), "HasBeenHeld", typeof(bool), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn IsTaxInclusiveEntityColumn = new EntityColumn(typeof(global::Model.ReceiptHeader), "IsTaxInclusive", typeof(bool), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn VoidByEntityColumn = new EntityColumn(typeof(global::Model.ReceiptHeader), "VoidBy", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn OrigSoIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptHeader), "OrigSoId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

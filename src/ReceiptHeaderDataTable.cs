@@ -32,6 +32,8 @@ namespace Model {
 		private DataColumn mRestockingFeeColumn;
 		private DataColumn mHasBeenHeldColumn;
 		private DataColumn mIsTaxInclusiveColumn;
+		private DataColumn mVoidByColumn;
+		private DataColumn mOrigSoIdColumn;
 		#endregion
 
 		#region Ctor
@@ -192,6 +194,22 @@ namespace Model {
 				return mIsTaxInclusiveColumn;
 			}
 		}
+
+		public DataColumn VoidByColumn {
+			get {
+				if ((mVoidByColumn != null)) return mVoidByColumn;
+				mVoidByColumn = GetColumn("VoidBy", true);
+				return mVoidByColumn;
+			}
+		}
+
+		public DataColumn OrigSoIdColumn {
+			get {
+				if ((mOrigSoIdColumn != null)) return mOrigSoIdColumn;
+				mOrigSoIdColumn = GetColumn("OrigSoId", true);
+				return mOrigSoIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -202,7 +220,8 @@ namespace Model {
 			tableMap.ConcurrencyColumnName = "";
 			tableMap.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceiptNum\", \"ReceiptType\", \"ReceiptDateTime\", \"Tax\", " +
 				"\"SubTotal\", \"Total\", \"CustomerCode\", \"CompanyCode\", \"EstimateHeaderId\", \"CreatedBy\", " +
-				"\"ReceiptDiscAmt\", \"SaleCouponId\", \"RestockingFee\", \"HasBeenHeld\", \"IsTaxInclusive\" ";
+				"\"ReceiptDiscAmt\", \"SaleCouponId\", \"RestockingFee\", \"HasBeenHeld\", \"IsTaxInclusive\", \"VoidBy\", " +
+				"\"OrigSoId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
@@ -222,6 +241,8 @@ namespace Model {
 			columnMap.Add("RestockingFee", "RestockingFee");
 			columnMap.Add("HasBeenHeld", "HasBeenHeld");
 			columnMap.Add("IsTaxInclusive", "IsTaxInclusive");
+			columnMap.Add("VoidBy", "VoidBy");
+			columnMap.Add("OrigSoId", "OrigSoId");
 			return tableMap;
 		}
 
@@ -248,6 +269,8 @@ namespace Model {
 			RestockingFeeColumn.Caption = "RestockingFee";
 			HasBeenHeldColumn.Caption = "HasBeenHeld";
 			IsTaxInclusiveColumn.Caption = "IsTaxInclusive";
+			VoidByColumn.Caption = "VoidBy";
+			OrigSoIdColumn.Caption = "OrigSoId";
 		}
 		#endregion
 	}

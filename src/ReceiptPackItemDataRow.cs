@@ -116,12 +116,96 @@ namespace Model {
 			this.SetColumnValue(this.InvGroupIdColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn PackageGroupIdColumn {
+			get { return this.TypedTable.PackageGroupIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> PackageGroupId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("PackageGroupId", delegate() { return GetPackageGroupIdImpl(); }, out retVal)) return retVal;
+				return GetPackageGroupIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("PackageGroupId", value, delegate(Nullable<long> val) { SetPackageGroupIdImpl(val); })) {
+					SetPackageGroupIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetPackageGroupIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.PackageGroupIdColumn, typeof(long), true);
+		}
+
+		private void SetPackageGroupIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.PackageGroupIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn ReceiptDetailIdColumn {
+			get { return this.TypedTable.ReceiptDetailIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> ReceiptDetailId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("ReceiptDetailId", delegate() { return GetReceiptDetailIdImpl(); }, out retVal)) return retVal;
+				return GetReceiptDetailIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("ReceiptDetailId", value, delegate(Nullable<long> val) { SetReceiptDetailIdImpl(val); })) {
+					SetReceiptDetailIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetReceiptDetailIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.ReceiptDetailIdColumn, typeof(long), true);
+		}
+
+		private void SetReceiptDetailIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.ReceiptDetailIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
 		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptPackItem), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.ReceiptPackItem), "ItemNum", typeof(long), /* isNullable */ false, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptPackItem), "InvGroupId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptPackItem), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn PackageGroupIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptPackItem), "PackageGroupId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn ReceiptDetailIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptPackItem), "ReceiptDetailId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

@@ -18,6 +18,9 @@ namespace Model {
 		private DataColumn mIdColumn;
 		private DataColumn mItemNumColumn;
 		private DataColumn mInvGroupIdColumn;
+		private DataColumn mCompanyCodeColumn;
+		private DataColumn mPackageGroupIdColumn;
+		private DataColumn mReceiptDetailIdColumn;
 		#endregion
 
 		#region Ctor
@@ -66,6 +69,30 @@ namespace Model {
 				return mInvGroupIdColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
+
+		public DataColumn PackageGroupIdColumn {
+			get {
+				if ((mPackageGroupIdColumn != null)) return mPackageGroupIdColumn;
+				mPackageGroupIdColumn = GetColumn("PackageGroupId", true);
+				return mPackageGroupIdColumn;
+			}
+		}
+
+		public DataColumn ReceiptDetailIdColumn {
+			get {
+				if ((mReceiptDetailIdColumn != null)) return mReceiptDetailIdColumn;
+				mReceiptDetailIdColumn = GetColumn("ReceiptDetailId", true);
+				return mReceiptDetailIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -74,12 +101,15 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "ReceiptPackItem";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"ItemNum\", \"InvGroupId\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"ItemNum\", \"InvGroupId\", \"CompanyCode\", \"PackageGroupId\", \"ReceiptDetailId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
 			columnMap.Add("ItemNum", "ItemNum");
 			columnMap.Add("InvGroupId", "InvGroupId");
+			columnMap.Add("CompanyCode", "CompanyCode");
+			columnMap.Add("PackageGroupId", "PackageGroupId");
+			columnMap.Add("ReceiptDetailId", "ReceiptDetailId");
 			return tableMap;
 		}
 
@@ -92,6 +122,9 @@ namespace Model {
 			IdColumn.Caption = "Id";
 			ItemNumColumn.Caption = "ItemNum";
 			InvGroupIdColumn.Caption = "InvGroupId";
+			CompanyCodeColumn.Caption = "CompanyCode";
+			PackageGroupIdColumn.Caption = "PackageGroupId";
+			ReceiptDetailIdColumn.Caption = "ReceiptDetailId";
 		}
 		#endregion
 	}

@@ -16,6 +16,10 @@ namespace Model {
 
 		#region Fields
 		private DataColumn mIdColumn;
+		private DataColumn mCompanyCodeColumn;
+		private DataColumn mLocationIdColumn;
+		private DataColumn mReceiptNumColumn;
+		private DataColumn mEmployeeIdColumn;
 		#endregion
 
 		#region Ctor
@@ -48,6 +52,38 @@ namespace Model {
 				return mIdColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
+
+		public DataColumn LocationIdColumn {
+			get {
+				if ((mLocationIdColumn != null)) return mLocationIdColumn;
+				mLocationIdColumn = GetColumn("LocationId", true);
+				return mLocationIdColumn;
+			}
+		}
+
+		public DataColumn ReceiptNumColumn {
+			get {
+				if ((mReceiptNumColumn != null)) return mReceiptNumColumn;
+				mReceiptNumColumn = GetColumn("ReceiptNum", true);
+				return mReceiptNumColumn;
+			}
+		}
+
+		public DataColumn EmployeeIdColumn {
+			get {
+				if ((mEmployeeIdColumn != null)) return mEmployeeIdColumn;
+				mEmployeeIdColumn = GetColumn("EmployeeId", true);
+				return mEmployeeIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -56,10 +92,14 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "ReceiptStaff";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"CompanyCode\", \"LocationId\", \"ReceiptNum\", \"EmployeeId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
+			columnMap.Add("CompanyCode", "CompanyCode");
+			columnMap.Add("LocationId", "LocationId");
+			columnMap.Add("ReceiptNum", "ReceiptNum");
+			columnMap.Add("EmployeeId", "EmployeeId");
 			return tableMap;
 		}
 
@@ -70,6 +110,10 @@ namespace Model {
 		public override void InitColumnProperties() {
 			base.InitColumnProperties();
 			IdColumn.Caption = "Id";
+			CompanyCodeColumn.Caption = "CompanyCode";
+			LocationIdColumn.Caption = "LocationId";
+			ReceiptNumColumn.Caption = "ReceiptNum";
+			EmployeeIdColumn.Caption = "EmployeeId";
 		}
 		#endregion
 	}

@@ -328,6 +328,33 @@ namespace Model {
 			this.SetColumnValue(this.OfflineCardTypeColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn EmployeeIdColumn {
+			get { return this.TypedTable.EmployeeIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> EmployeeId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("EmployeeId", delegate() { return GetEmployeeIdImpl(); }, out retVal)) return retVal;
+				return GetEmployeeIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("EmployeeId", value, delegate(Nullable<long> val) { SetEmployeeIdImpl(val); })) {
+					SetEmployeeIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetEmployeeIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.EmployeeIdColumn, typeof(long), true);
+		}
+
+		private void SetEmployeeIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.EmployeeIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
@@ -340,6 +367,7 @@ namespace Model {
 		public static readonly IdeaBlade.Persistence.EntityColumn DateTimeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptTender), "DateTime", typeof(global::System.DateTime), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptTender), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn OfflineCardTypeEntityColumn = new EntityColumn(typeof(global::Model.ReceiptTender), "OfflineCardType", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(global::Model.ReceiptTender), "EmployeeId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

@@ -24,6 +24,7 @@ namespace Model {
 		private DataColumn mDateTimeColumn;
 		private DataColumn mCompanyCodeColumn;
 		private DataColumn mOfflineCardTypeColumn;
+		private DataColumn mEmployeeIdColumn;
 		#endregion
 
 		#region Ctor
@@ -120,6 +121,14 @@ namespace Model {
 				return mOfflineCardTypeColumn;
 			}
 		}
+
+		public DataColumn EmployeeIdColumn {
+			get {
+				if ((mEmployeeIdColumn != null)) return mEmployeeIdColumn;
+				mEmployeeIdColumn = GetColumn("EmployeeId", true);
+				return mEmployeeIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -129,7 +138,7 @@ namespace Model {
 			tableMap.SourceTableName = "ReceiptTender";
 			tableMap.ConcurrencyColumnName = "";
 			tableMap.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceiptNum\", \"TenderId\", \"Amount\", \"TenderType\", " +
-				"\"DateTime\", \"CompanyCode\", \"OfflineCardType\" ";
+				"\"DateTime\", \"CompanyCode\", \"OfflineCardType\", \"EmployeeId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
@@ -141,6 +150,7 @@ namespace Model {
 			columnMap.Add("DateTime", "DateTime");
 			columnMap.Add("CompanyCode", "CompanyCode");
 			columnMap.Add("OfflineCardType", "OfflineCardType");
+			columnMap.Add("EmployeeId", "EmployeeId");
 			return tableMap;
 		}
 
@@ -159,6 +169,7 @@ namespace Model {
 			DateTimeColumn.Caption = "DateTime";
 			CompanyCodeColumn.Caption = "CompanyCode";
 			OfflineCardTypeColumn.Caption = "OfflineCardType";
+			EmployeeIdColumn.Caption = "EmployeeId";
 		}
 		#endregion
 	}

@@ -209,6 +209,60 @@ namespace Model {
 			this.SetColumnValue(this.TotalCostColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn EmployeeIdColumn {
+			get { return this.TypedTable.EmployeeIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> EmployeeId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("EmployeeId", delegate() { return GetEmployeeIdImpl(); }, out retVal)) return retVal;
+				return GetEmployeeIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("EmployeeId", value, delegate(Nullable<long> val) { SetEmployeeIdImpl(val); })) {
+					SetEmployeeIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetEmployeeIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.EmployeeIdColumn, typeof(long), true);
+		}
+
+		private void SetEmployeeIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.EmployeeIdColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn POIdColumn {
+			get { return this.TypedTable.POIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> POId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("POId", delegate() { return GetPOIdImpl(); }, out retVal)) return retVal;
+				return GetPOIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("POId", value, delegate(Nullable<long> val) { SetPOIdImpl(val); })) {
+					SetPOIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetPOIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.POIdColumn, typeof(long), true);
+		}
+
+		private void SetPOIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.POIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
@@ -217,6 +271,8 @@ namespace Model {
 		public static readonly IdeaBlade.Persistence.EntityColumn ReceivingNumEntityColumn = new EntityColumn(typeof(global::Model.ReceivingHeader), "ReceivingNum", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(global::Model.ReceivingHeader), "VendorCode", typeof(string), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn TotalCostEntityColumn = new EntityColumn(typeof(global::Model.ReceivingHeader), "TotalCost", typeof(decimal), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(global::Model.ReceivingHeader), "EmployeeId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn POIdEntityColumn = new EntityColumn(typeof(global::Model.ReceivingHeader), "POId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

@@ -20,6 +20,8 @@ namespace Model {
 		private DataColumn mReceivingNumColumn;
 		private DataColumn mVendorCodeColumn;
 		private DataColumn mTotalCostColumn;
+		private DataColumn mEmployeeIdColumn;
+		private DataColumn mPOIdColumn;
 		#endregion
 
 		#region Ctor
@@ -84,6 +86,22 @@ namespace Model {
 				return mTotalCostColumn;
 			}
 		}
+
+		public DataColumn EmployeeIdColumn {
+			get {
+				if ((mEmployeeIdColumn != null)) return mEmployeeIdColumn;
+				mEmployeeIdColumn = GetColumn("EmployeeId", true);
+				return mEmployeeIdColumn;
+			}
+		}
+
+		public DataColumn POIdColumn {
+			get {
+				if ((mPOIdColumn != null)) return mPOIdColumn;
+				mPOIdColumn = GetColumn("POId", true);
+				return mPOIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -92,7 +110,8 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "ReceivingHeader";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceivingNum\", \"VendorCode\", \"TotalCost\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"LocationId\", \"ReceivingNum\", \"VendorCode\", \"TotalCost\", \"EmployeeId\", " +
+				"\"POId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
@@ -100,6 +119,8 @@ namespace Model {
 			columnMap.Add("ReceivingNum", "ReceivingNum");
 			columnMap.Add("VendorCode", "VendorCode");
 			columnMap.Add("TotalCost", "TotalCost");
+			columnMap.Add("EmployeeId", "EmployeeId");
+			columnMap.Add("POId", "POId");
 			return tableMap;
 		}
 
@@ -114,6 +135,8 @@ namespace Model {
 			ReceivingNumColumn.Caption = "ReceivingNum";
 			VendorCodeColumn.Caption = "VendorCode";
 			TotalCostColumn.Caption = "TotalCost";
+			EmployeeIdColumn.Caption = "EmployeeId";
+			POIdColumn.Caption = "POId";
 		}
 		#endregion
 	}

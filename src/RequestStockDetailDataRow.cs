@@ -80,11 +80,67 @@ namespace Model {
 			this.SetColumnValue(this.ItemNumColumn, value);
 		}
 
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn CompanyCodeColumn {
+			get { return this.TypedTable.CompanyCodeColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> CompanyCode {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("CompanyCode", delegate() { return GetCompanyCodeImpl(); }, out retVal)) return retVal;
+				return GetCompanyCodeImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, delegate(Nullable<long> val) { SetCompanyCodeImpl(val); })) {
+					SetCompanyCodeImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetCompanyCodeImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.CompanyCodeColumn, typeof(long), true);
+		}
+
+		private void SetCompanyCodeImpl(Nullable<long> value) {
+			this.SetColumnValue(this.CompanyCodeColumn, value);
+		}
+
+		[BindingBrowsable(false), EditorBrowsable(EditorBrowsableState.Advanced)]
+		public virtual System.Data.DataColumn RequestHeaderIdColumn {
+			get { return this.TypedTable.RequestHeaderIdColumn; }
+		}
+
+		[DBDataType(typeof(long))]
+		public virtual Nullable<long> RequestHeaderId {
+			get {
+				Nullable<long> retVal;
+				if (this.GetInterceptor<Nullable<long>>("RequestHeaderId", delegate() { return GetRequestHeaderIdImpl(); }, out retVal)) return retVal;
+				return GetRequestHeaderIdImpl();
+			}
+			set {
+				if (!this.SetInterceptor<Nullable<long>>("RequestHeaderId", value, delegate(Nullable<long> val) { SetRequestHeaderIdImpl(val); })) {
+					SetRequestHeaderIdImpl(value);
+				}
+			}
+		}
+
+		private Nullable<long> GetRequestHeaderIdImpl() {
+			return (Nullable<long>)this.GetColumnValue(this.RequestHeaderIdColumn, typeof(long), true);
+		}
+
+		private void SetRequestHeaderIdImpl(Nullable<long> value) {
+			this.SetColumnValue(this.RequestHeaderIdColumn, value);
+		}
+
 		#endregion
 
 		#region EntityColumns
 		public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new EntityColumn(typeof(global::Model.RequestStockDetail), "Id", typeof(long), /* isNullable */ false, /* isDetailOnly */ true, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		public static readonly IdeaBlade.Persistence.EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(global::Model.RequestStockDetail), "ItemNum", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(global::Model.RequestStockDetail), "CompanyCode", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
+		public static readonly IdeaBlade.Persistence.EntityColumn RequestHeaderIdEntityColumn = new EntityColumn(typeof(global::Model.RequestStockDetail), "RequestHeaderId", typeof(long), /* isNullable */ true, /* isDetailOnly */ false, /* isNotCloneable */ false, DataSourceAccessType.ReadWrite);
 		#endregion
 	}
 }

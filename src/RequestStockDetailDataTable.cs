@@ -17,6 +17,8 @@ namespace Model {
 		#region Fields
 		private DataColumn mIdColumn;
 		private DataColumn mItemNumColumn;
+		private DataColumn mCompanyCodeColumn;
+		private DataColumn mRequestHeaderIdColumn;
 		#endregion
 
 		#region Ctor
@@ -57,6 +59,22 @@ namespace Model {
 				return mItemNumColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
+
+		public DataColumn RequestHeaderIdColumn {
+			get {
+				if ((mRequestHeaderIdColumn != null)) return mRequestHeaderIdColumn;
+				mRequestHeaderIdColumn = GetColumn("RequestHeaderId", true);
+				return mRequestHeaderIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -65,11 +83,13 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "RequestStockDetail";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"ItemNum\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"ItemNum\", \"CompanyCode\", \"RequestHeaderId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
 			columnMap.Add("ItemNum", "ItemNum");
+			columnMap.Add("CompanyCode", "CompanyCode");
+			columnMap.Add("RequestHeaderId", "RequestHeaderId");
 			return tableMap;
 		}
 
@@ -81,6 +101,8 @@ namespace Model {
 			base.InitColumnProperties();
 			IdColumn.Caption = "Id";
 			ItemNumColumn.Caption = "ItemNum";
+			CompanyCodeColumn.Caption = "CompanyCode";
+			RequestHeaderIdColumn.Caption = "RequestHeaderId";
 		}
 		#endregion
 	}

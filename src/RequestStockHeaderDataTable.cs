@@ -17,6 +17,9 @@ namespace Model {
 		#region Fields
 		private DataColumn mIdColumn;
 		private DataColumn mInvGroupIdColumn;
+		private DataColumn mCompanyCodeColumn;
+		private DataColumn mLocationIdColumn;
+		private DataColumn mEmployeeIdColumn;
 		#endregion
 
 		#region Ctor
@@ -57,6 +60,30 @@ namespace Model {
 				return mInvGroupIdColumn;
 			}
 		}
+
+		public DataColumn CompanyCodeColumn {
+			get {
+				if ((mCompanyCodeColumn != null)) return mCompanyCodeColumn;
+				mCompanyCodeColumn = GetColumn("CompanyCode", true);
+				return mCompanyCodeColumn;
+			}
+		}
+
+		public DataColumn LocationIdColumn {
+			get {
+				if ((mLocationIdColumn != null)) return mLocationIdColumn;
+				mLocationIdColumn = GetColumn("LocationId", true);
+				return mLocationIdColumn;
+			}
+		}
+
+		public DataColumn EmployeeIdColumn {
+			get {
+				if ((mEmployeeIdColumn != null)) return mEmployeeIdColumn;
+				mEmployeeIdColumn = GetColumn("EmployeeId", true);
+				return mEmployeeIdColumn;
+			}
+		}
 		#endregion
 
 		#region Protected Methods
@@ -65,11 +92,14 @@ namespace Model {
 			tableMap.SourceOwnerName = "dbo";
 			tableMap.SourceTableName = "RequestStockHeader";
 			tableMap.ConcurrencyColumnName = "";
-			tableMap.SourceColumnNames = "\"Id\", \"InvGroupId\" ";
+			tableMap.SourceColumnNames = "\"Id\", \"InvGroupId\", \"CompanyCode\", \"LocationId\", \"EmployeeId\" ";
 			DataColumnMappingCollection columnMap = tableMap.TableMapping.ColumnMappings;
 			columnMap.Clear();
 			columnMap.Add("Id", "Id");
 			columnMap.Add("InvGroupId", "InvGroupId");
+			columnMap.Add("CompanyCode", "CompanyCode");
+			columnMap.Add("LocationId", "LocationId");
+			columnMap.Add("EmployeeId", "EmployeeId");
 			return tableMap;
 		}
 
@@ -81,6 +111,9 @@ namespace Model {
 			base.InitColumnProperties();
 			IdColumn.Caption = "Id";
 			InvGroupIdColumn.Caption = "InvGroupId";
+			CompanyCodeColumn.Caption = "CompanyCode";
+			LocationIdColumn.Caption = "LocationId";
+			EmployeeIdColumn.Caption = "EmployeeId";
 		}
 		#endregion
 	}

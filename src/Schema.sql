@@ -1,81 +1,5 @@
 -- SQLite schema of the tables the Model classes map (SourceTableName, owner dbo dropped).
 
-CREATE TABLE "_viewPORcvd" (
-  "POID" INTEGER,
-  "RcvdID" INTEGER,
-  "PONum" INTEGER,
-  "ReceivingNum" INTEGER,
-  "LocationId" TEXT,
-  "OrderDateTime" TEXT,
-  "CancelDate" TEXT,
-  "POType" TEXT,
-  "Inactive" INTEGER,
-  "Paid" INTEGER,
-  "Status" TEXT,
-  "ItemNum" INTEGER,
-  "Quantity" NUMERIC,
-  "QtyFullfiled" NUMERIC,
-  "ExtCost" NUMERIC,
-  "RcvdQty" NUMERIC,
-  "RcvdExtCost" NUMERIC,
-  "ReceiveDateTime" TEXT,
-  "CompanyCode" INTEGER,
-  "POSku" TEXT,
-  "CategoryCode" TEXT,
-  "VendorCode" TEXT,
-  "PODescription1" TEXT,
-  "PODescription2" TEXT,
-  "PODescription3" TEXT,
-  "PODescription4" TEXT,
-  "POInactive" INTEGER,
-  "POSize" TEXT,
-  "POAttribute" TEXT,
-  "POAttribute2" TEXT,
-  "POisWebOnly" INTEGER,
-  "PODepartmentCode" INTEGER,
-  "POUDF1" TEXT,
-  "POUDF2" TEXT,
-  "POUDF3" TEXT,
-  "POUDF4" TEXT,
-  "POUDF5" TEXT,
-  "POBrand" TEXT,
-  "StoreNum" TEXT,
-  "StoreName" TEXT,
-  "Department" TEXT,
-  "Category" TEXT,
-  "SubCategory" TEXT,
-  "VendorAbvName" TEXT,
-  "Vendor" TEXT,
-  "RcvdSku" TEXT,
-  "RcvdDescription1" TEXT,
-  "RcvdDescription2" TEXT,
-  "RcvdDescription3" TEXT,
-  "RcvdDescription4" TEXT,
-  "RcvdInactive" INTEGER,
-  "RcvdVendorItemNum" TEXT,
-  "RcvdSize" TEXT,
-  "RcvdAttribute1" TEXT,
-  "RcvdAttribute2" TEXT,
-  "RcvdSubCategoryId" INTEGER,
-  "RcvdisWebOnly" INTEGER,
-  "RcvdUDF1" TEXT,
-  "RcvdUDF2" TEXT,
-  "RcvdUDF3" TEXT,
-  "RcvdUDF4" TEXT,
-  "RcvdUDF5" TEXT,
-  "RcvdBrand" TEXT,
-  "POUserName" TEXT,
-  "POFirstName" TEXT,
-  "POLastName" TEXT,
-  "RcvdUserName" TEXT,
-  "RcvdFirstName" TEXT,
-  "RcvdLastName" TEXT,
-  "POCost" NUMERIC,
-  "POPrice" NUMERIC,
-  "RcvdCost" NUMERIC,
-  "RcvdPrice" NUMERIC,
-  PRIMARY KEY ("POID", "RcvdID")
-);
 CREATE TABLE "AccountAudit" (
   "Id" INTEGER,
   "CompanyCode" INTEGER,
@@ -135,6 +59,23 @@ CREATE TABLE "Api2CartCred" (
   "ModifyDateSvr" TEXT,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "APPayment" (
+  "Id" INTEGER,
+  "VendorCode" TEXT,
+  "PaymentDate" TEXT,
+  "InvoiceNum" TEXT,
+  "CheckNum" TEXT,
+  "Amount" NUMERIC,
+  "isDiscount" INTEGER,
+  "Comments" TEXT,
+  "CreateDate" TEXT,
+  "EmployeeId" INTEGER,
+  "InvGroupId" INTEGER,
+  "LocationId" TEXT,
+  "CompanyCode" INTEGER,
+  "isReversed" INTEGER,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "AppSettings" (
   "Setting_Id" TEXT,
   "App_Id" TEXT,
@@ -146,6 +87,38 @@ CREATE TABLE "AppSettings" (
   "ModifyDateSvr" TEXT,
   "IsActive" INTEGER,
   PRIMARY KEY ("Setting_Id")
+);
+CREATE TABLE "AutoAction" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  "ModifyDateSvr" TEXT,
+  "Active" INTEGER,
+  "LocationId" TEXT,
+  "ProgramName" INTEGER,
+  "TimeFrame" INTEGER,
+  "TimeFrameVal" TEXT,
+  "Action" INTEGER,
+  "RunIfMissed" INTEGER,
+  "LastRunTime" TEXT,
+  "ActionParams" TEXT,
+  "PrintAction" INTEGER,
+  "PrintDest" TEXT,
+  "PrintParams" TEXT,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE "AutoActionAudit" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  "ModifyDateSvr" TEXT,
+  "ActionId" INTEGER,
+  "TimeStamp" TEXT,
+  "Result" TEXT,
+  "Description" TEXT,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE "Barcodes" (
   "Id" INTEGER,
@@ -187,15 +160,22 @@ CREATE TABLE "Categories" (
   "ModifyDateSvr" TEXT,
   PRIMARY KEY ("CategoryCode")
 );
+CREATE TABLE "ChartOfAccounts" (
+  "Id" INTEGER,
+  "Name" TEXT,
+  "ExportType" INTEGER,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "COAExport" (
-  "Id" TEXT,
-  "COAId" TEXT,
-  "COAImportId" TEXT,
-  "CompanyCode" TEXT,
-  "ExportSetId" TEXT,
+  "Id" INTEGER,
+  "COAId" INTEGER,
+  "COAImportId" INTEGER,
+  "CompanyCode" INTEGER,
+  "ExportSetId" INTEGER,
   "ModifyDate" TEXT,
-  "ExportVendorId" TEXT,
-  "ModifyDateSvr" TEXT
+  "ExportVendorId" INTEGER,
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE "COAImport" (
   "Id" INTEGER,
@@ -359,7 +339,8 @@ CREATE TABLE "CustomerDiscLvls" (
   "CategoryCode" TEXT,
   "ModifyDate" TEXT,
   "Active" INTEGER,
-  "ModifyDateSvr" TEXT
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE "CustomerWithAddressView" (
   "CustomerCode" INTEGER,
@@ -544,6 +525,22 @@ CREATE TABLE "DiscountLevels" (
   "ModifyDateSvr" TEXT,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "DocComment" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "EmployeeId" INTEGER,
+  "ServiceHeaderId" INTEGER,
+  "SoHeaderId" INTEGER,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  "TimeStamp" TEXT,
+  "Comment" TEXT,
+  "Inactive" INTEGER,
+  "CustomerCode" INTEGER,
+  "ModifyDateSvr" TEXT,
+  "CommentLong" TEXT,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "Employee" (
   "EmployeeId" INTEGER,
   "UserName" TEXT,
@@ -585,6 +582,16 @@ CREATE TABLE "EmployeeCommissionHistory" (
   "EmployeeId" INTEGER,
   "Date" TEXT,
   "CommissionEarned" NUMERIC,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE "EmployeeRole" (
+  "ID" INTEGER,
+  "RoleId" INTEGER,
+  "EmployeeId" INTEGER,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  "Inactive" INTEGER,
+  "ModifyDateSvr" TEXT,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE "EmployeeView" (
@@ -644,6 +651,25 @@ CREATE TABLE "EstimateDetail" (
   "DiscPerc" NUMERIC,
   "PriceOriginal" NUMERIC,
   "Cost" NUMERIC,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE "EstimateHeader" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "LocationId" TEXT,
+  "EstimateNum" INTEGER,
+  "InvGroupId" INTEGER,
+  "CustomerCode" INTEGER,
+  "ModifyDate" TEXT,
+  "EstimateDate" TEXT,
+  "EmployeeId" INTEGER,
+  "SubTotal" NUMERIC,
+  "Tax" NUMERIC,
+  "Total" NUMERIC,
+  "ExpireDate" TEXT,
+  "isConverted" INTEGER,
+  "ServiceObjectId" INTEGER,
+  "ModifyDateSvr" TEXT,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "EstimateWork" (
@@ -707,6 +733,29 @@ CREATE TABLE "ExportLog" (
   "CompanyCode" INTEGER,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "ExportSet" (
+  "Id" INTEGER,
+  "Name" TEXT,
+  "CreateDate" TEXT,
+  "CreateUser" INTEGER,
+  "FieldDelimiter" TEXT,
+  "CompanyCode" INTEGER,
+  "ModifyDate" TEXT,
+  "isInternalAR" INTEGER,
+  "SumByDateStore" INTEGER,
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE "ExportStores" (
+  "Id" INTEGER,
+  "ExportSetId" INTEGER,
+  "InvGroupId" INTEGER,
+  "Include" INTEGER,
+  "CompanyCode" INTEGER,
+  "ModifyDate" TEXT,
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "ExportVendor" (
   "Id" INTEGER,
   "CompanyCode" INTEGER,
@@ -743,30 +792,22 @@ CREATE TABLE "GiftCardTender" (
   "Id" INTEGER,
   PRIMARY KEY ("Id")
 );
-CREATE TABLE "Inv_StyleView" (
-  "CompanyCode" INTEGER,
-  "Description" TEXT,
-  "Department" TEXT,
-  "Category" TEXT,
-  "Vendor" TEXT,
-  "SubCategory" TEXT,
-  PRIMARY KEY ("CompanyCode", "Description", "Department", "Category", "Vendor", "SubCategory")
-);
 CREATE TABLE "InvAvgCost" (
-  "Id" TEXT,
-  "CompanyCode" TEXT,
-  "ItemNum" TEXT,
-  "InvGroupId" TEXT,
-  "InvStoreQtyId" TEXT,
-  "RecQty" TEXT,
-  "CurQty" TEXT,
-  "RecCost" TEXT,
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "ItemNum" INTEGER,
+  "InvGroupId" INTEGER,
+  "InvStoreQtyId" INTEGER,
+  "RecQty" NUMERIC,
+  "CurQty" NUMERIC,
+  "RecCost" NUMERIC,
   "RecTime" TEXT,
   "ModifyDate" TEXT,
-  "ReceiveDetailId" TEXT,
-  "RecUser" TEXT,
+  "ReceiveDetailId" INTEGER,
+  "RecUser" INTEGER,
   "ModifyDateUTC" TEXT,
-  "ModifyDateSvr" TEXT
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE "InvChangeHistory" (
   "Id" INTEGER,
@@ -1017,18 +1058,18 @@ CREATE TABLE "InvQtyAudit" (
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "InvQtyAuditView" (
-  "Id" TEXT,
-  "InvQtyId" TEXT,
-  "QtyOld" TEXT,
-  "QtyDelta" TEXT,
-  "InvGroupId" TEXT,
-  "ItemNum" TEXT,
-  "ModifiedBy" TEXT,
+  "Id" INTEGER,
+  "InvQtyId" INTEGER,
+  "QtyOld" INTEGER,
+  "QtyDelta" INTEGER,
+  "InvGroupId" INTEGER,
+  "ItemNum" INTEGER,
+  "ModifiedBy" INTEGER,
   "ModifyDate" TEXT,
-  "CompanyCode" TEXT,
-  "isReviewed" TEXT,
+  "CompanyCode" INTEGER,
+  "isReviewed" INTEGER,
   "Source" TEXT,
-  "Reverse" TEXT,
+  "Reverse" INTEGER,
   "TimeStamp" TEXT,
   "ProgramName" TEXT,
   "DocumentNumFull" TEXT,
@@ -1047,23 +1088,24 @@ CREATE TABLE "InvQtyAuditView" (
   "UDF4" TEXT,
   "UDF5" TEXT,
   "Department" TEXT,
-  "DepartmentCode" TEXT,
+  "DepartmentCode" INTEGER,
   "Category" TEXT,
   "CategoryCode" TEXT,
   "SubCategory" TEXT,
-  "SubCategoryId" TEXT,
+  "SubCategoryId" INTEGER,
   "VendorCode" TEXT,
   "Vendor" TEXT,
   "StoreNum" TEXT,
   "DisplayName" TEXT,
-  "EmployeeId" TEXT,
+  "EmployeeId" INTEGER,
   "UserName" TEXT,
   "FirstName" TEXT,
   "LastName" TEXT,
-  "Cost" TEXT,
-  "Price" TEXT,
-  "InvInactive" TEXT,
-  "QtyInactive" TEXT
+  "Cost" NUMERIC,
+  "Price" NUMERIC,
+  "InvInactive" INTEGER,
+  "QtyInactive" INTEGER,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE "InvSearchView" (
   "ItemNum" INTEGER,
@@ -1334,6 +1376,15 @@ CREATE TABLE "InvWebPriceLevel" (
   "InvWebFieldId" INTEGER,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "Inv_StyleView" (
+  "CompanyCode" INTEGER,
+  "Description" TEXT,
+  "Department" TEXT,
+  "Category" TEXT,
+  "Vendor" TEXT,
+  "SubCategory" TEXT,
+  PRIMARY KEY ("CompanyCode", "Description", "Department", "Category", "Vendor", "SubCategory")
+);
 CREATE TABLE "Loyalty" (
   "Id" INTEGER,
   PRIMARY KEY ("Id")
@@ -1383,25 +1434,26 @@ CREATE TABLE "otbPurchasing" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE "otbReceipts" (
-  "ID" TEXT,
-  "CompanyCode" TEXT,
+  "ID" INTEGER,
+  "CompanyCode" INTEGER,
   "DisplayName" TEXT,
   "SaleDate" TEXT,
-  "ItemNum" TEXT,
+  "ItemNum" INTEGER,
   "Sku" TEXT,
   "Description" TEXT,
   "Description2" TEXT,
   "Description3" TEXT,
   "Description4" TEXT,
-  "ExtPrice" TEXT,
-  "AvgCost" TEXT,
-  "Quantity" TEXT,
+  "ExtPrice" NUMERIC,
+  "AvgCost" NUMERIC,
+  "Quantity" NUMERIC,
   "Department" TEXT,
-  "DepartmentCode" TEXT,
+  "DepartmentCode" INTEGER,
   "Category" TEXT,
   "CategoryCode" TEXT,
   "SubCategory" TEXT,
-  "SubCategoryId" TEXT
+  "SubCategoryId" INTEGER,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE "otbReceiving" (
   "Id" INTEGER,
@@ -1456,6 +1508,8 @@ CREATE TABLE "PayType" (
 );
 CREATE TABLE "POAddress" (
   "Id" INTEGER,
+  "AddressId" INTEGER,
+  "POId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "PODetail" (
@@ -1627,11 +1681,64 @@ CREATE TABLE "PurchasingView" (
   "VendorAbvName" TEXT,
   PRIMARY KEY ("POID", "ReceivingID", "ItemNum", "InvGroupId")
 );
+CREATE TABLE "RcvdView" (
+  "Id" INTEGER,
+  "LocationId" TEXT,
+  "DisplayName" TEXT,
+  "StoreNum" TEXT,
+  "ReceivingNum" INTEGER,
+  "POLocationId" TEXT,
+  "PONum" INTEGER,
+  "CreatedBy" INTEGER,
+  "ItemNum" INTEGER,
+  "ReceiveDateTime" TEXT,
+  "Quantity" NUMERIC,
+  "ExtCost" NUMERIC,
+  "Sku" TEXT,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "Description" TEXT,
+  "Description2" TEXT,
+  "Description3" TEXT,
+  "Description4" TEXT,
+  "Inactive" INTEGER,
+  "VendorItemNum" TEXT,
+  "Size" TEXT,
+  "Attribute" TEXT,
+  "Attribute2" TEXT,
+  "SubCategoryId" INTEGER,
+  "isWebOnly" INTEGER,
+  "UDF1" TEXT,
+  "UDF2" TEXT,
+  "UDF3" TEXT,
+  "UDF4" TEXT,
+  "UDF5" TEXT,
+  "Brand" TEXT,
+  "UserName" TEXT,
+  "FirstName" TEXT,
+  "LastName" TEXT,
+  "Cost" NUMERIC,
+  "Price" NUMERIC,
+  "CompanyCode" INTEGER,
+  "DiscPerc" NUMERIC,
+  "Freight" NUMERIC,
+  "Department" TEXT,
+  "Category" TEXT,
+  "SubCategory" TEXT,
+  "Vendor" TEXT,
+  "isReversed" INTEGER,
+  "Mappings" TEXT,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "ReceiptCharge" (
   "Id" INTEGER,
   "TenderID" INTEGER,
   "CardType" TEXT,
   "SOPaymentId" INTEGER,
+  "CompanyCode" INTEGER,
+  "LocationId" TEXT,
+  "GCTenderId" INTEGER,
+  "ServiceTenderId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceiptDetail" (
@@ -1646,11 +1753,18 @@ CREATE TABLE "ReceiptDetail" (
   "ItemNum" INTEGER,
   "CompanyCode" INTEGER,
   "SaleCouponHeaderId" INTEGER,
+  "EmployeeId" INTEGER,
+  "InvSNId" INTEGER,
+  "ReturnSoDetailId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceiptGiftCard" (
   "Id" INTEGER,
   "InvGroupId" INTEGER,
+  "CompanyCode" INTEGER,
+  "LocationId" TEXT,
+  "ReceiptDetailId" INTEGER,
+  "ReceiptTenderId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceiptHeader" (
@@ -1671,6 +1785,8 @@ CREATE TABLE "ReceiptHeader" (
   "RestockingFee" NUMERIC,
   "HasBeenHeld" INTEGER,
   "IsTaxInclusive" INTEGER,
+  "VoidBy" INTEGER,
+  "OrigSoId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceiptHeader_ReceiptTender" (
@@ -1681,11 +1797,81 @@ CREATE TABLE "ReceiptPackItem" (
   "Id" INTEGER,
   "ItemNum" INTEGER,
   "InvGroupId" INTEGER,
+  "CompanyCode" INTEGER,
+  "PackageGroupId" INTEGER,
+  "ReceiptDetailId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceiptStaff" (
   "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "LocationId" TEXT,
+  "ReceiptNum" INTEGER,
+  "EmployeeId" INTEGER,
   PRIMARY KEY ("Id")
+);
+CREATE TABLE "ReceiptsView" (
+  "ID" INTEGER,
+  "ReceiptNum" INTEGER,
+  "ItemNum" INTEGER,
+  "CompanyCode" INTEGER,
+  "Sku" TEXT,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "InvDesc" TEXT,
+  "Description2" TEXT,
+  "Description3" TEXT,
+  "Description4" TEXT,
+  "Cost" NUMERIC,
+  "Inactive" INTEGER,
+  "Size" TEXT,
+  "Attribute" TEXT,
+  "Attribute2" TEXT,
+  "DepartmentCode" INTEGER,
+  "Brand" TEXT,
+  "Barcode" TEXT,
+  "RecDesc" TEXT,
+  "ExtPrice" NUMERIC,
+  "LocationId" TEXT,
+  "OrigPrice" NUMERIC,
+  "ReceiptDateTime" TEXT,
+  "LastSold" TEXT,
+  "LastRcvd" TEXT,
+  "AvgCost" NUMERIC,
+  "isFlashItem" INTEGER,
+  "isWebItem" INTEGER,
+  "StoreNum" TEXT,
+  "StoreName" TEXT,
+  "Vendor" TEXT,
+  "SubCategory" TEXT,
+  "Category" TEXT,
+  "Department" TEXT,
+  "SubCatgId" INTEGER,
+  "Quantity" NUMERIC,
+  "Price" NUMERIC,
+  "SubTotal" NUMERIC,
+  "ReceiptDiscAmt" NUMERIC,
+  "ReceiptType" INTEGER,
+  "VoidBy" INTEGER,
+  "VoidTime" TEXT,
+  "VoidReason" TEXT,
+  "UserName" TEXT,
+  "EmployeeId" INTEGER,
+  "Tax" NUMERIC,
+  "DiscPerc" NUMERIC,
+  "InvGroupId" INTEGER,
+  "MfgPartNum" TEXT,
+  "FirstName" TEXT,
+  "LastName" TEXT,
+  "isTaxInclusive" INTEGER,
+  "CreatedBy" INTEGER,
+  "Total" NUMERIC,
+  "ModifyDate" TEXT,
+  "isARPayment" INTEGER,
+  "TotalRecQty" NUMERIC,
+  "ExtPriceAdj" NUMERIC,
+  "RecCost" NUMERIC,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE "ReceiptTender" (
   "Id" INTEGER,
@@ -1697,6 +1883,7 @@ CREATE TABLE "ReceiptTender" (
   "DateTime" TEXT,
   "CompanyCode" INTEGER,
   "OfflineCardType" TEXT,
+  "EmployeeId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceiptTender_ReceiptCharge" (
@@ -1744,16 +1931,19 @@ CREATE TABLE "ReceivingHeader" (
   "ReceivingNum" INTEGER,
   "VendorCode" TEXT,
   "TotalCost" NUMERIC,
+  "EmployeeId" INTEGER,
+  "POId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReceivingReverse" (
-  "Id" TEXT,
+  "Id" INTEGER,
   "LocationId" TEXT,
-  "ReceivingNum" TEXT,
+  "ReceivingNum" INTEGER,
   "Reason" TEXT,
   "Timestamp" TEXT,
-  "EmployeeId" TEXT,
-  "WkstId" TEXT
+  "EmployeeId" INTEGER,
+  "WkstId" TEXT,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReferalType" (
   "Id" INTEGER,
@@ -1789,11 +1979,16 @@ CREATE TABLE "ReportDefinitions" (
 CREATE TABLE "RequestStockDetail" (
   "Id" INTEGER,
   "ItemNum" INTEGER,
+  "CompanyCode" INTEGER,
+  "RequestHeaderId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "RequestStockHeader" (
   "Id" INTEGER,
   "InvGroupId" INTEGER,
+  "CompanyCode" INTEGER,
+  "LocationId" TEXT,
+  "EmployeeId" INTEGER,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "ReturnType" (
@@ -1805,6 +2000,23 @@ CREATE TABLE "RMADetail" (
   "RMAHeaderId" INTEGER,
   "ItemNum" INTEGER,
   "Quantity" NUMERIC,
+  "CompanyCode" INTEGER,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE "RMAHeader" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "InvGroupId" INTEGER,
+  "LocationId" TEXT,
+  "RMANum" INTEGER,
+  "TimeStamp" TEXT,
+  "VendorCode" TEXT,
+  "EmployeeId" INTEGER,
+  "ModifyDate" TEXT,
+  "VendorRMANum" TEXT,
+  "isShipped" INTEGER,
+  "Comment" TEXT,
+  "ModifyDateSvr" TEXT,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "Role" (
@@ -2252,6 +2464,59 @@ CREATE TABLE "ServiceTender" (
   "ModifyDateSvr" TEXT,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "ServiceWork" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "ServiceHeaderId" INTEGER,
+  "ServiceItemId" INTEGER,
+  "Description" TEXT,
+  "PriceEstimate" NUMERIC,
+  "PriceActual" NUMERIC,
+  "Comments" TEXT,
+  "HoursEstimate" NUMERIC,
+  "HoursActual" NUMERIC,
+  "ExtPrice" NUMERIC,
+  "ExtPriceEstimate" NUMERIC,
+  "ServiceNum" TEXT,
+  "LaborCost" NUMERIC,
+  "LaborCostExt" NUMERIC,
+  "isRequested" INTEGER,
+  "isCompleted" INTEGER,
+  "dateRequested" TEXT,
+  "dateCompleted" TEXT,
+  "dateEstComplete" TEXT,
+  "ServiceIntakeId" INTEGER,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE "SODetail" (
+  "Id" INTEGER,
+  "SOId" INTEGER,
+  "ItemNum" INTEGER,
+  "Quantity" INTEGER,
+  "Price" NUMERIC,
+  "ExtPrice" NUMERIC,
+  "QtyReceived" INTEGER,
+  "QtyDue" INTEGER,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  "CompanyCode" INTEGER,
+  "OrderCompleteDate" TEXT,
+  "ReturnQty" INTEGER,
+  "QtyReturned" INTEGER,
+  "Notes" TEXT,
+  "FlashDescription" TEXT,
+  "FlashItemNum" TEXT,
+  "DiscAmt" NUMERIC,
+  "OrigPrice" NUMERIC,
+  "Cost" NUMERIC,
+  "EmployeeId" INTEGER,
+  "SaleCouponId" INTEGER,
+  "DiscPerc" NUMERIC,
+  "ModifyDateSvr" TEXT,
+  "TaxRateItems" TEXT,
+  "QtyDelivered" INTEGER,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "SOHeader" (
   "Id" INTEGER,
   "SONum" INTEGER,
@@ -2343,6 +2608,18 @@ CREATE TABLE "SpeedPageItem" (
   "ModifyDateSvr" TEXT,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "Style" (
+  "StyleId" INTEGER,
+  "StyleCode" TEXT,
+  "StyleName" TEXT,
+  "CompanyCode" INTEGER,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "Description" TEXT,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  PRIMARY KEY ("StyleId")
+);
 CREATE TABLE "StyleAttr" (
   "Id" INTEGER,
   "StyleId" INTEGER,
@@ -2371,6 +2648,13 @@ CREATE TABLE "StyleTemplate" (
   "CreateDate" TEXT,
   "ModifyDate" TEXT,
   "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE "StyleTemplateItem" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "TemplateId" INTEGER,
+  "Description" TEXT,
   PRIMARY KEY ("Id")
 );
 CREATE TABLE "SubCategory" (
@@ -2410,6 +2694,16 @@ CREATE TABLE "TaxDepartment" (
   "TaxRateItems" TEXT,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "TaxesDetail" (
+  "TaxId" INTEGER,
+  "Label" TEXT,
+  "Rate" NUMERIC,
+  "CompanyCode" INTEGER,
+  "CreateDate" TEXT,
+  "ModifyDate" TEXT,
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("TaxId")
+);
 CREATE TABLE "TaxGroupItems" (
   "ID" INTEGER,
   "TaxGroupId" INTEGER,
@@ -2430,19 +2724,20 @@ CREATE TABLE "TaxGroupItems" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE "TaxGroups" (
-  "TaxGroupId" TEXT,
+  "TaxGroupId" INTEGER,
   "TaxGroup" TEXT,
-  "TaxNum" TEXT,
+  "TaxNum" NUMERIC,
   "TaxId" TEXT,
-  "CompanyCode" TEXT,
+  "CompanyCode" INTEGER,
   "CreateDate" TEXT,
   "ModifyDate" TEXT,
-  "FoodTaxRate" TEXT,
-  "RestockingFee" TEXT,
-  "IsPerItem" TEXT,
-  "isShipTax" TEXT,
-  "isTaxInclusive" TEXT,
-  "ModifyDateSvr" TEXT
+  "FoodTaxRate" NUMERIC,
+  "RestockingFee" NUMERIC,
+  "IsPerItem" INTEGER,
+  "isShipTax" INTEGER,
+  "isTaxInclusive" INTEGER,
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("TaxGroupId")
 );
 CREATE TABLE "Tenders" (
   "Id" INTEGER,
@@ -2619,6 +2914,24 @@ CREATE TABLE "Vendor" (
   "APBalance" NUMERIC,
   PRIMARY KEY ("VendorCode")
 );
+CREATE TABLE "VendorAddress" (
+  "ID" NUMERIC,
+  "AddressId" INTEGER,
+  "VendorCode" TEXT,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE "VendorContacts" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "VendorCode" INTEGER,
+  "Contact" TEXT,
+  "Phone" TEXT,
+  "PhoneExt" TEXT,
+  "Fax" TEXT,
+  "Cell" TEXT,
+  "Email" TEXT,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "viewInventoryScorecard" (
   "CompanyCode" INTEGER,
   "ItemNum" INTEGER,
@@ -2656,13 +2969,48 @@ CREATE TABLE "viewInventoryScorecard" (
   "DepartmentCode" INTEGER,
   PRIMARY KEY ("ItemNum", "InvQtyId")
 );
+CREATE TABLE "viewInvScoreCardReceipt" (
+  "CompanyCode" INTEGER,
+  "Quantity" NUMERIC,
+  "ExtPrice" NUMERIC,
+  "SaleDate" TEXT,
+  "ItemNum" INTEGER,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "DepartmentCode" INTEGER,
+  "Cost" NUMERIC,
+  PRIMARY KEY ("SaleDate", "ItemNum")
+);
+CREATE TABLE "viewInvScorecardReceiving" (
+  "Quantity" NUMERIC,
+  "ExtCost" NUMERIC,
+  "ReceiveDateTime" TEXT,
+  "ItemNum" INTEGER,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "CompanyCode" INTEGER,
+  "DepartmentCode" INTEGER,
+  PRIMARY KEY ("ReceiveDateTime", "ItemNum")
+);
+CREATE TABLE "viewInvScoreCardSalesOrd" (
+  "Quantity" NUMERIC,
+  "ExtPrice" NUMERIC,
+  "OrderCompleteDate" TEXT,
+  "ItemNum" INTEGER,
+  "CompanyCode" INTEGER,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "DepartmentCode" INTEGER,
+  "Cost" NUMERIC,
+  PRIMARY KEY ("OrderCompleteDate", "ItemNum")
+);
 CREATE TABLE "viewRequestStockDetailWithInventory" (
-  "Id" TEXT,
-  "CompanyCode" TEXT,
-  "RequestHeaderId" TEXT,
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "RequestHeaderId" INTEGER,
   "ModifyDate" TEXT,
-  "ItemNum" TEXT,
-  "Quantity" TEXT,
+  "ItemNum" INTEGER,
+  "Quantity" NUMERIC,
   "Sku" TEXT,
   "CategoryCode" TEXT,
   "VendorCode" TEXT,
@@ -2670,12 +3018,13 @@ CREATE TABLE "viewRequestStockDetailWithInventory" (
   "Description2" TEXT,
   "Description3" TEXT,
   "Description4" TEXT,
-  "Cost" TEXT,
-  "Price" TEXT,
+  "Cost" NUMERIC,
+  "Price" NUMERIC,
   "Size" TEXT,
   "Attribute" TEXT,
   "Attribute2" TEXT,
-  "SellByWeight" TEXT
+  "SellByWeight" INTEGER,
+  PRIMARY KEY ("Id", "VendorCode")
 );
 CREATE TABLE "WebOrderDetail" (
   "Id" INTEGER,
@@ -2760,6 +3109,24 @@ CREATE TABLE "WkstDailyTotal" (
   "LocationId" TEXT,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE "WkstMothlyTotal" (
+  "Id" INTEGER,
+  "CompanyCode" INTEGER,
+  "InvGroupId" INTEGER,
+  "LocationId" TEXT,
+  "MonthStart" TEXT,
+  "ModifyDate" TEXT,
+  "Total" NUMERIC,
+  "ReceiptCount" INTEGER,
+  "QtyCount" NUMERIC,
+  "Profit" NUMERIC,
+  "SoDepositTotal" NUMERIC,
+  "SoDepositCount" INTEGER,
+  "ServiceDepositTotal" NUMERIC,
+  "ServiceDepositCount" INTEGER,
+  "ModifyDateSvr" TEXT,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE "WkstWeeklyTotal" (
   "Id" INTEGER,
   "CompanyCode" INTEGER,
@@ -2838,5 +3205,81 @@ CREATE TABLE "ZoutStore" (
   "StoreCredit" NUMERIC,
   PRIMARY KEY ("Id")
 );
-CREATE TABLE IF NOT EXISTS "NextId" ("Name" TEXT PRIMARY KEY, "NextId" INTEGER NOT NULL);
+CREATE TABLE "_viewPORcvd" (
+  "POID" INTEGER,
+  "RcvdID" INTEGER,
+  "PONum" INTEGER,
+  "ReceivingNum" INTEGER,
+  "LocationId" TEXT,
+  "OrderDateTime" TEXT,
+  "CancelDate" TEXT,
+  "POType" TEXT,
+  "Inactive" INTEGER,
+  "Paid" INTEGER,
+  "Status" TEXT,
+  "ItemNum" INTEGER,
+  "Quantity" NUMERIC,
+  "QtyFullfiled" NUMERIC,
+  "ExtCost" NUMERIC,
+  "RcvdQty" NUMERIC,
+  "RcvdExtCost" NUMERIC,
+  "ReceiveDateTime" TEXT,
+  "CompanyCode" INTEGER,
+  "POSku" TEXT,
+  "CategoryCode" TEXT,
+  "VendorCode" TEXT,
+  "PODescription1" TEXT,
+  "PODescription2" TEXT,
+  "PODescription3" TEXT,
+  "PODescription4" TEXT,
+  "POInactive" INTEGER,
+  "POSize" TEXT,
+  "POAttribute" TEXT,
+  "POAttribute2" TEXT,
+  "POisWebOnly" INTEGER,
+  "PODepartmentCode" INTEGER,
+  "POUDF1" TEXT,
+  "POUDF2" TEXT,
+  "POUDF3" TEXT,
+  "POUDF4" TEXT,
+  "POUDF5" TEXT,
+  "POBrand" TEXT,
+  "StoreNum" TEXT,
+  "StoreName" TEXT,
+  "Department" TEXT,
+  "Category" TEXT,
+  "SubCategory" TEXT,
+  "VendorAbvName" TEXT,
+  "Vendor" TEXT,
+  "RcvdSku" TEXT,
+  "RcvdDescription1" TEXT,
+  "RcvdDescription2" TEXT,
+  "RcvdDescription3" TEXT,
+  "RcvdDescription4" TEXT,
+  "RcvdInactive" INTEGER,
+  "RcvdVendorItemNum" TEXT,
+  "RcvdSize" TEXT,
+  "RcvdAttribute1" TEXT,
+  "RcvdAttribute2" TEXT,
+  "RcvdSubCategoryId" INTEGER,
+  "RcvdisWebOnly" INTEGER,
+  "RcvdUDF1" TEXT,
+  "RcvdUDF2" TEXT,
+  "RcvdUDF3" TEXT,
+  "RcvdUDF4" TEXT,
+  "RcvdUDF5" TEXT,
+  "RcvdBrand" TEXT,
+  "POUserName" TEXT,
+  "POFirstName" TEXT,
+  "POLastName" TEXT,
+  "RcvdUserName" TEXT,
+  "RcvdFirstName" TEXT,
+  "RcvdLastName" TEXT,
+  "POCost" NUMERIC,
+  "POPrice" NUMERIC,
+  "RcvdCost" NUMERIC,
+  "RcvdPrice" NUMERIC,
+  PRIMARY KEY ("POID", "RcvdID")
+);
+CREATE TABLE "NextId" ("Name" TEXT PRIMARY KEY, "NextId" INTEGER NOT NULL);
 INSERT INTO "NextId" ("Name", "NextId") VALUES ('GLOBAL', 1);

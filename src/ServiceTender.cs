@@ -25,6 +25,7 @@ namespace Model {
           entity.AddToManager();
 
           entity.CompanyCode = companyCode;
+          entity.ServiceHeaderId = pServiceHeaderId;
           entity.TenderType = pTenderType;
           entity.TenderId = pTenderId;
           entity.Amount = pAmount;

@@ -36,6 +36,8 @@ namespace Model
                 long? _invGroup = (long)pArgs[1]; // XSD: <s:element name="pInvGroup"           type="tns:long"/>
                 DateTime _dateStart = (DateTime)pArgs[2]; // XSD: <s:element name="pDateStart"          type="dt:dateTime"/>
                 DateTime _dateEnd = (DateTime)pArgs[3]; // XSD: <s:element name="pDateEnd"            type="dt:dateTime"/>
+                _result.dateStart = _dateStart;
+                _result.dateEnd = _dateEnd;
 
                 //Get Locations
                 RdbQuery _locationCodeQuery = new RdbQuery(typeof(CompanyLocation));
@@ -217,7 +219,7 @@ namespace Model
             {
                 DocName = "";
             }
-            DocType = "Receipt";
+            DocType = "Service Order";
             try
             {
                 StoreName = pItem.ServiceHeader.StoreName;
@@ -262,7 +264,7 @@ namespace Model
             {
                 DocName = "";
             }
-            DocType = "Receipt";
+            DocType = "Sales Order";
             try
             {
                 // For sales orders, StoreName is filled from the inventory group name.

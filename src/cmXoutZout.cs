@@ -59,7 +59,7 @@ namespace Model {
 					subqueryReceiptTenders.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new object[] { lnDateStart, lnDateEnd });
 					receiptTenders.AddRange(pPm.GetEntities<ReceiptTender>(oQuery));
 
-					var tenderTypes = new ArrayList() { "PaidIn", "PaidOut", "CashDrop" };
+					var tenderTypes = new ArrayList() { "Paid In", "Paid Out", "Cash Drop" };
 
 					oQuery = new RdbQuery(typeof(ReceiptTender));
 					oQuery.AddClause(ReceiptTenderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -212,7 +212,7 @@ namespace Model {
 							if (nAmount < 0) {
 								if (lnSOPayment <= 0) {
 									if (oPayment.Id == soPayment.Id) {
-										oData.Net = nAmount;
+										oData.Net += nAmount;
 										break;
 									}
 								}
@@ -221,9 +221,9 @@ namespace Model {
 									if (oPayment.Id == soPayment.Id) {
 										nAmount = nAmount + lnSOPayment;
 										if (nAmount > 0) lnSOPayment -= nAmount;
-										oData.TaxSum = 0 - lnSOPayment;
+										oData.TaxSum += 0 - lnSOPayment;
 										if (nAmount < 0) {
-											oData.Net = nAmount;
+											oData.Net += nAmount;
 										}
 										break;
 									} else {
@@ -237,12 +237,12 @@ namespace Model {
 									if (nAmount < 0) {
 										lnSOPayment = nAmount + lnSOPayment;
 										if (oPayment.Id == soPayment.Id) {
-											oData.TaxSum = nAmount;
+											oData.TaxSum += nAmount;
 											break;
 										}
 									} else {
 										if (oPayment.Id == soPayment.Id) {
-											oData.TaxSum = nAmount;
+											oData.TaxSum += nAmount;
 											break;
 										}
 									}
@@ -251,7 +251,7 @@ namespace Model {
 
 							if (lnSOPayAmount <= 0) {
 								if (oPayment.Id == soPayment.Id) {
-									oData.TaxSum = nAmount;
+									oData.TaxSum += nAmount;
 									lnSOPayment += nAmount;
 									break;
 								}
@@ -261,10 +261,10 @@ namespace Model {
 								nAmount -= lnSOPayAmount;
 								lnSOPayment += nAmount;
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = lnSOPayAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += lnSOPayAmount;
 									if (nAmount > 0) {
-										oData.TaxSum = nAmount;
-										if (soPayment.TenderType == "AR Charge") oData.Net = 0 - nAmount;
+										oData.TaxSum += nAmount;
+										if (soPayment.TenderType == "AR Charge") oData.Net += 0 - nAmount;
 									}
 									break;
 								}
@@ -272,12 +272,12 @@ namespace Model {
 							} else if (nAmount > 0) {
 								lnSOPayAmount -= nAmount;
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = nAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += nAmount;
 									break;
 								}
 							} else {
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = nAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += nAmount;
 									break;
 								}
 							}
@@ -427,7 +427,7 @@ namespace Model {
 				subqueryReceiptTenders.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new object[] { lnDateStart, lnDateEnd });
 				receiptTenders.AddRange(pPm.GetEntities<ReceiptTender>(oQuery));
 
-				var tenderTypes = new ArrayList() { "PaidIn", "PaidOut", "CashDrop" };
+				var tenderTypes = new ArrayList() { "Paid In", "Paid Out", "Cash Drop" };
 
 				oQuery = new RdbQuery(typeof(ReceiptTender));
 				oQuery.AddClause(ReceiptTenderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -470,7 +470,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(oReceiptTender.DateTime).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 					var nAmount = Convert.ToDecimal(oReceiptTender.Amount);
 					if (oReceiptTender.TenderType == "AR Charge") {
@@ -543,7 +543,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(soPayment.PaymentDate).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 					var nAmount = Convert.ToDecimal(soPayment.Amount);
 					oData.SalesTotal += nAmount;
@@ -567,7 +567,7 @@ namespace Model {
 							if (nAmount < 0) {
 								if (lnSOPayment <= 0) {
 									if (oPayment.Id == soPayment.Id) {
-										oData.Net = nAmount;
+										oData.Net += nAmount;
 										break;
 									}
 								}
@@ -576,9 +576,9 @@ namespace Model {
 									if (oPayment.Id == soPayment.Id) {
 										nAmount = nAmount + lnSOPayment;
 										if (nAmount > 0) lnSOPayment -= nAmount;
-										oData.TaxSum = 0 - lnSOPayment;
+										oData.TaxSum += 0 - lnSOPayment;
 										if (nAmount < 0) {
-											oData.Net = nAmount;
+											oData.Net += nAmount;
 										}
 										break;
 									} else {
@@ -592,12 +592,12 @@ namespace Model {
 									if (nAmount < 0) {
 										lnSOPayment = nAmount + lnSOPayment;
 										if (oPayment.Id == soPayment.Id) {
-											oData.TaxSum = nAmount;
+											oData.TaxSum += nAmount;
 											break;
 										}
 									} else {
 										if (oPayment.Id == soPayment.Id) {
-											oData.TaxSum = nAmount;
+											oData.TaxSum += nAmount;
 											break;
 										}
 									}
@@ -606,7 +606,7 @@ namespace Model {
 
 							if (lnSOPayAmount <= 0) {
 								if (oPayment.Id == soPayment.Id) {
-									oData.TaxSum = nAmount;
+									oData.TaxSum += nAmount;
 									lnSOPayment += nAmount;
 									break;
 								}
@@ -616,10 +616,10 @@ namespace Model {
 								nAmount -= lnSOPayAmount;
 								lnSOPayment += nAmount;
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = lnSOPayAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += lnSOPayAmount;
 									if (nAmount > 0) {
-										oData.TaxSum = nAmount;
-										if (soPayment.TenderType == "AR Charge") oData.Net = 0 - nAmount;
+										oData.TaxSum += nAmount;
+										if (soPayment.TenderType == "AR Charge") oData.Net += 0 - nAmount;
 									}
 									break;
 								}
@@ -627,12 +627,12 @@ namespace Model {
 							} else if (nAmount > 0) {
 								lnSOPayAmount -= nAmount;
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = nAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += nAmount;
 									break;
 								}
 							} else {
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = nAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += nAmount;
 									break;
 								}
 							}
@@ -711,7 +711,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(oReceiptHeader.ReceiptDateTime).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 
 					if (oReceiptHeader.ReceiptType == 0 | oReceiptHeader.ReceiptType == 1) {
@@ -798,7 +798,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(oReceiptTender.DateTime).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 					var nAmount = Convert.ToDecimal(oReceiptTender.Amount);
 					if (oReceiptTender.TenderType == "AR Charge") {
@@ -888,7 +888,7 @@ namespace Model {
 
 				var receiptTenderOther = new EntityList<ReceiptTender>();
 
-				var tenderTypes = new ArrayList() { "PaidIn", "PaidOut", "CashDrop" };
+				var tenderTypes = new ArrayList() { "Paid In", "Paid Out", "Cash Drop" };
 
 				var oQuery = new RdbQuery(typeof(ReceiptTender));
 				oQuery.AddClause(ReceiptTenderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -915,7 +915,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(oReceiptTender.DateTime).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 					var nAmount = Convert.ToDecimal(oReceiptTender.Amount);
 					if (oReceiptTender.TenderType == "AR Charge") {
@@ -1024,7 +1024,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(soPayment.PaymentDate).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 					var nAmount = Convert.ToDecimal(soPayment.Amount);
 					oData.SalesTotal += nAmount;
@@ -1048,7 +1048,7 @@ namespace Model {
 							if (nAmount < 0) {
 								if (lnSOPayment <= 0) {
 									if (oPayment.Id == soPayment.Id) {
-										oData.Net = nAmount;
+										oData.Net += nAmount;
 										break;
 									}
 								}
@@ -1057,9 +1057,9 @@ namespace Model {
 									if (oPayment.Id == soPayment.Id) {
 										nAmount = nAmount + lnSOPayment;
 										if (nAmount > 0) lnSOPayment -= nAmount;
-										oData.TaxSum = 0 - lnSOPayment;
+										oData.TaxSum += 0 - lnSOPayment;
 										if (nAmount < 0) {
-											oData.Net = nAmount;
+											oData.Net += nAmount;
 										}
 										break;
 									} else {
@@ -1073,12 +1073,12 @@ namespace Model {
 									if (nAmount < 0) {
 										lnSOPayment = nAmount + lnSOPayment;
 										if (oPayment.Id == soPayment.Id) {
-											oData.TaxSum = nAmount;
+											oData.TaxSum += nAmount;
 											break;
 										}
 									} else {
 										if (oPayment.Id == soPayment.Id) {
-											oData.TaxSum = nAmount;
+											oData.TaxSum += nAmount;
 											break;
 										}
 									}
@@ -1087,7 +1087,7 @@ namespace Model {
 
 							if (lnSOPayAmount <= 0) {
 								if (oPayment.Id == soPayment.Id) {
-									oData.TaxSum = nAmount;
+									oData.TaxSum += nAmount;
 									lnSOPayment += nAmount;
 									break;
 								}
@@ -1097,10 +1097,10 @@ namespace Model {
 								nAmount -= lnSOPayAmount;
 								lnSOPayment += nAmount;
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = lnSOPayAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += lnSOPayAmount;
 									if (nAmount > 0) {
-										oData.TaxSum = nAmount;
-										if (soPayment.TenderType == "AR Charge") oData.Net = 0 - nAmount;
+										oData.TaxSum += nAmount;
+										if (soPayment.TenderType == "AR Charge") oData.Net += 0 - nAmount;
 									}
 									break;
 								}
@@ -1108,12 +1108,12 @@ namespace Model {
 							} else if (nAmount > 0) {
 								lnSOPayAmount -= nAmount;
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = nAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += nAmount;
 									break;
 								}
 							} else {
 								if (oPayment.Id == soPayment.Id) {
-									if (soPayment.TenderType != "AR Charge") oData.Net = nAmount;
+									if (soPayment.TenderType != "AR Charge") oData.Net += nAmount;
 									break;
 								}
 							}
@@ -1232,7 +1232,7 @@ namespace Model {
 					ldDate = Convert.ToDateTime(oReceiptHeader.ReceiptDateTime).Date;
 					//update same day data collection
 					var oData = loResult.reportDataList.Find(agg_data_by);
-					if (oData == null) oData = new cmXZdata(lcStoreName, ldDate, lnInvGroupId_loc, "");
+					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 
 					if (oReceiptHeader.ReceiptType == 0 | oReceiptHeader.ReceiptType == 1) {

@@ -127,15 +127,12 @@ namespace Model.Services
                                 cust.Fax = customer.Fax;
                             if (cust.Email != customer.Email)
                                 cust.Email = customer.Email;
-                            // City, state and zip are written through Addresses.ZipCodes, so the
-                            // change lands on that shared zip-code row rather than on the customer
-                            // alone.
                             if (cust.Addresses.City != customer.City)
-                                cust.Addresses.ZipCodes.City = customer.City;
+                                cust.Addresses.City = customer.City;
                             if (cust.Addresses.State != customer.State)
-                                cust.Addresses.ZipCodes.State = customer.State;
+                                cust.Addresses.State = customer.State;
                             if (cust.Addresses.Zip != customer.Zip)
-                                cust.Addresses.ZipCodes.Zip = customer.Zip;
+                                cust.Addresses.Zip = customer.Zip;
                         }
                     }
                 }
@@ -380,18 +377,13 @@ namespace Model.Services
             }
 
             RdbQuery customerQuery = new RdbQuery(typeof(Customer));
-            // This query uses the current user's company code, not the companyCode argument.
-            customerQuery.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
+            customerQuery.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
             customerQuery.AddOrderBy(CustomerDataRow.CustomerCodeEntityColumn);
             var entities = mPersMgr.GetEntities<Customer>(customerQuery, QueryStrategy.CacheOnly);
             Predicate<Customer> pred = delegate(Customer pData) { return IdList.Contains(pData.CustomerCode); };
             List<Customer> customerFound = entities.FindAll(pred);
 
-            // The list is narrowed to customers with receipts only when at least one is found.
-            // With no matches, entities keeps every company customer, each of whom then gets a
-            // total of 0.
-            if (customerFound.Count > 0)
-                entities.ReplaceRange(customerFound);
+            entities.ReplaceRange(customerFound);
 
             cCustTotalTemp cTot;
             decimal x;

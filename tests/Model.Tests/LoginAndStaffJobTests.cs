@@ -79,9 +79,9 @@ namespace Model.Tests {
 			Employee e2 = pm2.GetEntity<Employee>(new PrimaryKey(typeof(Employee), emp.EmployeeId));
 			Assert.Equal(new[] { "Clerk", "Manager" }, e2.Roles.Select(r => r.Name).OrderBy(n => n));
 			Assert.Equal(new[] { "Clerk/100", "Manager/5" }, e2.EmployeeRoles.Select(r => r.RoleName + "/" + r.PriorityLevel).OrderBy(n => n));
-			Assert.Equal(3L, e2.EmployeeAssignStores.Single().InvGroupId);
-			Assert.Equal(new decimal?[] { 2.5m, 0m }, e2.CommissionLevelses.OrderBy(c => c.LevelNum).Select(c => c.Percentage));
-			Assert.Single(e2.EmployeeCommissionHistories);
+			Assert.Same(e2, pm2.GetEntities<EmployeeAssignStore>().Single(s => s.InvGroupId == 3).Employee);
+			Assert.Equal(new decimal?[] { 2.5m, 0m }, pm2.GetEntities<CommissionLevels>().Where(c => c.Employee == e2).OrderBy(c => c.LevelNum).Select(c => c.Percentage));
+			Assert.Same(e2, pm2.GetEntities<EmployeeCommissionHistory>().Single().Employee);
 			Assert.Equal(1L, pm2.GetEntity<SecurityRights>(new PrimaryKey(typeof(SecurityRights), 10L)).RoleRightses.Single().RoleId);
 		}
 
@@ -95,6 +95,7 @@ namespace Model.Tests {
 				"INSERT INTO Loyalty (Id) VALUES (70);");
 			var pm = new PersistenceManager(cs);
 			Employee emp = Employee.Create(pm, "Di", "Fox", "di", 1, null, false, false);
+			pm.SaveChanges();
 			var wkst = pm.GetEntity<CompanyLocation>(new PrimaryKey(typeof(CompanyLocation), "W1"));
 			var loyalty = pm.GetEntity<Loyalty>(new PrimaryKey(typeof(Loyalty), 70L));
 			AccountAudit.Create(pm, "OnAccount", 1, "cp", 8, "Ann Lee", "R-1", "Receipt", emp.EmployeeId, 3, "W1", "", "Main St", DateTime.Now, "k", "di", 5m, 15m, 10m, "01");
