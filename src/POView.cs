@@ -42,7 +42,7 @@ namespace Model {
                     // Subcategory is added only when a category exists; for example, "Shirts",
                     // "Mens" and "" give "Shirts-Mens". An exception returns whatever text was
                     // built so far.
-                    rVal = Description;
+                    rVal = department;
 
                     if (category != "") {
                         rVal += "-" + category;

@@ -52,7 +52,7 @@ namespace Model
 			get {
 				string ret = "";
 				try {		
-					ret = Description;		
+					ret = department;		
 					if (category != "") {						ret += "-" + category;
 						if (subcategory != "")
 							ret += "-" + subcategory;

@@ -93,6 +93,7 @@ namespace Model
       {
           aQry.AddClause("ReceiveDateTime", EntityQueryOp.GE, aDetail.ReceiveDateTime);
       }
+      aQry.AddOrderBy(ReceivingDetail.ReceiveDateTimeEntityColumn);
       aReceivedBox.ReplaceRange(mPersMgr.GetEntities<ReceivingDetail>(aQry));
 
       // Remember before running through all of it that the own object itself needs the current avg cost

@@ -10,6 +10,7 @@ namespace Model.ModelHelpers
     {
         public long? CompanyCode;
         public cInvPriceUpdateItem[] PriceUpdates;
+        public cInvPriceUpdate() { }
         public cInvPriceUpdate(long? companyCode, cInvPriceUpdateItem[] priceUpdates)
         {
             this.CompanyCode = companyCode;

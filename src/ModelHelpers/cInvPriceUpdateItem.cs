@@ -26,6 +26,7 @@ namespace Model.ModelHelpers
         public string ProgramName;
         public long EmployeeId;
         public string FieldName;
+        public cInvPriceUpdateItem() { }
         public cInvPriceUpdateItem(long itemNum, decimal priceNew, string source, string locationId, string programName, long employeeId, string fieldName)
         {
             this.ItemNum = itemNum;

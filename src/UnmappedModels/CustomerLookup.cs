@@ -29,47 +29,45 @@ namespace Model.UnMappedModels
         {
             long.TryParse(item[0]?.ToString(), out long code);
             CustomerCode = code;
-            // Customer_Id and FirstName both read index 1, and each later field reads one index
-            // below its place in Select_Order.
             Customer_Id = item[1]?.ToString();
-            FirstName = item[1]?.ToString();
-            LastName = item[2]?.ToString();
+            FirstName = item[2]?.ToString();
+            LastName = item[3]?.ToString();
             // Trims each part before joining; with both names null the result is a single space.
             FullName = FirstName?.Trim() + " " + LastName?.Trim();
-            Email = item[3]?.ToString();
-            Phone = item[4]?.ToString();
-            Address1 = item[5]?.ToString();
-            Address2 = item[6]?.ToString();
-            long.TryParse(item[7]?.ToString(), out long priceLevel);
+            Email = item[4]?.ToString();
+            Phone = item[5]?.ToString();
+            Address1 = item[6]?.ToString();
+            Address2 = item[7]?.ToString();
+            long.TryParse(item[8]?.ToString(), out long priceLevel);
             PriceLevel = priceLevel;
-            bool.TryParse(item[8]?.ToString(), out bool usePrice);
+            bool.TryParse(item[9]?.ToString(), out bool usePrice);
             UsePriceLevel = usePrice;
             // StoreCredit keeps its default 0 when the cell does not parse.
-            if (decimal.TryParse(item[9]?.ToString(), out decimal storeCredit))
+            if (decimal.TryParse(item[10]?.ToString(), out decimal storeCredit))
                 StoreCredit = storeCredit;
-            bool.TryParse(item[10]?.ToString(), out bool allowAR);
+            bool.TryParse(item[11]?.ToString(), out bool allowAR);
             AllowAR = allowAR;
-            decimal.TryParse(item[11]?.ToString(), out decimal arLimit);
+            decimal.TryParse(item[12]?.ToString(), out decimal arLimit);
             ARLimit = arLimit;
-            decimal.TryParse(item[12]?.ToString(), out decimal arBalance);
+            decimal.TryParse(item[13]?.ToString(), out decimal arBalance);
             ARBalance = arBalance;
-            UDF1 = item[13]?.ToString();
-            UDF2 = item[14]?.ToString();
-            UDF3 = item[15]?.ToString();
-            UDF4 = item[16]?.ToString();
-            UDF5 = item[17]?.ToString();
-            UDF6 = item[18]?.ToString();
-            UDF7 = item[19]?.ToString();
-            UDF8 = item[20]?.ToString();
-            bool.TryParse(item[21]?.ToString(), out bool inactive);
+            UDF1 = item[14]?.ToString();
+            UDF2 = item[15]?.ToString();
+            UDF3 = item[16]?.ToString();
+            UDF4 = item[17]?.ToString();
+            UDF5 = item[18]?.ToString();
+            UDF6 = item[19]?.ToString();
+            UDF7 = item[20]?.ToString();
+            UDF8 = item[21]?.ToString();
+            bool.TryParse(item[22]?.ToString(), out bool inactive);
             Inactive = inactive;
             // An unparsable date gives DateTime.MinValue, not null, even though CreateDate is
             // nullable.
-            DateTime.TryParse(item[22]?.ToString(), out DateTime dateTime);
+            DateTime.TryParse(item[23]?.ToString(), out DateTime dateTime);
             CreateDate = dateTime;
-            bool.TryParse(item[23]?.ToString(), out bool taxOverrideRcpt);
+            bool.TryParse(item[24]?.ToString(), out bool taxOverrideRcpt);
             TaxOverrideReceipt = taxOverrideRcpt;
-            long.TryParse(item[24]?.ToString(), out long taxGrpId);
+            long.TryParse(item[25]?.ToString(), out long taxGrpId);
             TaxGroupId = taxGrpId;
         }
 

@@ -160,8 +160,7 @@ namespace Model.UnmappedModels
         public decimal Qty { get; set; }
 
         /// <summary>
-        /// Builds one sample line for designing report layouts; the companyCode argument is not
-        /// used, and CompanyCode gets a fixed value instead.
+        /// Builds one sample line for designing report layouts.
         /// </summary>
         public static List<PurchaseOrderDetailV2_1> BuildReportModel(long companyCode, string companyName)
         {
@@ -186,7 +185,7 @@ namespace Model.UnmappedModels
             // Timestamps use the local clock, so the sample dates change on every call.
             dummyData.CreateDate = DateTime.Now;
             dummyData.CreatedBy = 8979879;
-            dummyData.CompanyCode = 567656;
+            dummyData.CompanyCode = companyCode;
             // Long text for checking how the report wraps this field.
             dummyData.Comment = "Comment area, should handle wrapping or long text";
             dummyData.FOB = "FOB";

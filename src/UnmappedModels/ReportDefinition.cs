@@ -10,7 +10,7 @@ namespace Model.UnmappedModels
     [JsonObject("ReportDefinition")]
     public class ReportDefinition
     {
-        public const string CREATE_SCRIPT = @"CREATE TABLE [dbo].[ReportDefinitions]([Guid][uniqueidentifier] NOT NULL, [ReportName] [varchar] (50) NOT NULL, [CompanyCode] [bigint] NULL, [CreatedById] [bigint] NULL, [CreatedBy] [varchar] (50) NULL, [CreatedOn] [datetime NOT NULL, [IsCustomReport] [bit] NOT NULL, [ReportLayout] [varchar] (max) NULL, [AssociatedView] [varchar] (100) NULL, [AssociatedProcedure] [varchar] (100) NULL, [ProcedureParameters] [varchar] (max) NULL, [DisplayInUi] [bit] NOT NULL, [Inactive] [bit] NOT NULL, [LastModifedOn] [datetime] NULL, [IsPOSReport] [bit] NOT NULL, [ObjectDataSource] [varchar] (250) NULL, [DeleteMe] [bit] NULL ) ON[PRIMARY] TEXTIMAGE_ON[PRIMARY]";
+        public const string CREATE_SCRIPT = @"CREATE TABLE [dbo].[ReportDefinition]([Guid][uniqueidentifier] NOT NULL, [ReportName] [varchar] (50) NOT NULL, [CompanyCode] [bigint] NULL, [CreatedById] [bigint] NULL, [CreatedBy] [varchar] (50) NULL, [CreatedOn] [datetime] NOT NULL, [IsCustomReport] [bit] NOT NULL, [ReportLayout] [varchar] (max) NULL, [AssociatedView] [varchar] (100) NULL, [AssociatedProcedure] [varchar] (100) NULL, [ProcedureParameters] [varchar] (max) NULL, [DisplayInUi] [bit] NOT NULL, [Inactive] [bit] NOT NULL, [LastModifedOn] [datetime] NULL, [IsPOSReport] [bit] NOT NULL, [ObjectDataSource] [varchar] (250) NULL, [DeleteMe] [bit] NULL, [FilterProps] [varchar] (max) NULL ) ON[PRIMARY] TEXTIMAGE_ON[PRIMARY]";
 
         /// <summary>
         /// The code is a long, so formatting it places only digits and an optional minus sign into
@@ -87,19 +87,20 @@ namespace Model.UnmappedModels
         public bool DeleteMe { get; set; }
 
         /// <summary>
-        /// Single quotes in ReportName and CreatedBy are doubled before they go into the text. An
-        /// empty Guid is replaced by a new one, and CreatedOn at DateTime.MinValue is replaced by
-        /// the current time.
+        /// Single quotes in the text values are doubled before they go into the text. An empty Guid
+        /// is replaced by a new one, and CreatedOn or LastModifiedOn at DateTime.MinValue by the
+        /// current time.
         /// </summary>
         public static string INSERT_SCRIPT(ReportDefinition rd)
         {
             var sb = new System.Text.StringBuilder();
-            sb.AppendLine("INSERT INTO ReportDefinition SET (Guid,ReportName,CompanyCode,CreatedById,");
+            sb.AppendLine("INSERT INTO ReportDefinition (Guid,ReportName,CompanyCode,CreatedById,");
             sb.Append("CreatedBy,CreatedOn,IsCustomReport,ReportLayout,AssociatedView,AssociatedProcedure,");
             sb.Append("ProcedureParameters,DisplayInUi,Inactive,LastModifedOn,IsPOSReport,ObjectDataSource,DeleteMe,FilterProps)");
             // The date goes in through its default ToString, so its text format follows the
             // current culture.
-            sb.AppendLine($"VALUES ('{(rd.Guid == System.Guid.Empty ? System.Guid.NewGuid() : rd.Guid)}','{rd.ReportName?.Replace("'", "''")}',{rd.CompanyCode},{rd.CreatedById},'{rd.CreatedBy?.Replace("'", "''")}','{(rd.CreatedOn == DateTime.MinValue ? DateTime.Now : rd.CreatedOn)}')");
+            sb.AppendLine($"VALUES ('{(rd.Guid == System.Guid.Empty ? System.Guid.NewGuid() : rd.Guid)}','{rd.ReportName?.Replace("'", "''")}',{rd.CompanyCode},{rd.CreatedById},'{rd.CreatedBy?.Replace("'", "''")}','{(rd.CreatedOn == DateTime.MinValue ? DateTime.Now : rd.CreatedOn)}',");
+            sb.Append($"{(rd.IsCustomReport ? 1 : 0)},'{rd.ReportLayout?.Replace("'", "''")}','{rd.AssociatedView?.Replace("'", "''")}','{rd.AssociatedProcedure?.Replace("'", "''")}','{rd.ProcedureParameters?.Replace("'", "''")}',{(rd.DisplayInUi ? 1 : 0)},{(rd.Inactive ? 1 : 0)},'{(rd.LastModifiedOn == DateTime.MinValue ? DateTime.Now : rd.LastModifiedOn)}',{(rd.IsPOSReport ? 1 : 0)},'{rd.ObjectDataSource?.Replace("'", "''")}',{(rd.DeleteMe ? 1 : 0)},'{rd.FilterProps?.Replace("'", "''")}')");
             return sb.ToString();
         }
     }

@@ -134,11 +134,9 @@ namespace Model.UnmappedModels
         /// Builds a fixed sample row so a report layout can be designed and previewed without real
         /// sales; bracketed strings mark where real values will appear.
         /// </summary>
-        public static ReceiptDetailsV2_1 BuildReportModel(long companyCode, string companyName)
+        public static ServiceOrderDetailsV2_1 BuildReportModel(long companyCode, string companyName)
         {
-            // The returned type is ReceiptDetailsV2_1, not this class; the initializer only sets
-            // members whose names match here.
-            ReceiptDetailsV2_1 obj = new ReceiptDetailsV2_1
+            ServiceOrderDetailsV2_1 obj = new ServiceOrderDetailsV2_1
             {
                 Attribute = "[Attribute]",
                 Attribute2 = "[Attribute2]",

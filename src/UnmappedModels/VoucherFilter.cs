@@ -29,13 +29,13 @@ namespace Model.UnmappedModels
         }
 
         /// <summary>
-        /// Reverses CreateStringFromList; the trailing ';' produces a final empty item that still
-        /// becomes a filter.
+        /// Reverses CreateStringFromList; empty items, such as the one after the trailing ';', are
+        /// skipped.
         /// </summary>
         public static List<VoucherFilter> CreateListFromString(string filters)
         {
             List<VoucherFilter> voucherFilters = new List<VoucherFilter>();
-            var filtersList = filters.Split(';');
+            var filtersList = filters.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (var filterItem in filtersList)
             {
                 try

@@ -108,18 +108,18 @@ namespace IdeaBlade.Persistence {
 
 		#region Relations
 
-		/// <summary>The parent of a row through a relation, or null; a miss in the cache reads the data source under Normal.</summary>
+		/// <summary>The parent of a row through a relation, or the null entity; a miss in the cache reads the data source under Normal.</summary>
 		internal T GetParent<T>(Entity child, EntityRelation rel, QueryStrategy strategy) where T : Entity {
-			if (child.IsNullEntity) return null;
+			if (child.IsNullEntity) return NullEntity<T>();
 			object[] values = rel.ChildColumns.Select(c => child[c]).ToArray();
-			if (values.Any(v => v is DBNull)) return null;
+			if (values.Any(v => v is DBNull)) return NullEntity<T>();
 			EntityTable table = TableOf(rel.ParentType);
 			Entity found = table.Find(rel.ParentColumns, values).FirstOrDefault();
 			if (found == null && strategy == QueryStrategy.Normal && mFetchedRelations.Add(Fetched(rel, rel.ParentType, values))) {
 				FetchByColumns(rel.ParentType, rel.ParentColumns, values);
 				found = table.Find(rel.ParentColumns, values).FirstOrDefault();
 			}
-			return (T)found;
+			return (T)found ?? NullEntity<T>();
 		}
 
 		/// <summary>The children of a row through a relation: cached ones, after one read of the data source per parent key.</summary>

@@ -141,7 +141,7 @@ namespace Model.UnmappedModels.Filters
 
         public static List<InvGroup> GetAllStores(PersistenceManager persistenceManager)
         {
-            return GetAllStores(persistenceManager)?.ToList();
+            return persistenceManager.GetEntities<InvGroup>()?.ToList();
         }
 
         /// <summary>

@@ -421,7 +421,7 @@ namespace Model.UnmappedModels.Layaways
             bool voided;
             bool.TryParse(itemArray[15]?.ToString(), out voided);
             this.Voided = voided;
-            long.TryParse(itemArray[16]?.ToString(), out var parse4);
+            if (long.TryParse(itemArray[16]?.ToString(), out var parse4))
             this.VoidedBy = parse4;
             this.Notes = itemArray[17]?.ToString().Replace("''", "'");
             this.LayawayRecordNumber = itemArray[18]?.ToString();

@@ -152,13 +152,12 @@ namespace Model.UnmappedModels.Layaways.Reporting
         public List<LayawayInventory> LayawayInventories => layawayContract?.LayawayInventory?.ToList();
 
         /// <summary>
-        /// A null payment list gives 0, not the total, because the lifted subtraction yields null.
-        /// An empty list gives the full total. Example: 1,000 minus payments of 250 and 150 leaves
-        /// 600.
+        /// A null or empty payment list gives the full total. Example: 1,000 minus payments of 250
+        /// and 150 leaves 600.
         /// </summary>
         private decimal GetRemainingBalance(decimal total, List<LayawayPayment> payments)
         {
-            return (total - (payments?.Sum(i => i.PaymentAmount))) ?? Convert.ToDecimal(0);
+            return total - (payments?.Sum(i => i.PaymentAmount) ?? Convert.ToDecimal(0));
         }
 
 
