@@ -331,12 +331,6 @@ namespace Model
 		}
 		#endregion
 
-		// Names TransferQty reads.
-		public DateTime? TransferDate { get { return TransferDateTime; } }
-		public String StoreSource { get { return StoreNameSource; } }
-		public String StoreDestination { get { return StoreNameDestination; } }
-		public String TransferNumber { get { return TransferNum; } }
-
 		#region public Price
 
 		/// <summary>

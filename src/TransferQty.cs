@@ -46,23 +46,23 @@ namespace Model
         {
             // A detail whose Inventory is null throws here.
             attribute = aDetail.Inventory.Attribute;
-            transferdate = aDetail.TransferDate;
+            transferdate = aDetail.TransferDateTime;
             description = aDetail.Description;
             itemnumber = aDetail.Sku;
             if (isSource)
             {
                 qtyout = aDetail.Quantity;
-                storegrid = aDetail.StoreSource;
+                storegrid = aDetail.StoreNameSource;
             }
             else
             {
                 qtyin = aDetail.Quantity;
-                storegrid = aDetail.StoreDestination;
+                storegrid = aDetail.StoreNameDestination;
             }
             size = aDetail.Size;
-            storedest = aDetail.StoreDestination;
-            storesource = aDetail.StoreSource;
-            transfernum = aDetail.TransferNumber;
+            storedest = aDetail.StoreNameDestination;
+            storesource = aDetail.StoreNameSource;
+            transfernum = aDetail.TransferNum;
             // Trims both parts and joins them with one space: "AB12 " and " Blue shirt" give "AB12
             // Blue shirt". A null Sku or Description throws here.
             itemdescrip = aDetail.Sku.Trim() + " " + aDetail.Description.Trim();
