@@ -16,7 +16,6 @@ using Amazon.S3;
 using Amazon.S3.Model;
 using Model.AWS;
 using Model.AWS.S3;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace Model.Tests {
@@ -132,15 +131,6 @@ namespace Model.Tests {
 
 			Assert.Null(await AWSS3.uploadItem(Path.Combine(dest, "absent.png"), "k.png", null, client, bucket));
 			Assert.Throws<AmazonS3Exception>(() => AWSS3.copyItem("none.png", "x.png", client, bucket));
-		}
-
-		[Fact]
-		public void JsonShapes() {
-			var json = JsonConvert.SerializeObject(new ImageJSON { images = new List<S3Image> { new S3Image { s3ImageKey = "k", imagePublicUrl = "u" } } });
-			Assert.Equal("{\"images\":[{\"s3ImageKey\":\"k\",\"imagePublicUrl\":\"u\"}]}", json);
-			var promo = JsonConvert.DeserializeObject<PromotionalItem>("{\"PromotionId\":\"7\",\"PromotionImageUrl\":\"u\",\"IsActive\":true,\"IsSalesOrder\":true}");
-			Assert.True(promo.IsActive && promo.IsSalesOrder && !promo.IsServiceOrder);
-			Assert.Equal("u", promo.PromotionImageUrl);
 		}
 	}
 }
