@@ -138,7 +138,7 @@ namespace IdeaBlade.Persistence {
 			EntityList<T> list = new EntityList<T>();
 			foreach (Entity child in children) {
 				T p = GetParent<T>(child, EntityRelation.Find(relationName, child.GetType()), strategy);
-				if (p != null && !list.Contains(p)) list.Add(p);
+				if (!p.IsNullEntity && !list.Contains(p)) list.Add(p);
 			}
 			return list;
 		}

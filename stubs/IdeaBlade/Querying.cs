@@ -43,12 +43,7 @@ namespace IdeaBlade.Persistence {
 			List<Entity> result;
 			if (strategy == QueryStrategy.CacheOnly) {
 				result = Order(table.Rows.Cast<Entity>().Where(e => e.RowState != DataRowState.Deleted && Matches(e, tree)), q).ToList();
-				if (paged != null) {
-					result = result.Skip(paged.PageIndex * paged.PageSize).Take(paged.PageSize + 1).ToList();
-					paged.IsLastPage = result.Count <= paged.PageSize;
-					if (!paged.IsLastPage) result.RemoveAt(paged.PageSize);
-				}
-				return result;
+				return paged == null ? result : LastPageCheck(result.Skip(paged.PageIndex * paged.PageSize).Take(paged.PageSize + 1).ToList(), paged);
 			}
 			result = Fetch(q, table, tree, paged);
 			if (paged == null) {
@@ -93,12 +88,15 @@ namespace IdeaBlade.Persistence {
 						table.ClearIndexes();
 					}
 				}
-				if (paged != null) {
-					paged.IsLastPage = result.Count <= paged.PageSize;
-					if (!paged.IsLastPage) result.RemoveAt(paged.PageSize);
-				}
-				return result;
+				return paged == null ? result : LastPageCheck(result, paged);
 			}
+		}
+
+		/// <summary>A page is read one row long: the extra row tells that another page follows, and is dropped.</summary>
+		private static List<Entity> LastPageCheck(List<Entity> page, PagedRdbQuery paged) {
+			paged.IsLastPage = page.Count <= paged.PageSize;
+			if (!paged.IsLastPage) page.RemoveAt(paged.PageSize);
+			return page;
 		}
 
 		/// <summary>Puts one data source row into the cache; a cached row with changes is kept as it is. Null for rows deleted in the cache.</summary>
