@@ -5,6 +5,7 @@ using IdeaBlade.Persistence;
 using Model.Services;
 using Model.Services.ClientObject;
 using Xunit;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	/// <summary>Jobs J38, J48, D01, J18, J19: customer records, account rules, derived fields, marketing searches, write-back.</summary>
@@ -12,13 +13,6 @@ namespace Model.Tests {
 	public class CustomerJobTests {
 		private static readonly List<int> NoStores = new List<int>();
 		private static readonly DateTime Now = DateTime.Now;
-
-		private static T Add<T>(PersistenceManager pm, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			set(e);
-			e.AddToManager();
-			return e;
-		}
 
 		private static Customer NewCustomer(PersistenceManager pm, long company, string id, string last, Addresses address) {
 			Customer c = Customer.Create(pm, company);

@@ -21,7 +21,7 @@ namespace Model.Tests {
 		[Fact]
 		public void SaveTakesIdsFromTheTypesOwnPoolOrGlobalAndRewritesForeignKeys() {
 			string cs = TestDb.Create();
-			LoginAndStaffJobTests.Exec(cs, "INSERT INTO NextId (Name, NextId) VALUES ('EMPLOYEE', 100)");
+			TestDb.Exec(cs, "INSERT INTO NextId (Name, NextId) VALUES ('EMPLOYEE', 100)");
 			var pm = new PersistenceManager(cs);
 			Employee a = Employee.Create(pm, "A", "A", "a", 1, null, false, false);
 			Employee b = Employee.Create(pm, "B", "B", "b", 1, null, false, false);
@@ -44,13 +44,13 @@ namespace Model.Tests {
 		[Fact]
 		public void SaveFailsWhenNextIdHasNoRowsOrNoGlobalRow() {
 			string cs = TestDb.Create();
-			LoginAndStaffJobTests.Exec(cs, "DELETE FROM NextId");
+			TestDb.Exec(cs, "DELETE FROM NextId");
 			var pm = new PersistenceManager(cs);
 			Customer.Create(pm, 1);
 			var empty = Assert.Throws<PersistenceManagerSaveException>(() => pm.SaveChanges());
 			Assert.Equal("No pool rows in id generation table, NextId", Assert.IsType<IdeaBladeException>(empty.InnerException).Message);
 
-			LoginAndStaffJobTests.Exec(cs, "INSERT INTO NextId (Name, NextId) VALUES ('CUSTOMER', 1)");
+			TestDb.Exec(cs, "INSERT INTO NextId (Name, NextId) VALUES ('CUSTOMER', 1)");
 			var pm2 = new PersistenceManager(cs);
 			Customer.Create(pm2, 1);
 			var noGlobal = Assert.Throws<PersistenceManagerSaveException>(() => pm2.SaveChanges());

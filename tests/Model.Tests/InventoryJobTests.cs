@@ -6,16 +6,10 @@ using IdeaBlade.Persistence;
 using Mono.Data.Sqlite;
 using Model.UnmappedModels;
 using Xunit;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	public class InventoryJobTests {
-		static T New<T>(PersistenceManager pm, EntityColumn key) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			pm.GenerateId(e, key);
-			e.AddToManager();
-			return e;
-		}
-
 		static T One<T>(PersistenceManager pm) where T : Entity {
 			return pm.GetEntities<T>().Single();
 		}
@@ -75,18 +69,6 @@ namespace Model.Tests {
 			Assert.Equal("", One<InvPiTemplate>(fresh).Name);
 			Assert.Equal(1L, One<Api2CartCred>(fresh).CompanyCode);
 			Assert.Equal("2", One<InvChangeHistory>(fresh).NewValue);
-		}
-
-		static void Exec(string cs, string sql) {
-			using (var c = new SqliteConnection(cs)) {
-				c.Open();
-				using (var t = c.BeginTransaction())
-				using (var cmd = c.CreateCommand()) {
-					cmd.CommandText = sql;
-					cmd.ExecuteNonQuery();
-					t.Commit();
-				}
-			}
 		}
 
 		[Fact]

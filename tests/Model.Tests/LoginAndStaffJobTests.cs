@@ -3,18 +3,12 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using Mono.Data.Sqlite;
 using Xunit;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	/// <summary>J17 log in, J43 staff and roles, J45 audit rows. CommonUser and LoginClientCore are process-wide.</summary>
 	[Collection("CommonUser")]
 	public class LoginAndStaffJobTests {
-		internal static void Exec(string cs, string sql) {
-			using (var c = new SqliteConnection(cs)) {
-				c.Open();
-				using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
-			}
-		}
-
 		private static string StaffDb() {
 			string cs = TestDb.Create();
 			var pm = new PersistenceManager(cs);

@@ -13,14 +13,11 @@ using Model.UnmappedModels.Vouchers;
 using Newtonsoft.Json;
 using Xunit;
 using UM = Model.UnMappedModels;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	/// <summary>J21-J29: SQL text, row mapping, report models, filters and lookups.</summary>
 	public class MiscJobTests {
-		static void Exec(string cs, string sql) {
-			using (var c = new SqliteConnection(cs)) { c.Open(); using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); } }
-		}
-
 		static List<object[]> Rows(string cs, string sql) {
 			var rows = new List<object[]>();
 			using (var c = new SqliteConnection(cs)) {
@@ -40,13 +37,6 @@ namespace Model.Tests {
 				.Select(m => m.Groups[1].Value + (m.Groups[2].Value == "bit" ? " bit" : m.Groups[1].Value == "Guid" ? " DEFAULT (lower(hex(randomblob(16))))" : ""));
 			Exec(cs, "CREATE TABLE " + name + " (" + string.Join(",", cols) + ")");
 			return cs;
-		}
-
-		static T Add<T>(PersistenceManager pm, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			set(e);
-			e.AddToManager();
-			return e;
 		}
 
 		static LayawayContract Contract(int seq) {

@@ -3,25 +3,11 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Xunit;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	/// <summary>Jobs J04, J10, J40 and derived fields D05, D06, D11, D13, D17, D20: purchasing, receiving, transfers, AP.</summary>
 	public class PurchasingJobTests {
-		static T New<T>(PersistenceManager pm, EntityColumn key, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			pm.GenerateId(e, key);
-			e.AddToManager();
-			set(e);
-			return e;
-		}
-
-		static T Add<T>(PersistenceManager pm, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			set(e);
-			e.AddToManager();
-			return e;
-		}
-
 		/// <summary>A view row, read only through its own columns.</summary>
 		static T Row<T>(PersistenceManager pm, Action<T> set) where T : Entity {
 			T e = pm.CreateEntity<T>();

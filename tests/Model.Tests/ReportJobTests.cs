@@ -2,17 +2,11 @@ using System;
 using System.Linq;
 using IdeaBlade.Persistence;
 using Xunit;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	public class ReportJobTests {
 		static readonly DateTime Day = new DateTime(2024, 3, 5);
-
-		static T Add<T>(PersistenceManager pm, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			set(e);
-			e.AddToManager();
-			return e;
-		}
 
 		static long sId = 100;
 

@@ -3,26 +3,12 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using Xunit;
+using static Model.Tests.TestDb;
 
 namespace Model.Tests {
 	/// <summary>Jobs J41, J42, J44, J49 and derived fields D02, D07-D10: sales, service and estimate documents, coupons, tax setup.</summary>
 	public class SalesDocumentJobTests {
-		private static T Add<T>(PersistenceManager pm, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			set(e);
-			e.AddToManager();
-			return e;
-		}
-
 		/// <summary>A row the host makes itself (no Create in the model): new id, then attached.</summary>
-		private static T New<T>(PersistenceManager pm, EntityColumn id, Action<T> set) where T : Entity {
-			T e = pm.CreateEntity<T>();
-			pm.GenerateId(e, id);
-			e.AddToManager();
-			set(e);
-			return e;
-		}
-
 		private static T One<T>(PersistenceManager pm, EntityColumn column, object value) where T : Entity {
 			return pm.GetEntities<T>(new RdbQuery(typeof(T), column, EntityQueryOp.EQ, value)).Single();
 		}

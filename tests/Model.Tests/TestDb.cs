@@ -22,5 +22,35 @@ namespace Model.Tests {
 		internal static PersistenceManager NewManager() {
 			return new PersistenceManager(Create());
 		}
+
+		/// <summary>Runs SQL on the database directly, as data that the host put there.</summary>
+		internal static void Exec(string connectionString, string sql) {
+			using (var connection = new SqliteConnection(connectionString)) {
+				connection.Open();
+				using (var transaction = connection.BeginTransaction())
+				using (var command = connection.CreateCommand()) {
+					command.CommandText = sql;
+					command.ExecuteNonQuery();
+					transaction.Commit();
+				}
+			}
+		}
+
+		/// <summary>A row the host makes itself (no Create in the model): set, then attached.</summary>
+		internal static T Add<T>(PersistenceManager pm, Action<T> set) where T : Entity {
+			T e = pm.CreateEntity<T>();
+			set(e);
+			e.AddToManager();
+			return e;
+		}
+
+		/// <summary>A row the host makes itself: new temporary id, attached, then set.</summary>
+		internal static T New<T>(PersistenceManager pm, EntityColumn key, Action<T> set = null) where T : Entity {
+			T e = pm.CreateEntity<T>();
+			pm.GenerateId(e, key);
+			e.AddToManager();
+			set?.Invoke(e);
+			return e;
+		}
 	}
 }
