@@ -24,6 +24,14 @@ namespace Model {
     /// </summary>
     protected CustDiscCatgTempDataTable(SerializationInfo pInfo, StreamingContext pContext) : base(pInfo, pContext) {}
 
+    protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+      return new CustDiscCatgTemp(pRowBuilder);
+    }
+
+    protected override Type GetRowType() {
+      return typeof(CustDiscCatgTemp);
+    }
+
     protected override void UpdateTableMappingInfo() {
       // This only defers to EntityTable. Mapping changes for this table go here.
       base.UpdateTableMappingInfo();

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 
 using IdeaBlade.Persistence;
@@ -8,12 +9,16 @@ namespace Model {
   /// Base class for CustDiscCatgTemp business object rows (the category under a CustDiscDeptTemp).
   /// </remarks>
   [Serializable()]
-  public abstract class CustDiscCatgTemp : Model.CustDiscCatgTempDataRow {
+  public class CustDiscCatgTemp : Model.CustDiscCatgTempDataRow {
     /// <summary>
     /// The department this category was added to (set by CustDiscDeptTemp.AddCatg).
     /// </summary>
     public CustDiscDeptTemp Parent;
 
-    protected CustDiscCatgTemp(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
+    public CustDiscCatgTemp(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public static Type GetTableType() {
+      return typeof(CustDiscCatgTempDataTable);
+    }
   }
 }

@@ -13,7 +13,7 @@ namespace Model {
   /// Base class for CustDiscDeptTemp business object rows.
   /// </remarks>
   [Serializable()]
-  public abstract class CustDiscDeptTemp : Model.CustDiscDeptTempDataRow {
+  public class CustDiscDeptTemp : Model.CustDiscDeptTempDataRow {
     /// <summary>
     /// Nothing in this class creates the list. A caller must assign it before AddCatg is called, or
     /// AddCatg throws NullReferenceException.
@@ -24,7 +24,7 @@ namespace Model {
     
     #endregion    
 
-    protected CustDiscDeptTemp(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
+    public CustDiscDeptTemp(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
     /// <summary>
     /// The entity is created first and then added to the manager. Until AddToManager runs, the
     /// manager does not hold it.
@@ -44,6 +44,10 @@ namespace Model {
         aCatg.Parent = this;
         aCustList.Add(aCatg);
     }
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public static Type GetTableType() {
+      return typeof(CustDiscDeptTempDataTable);
+    }
 
   }
 
@@ -56,6 +60,14 @@ namespace Model {
   public class CustDiscDeptTempDataTable : EntityTable {
     public CustDiscDeptTempDataTable() : base() {}
     protected CustDiscDeptTempDataTable(SerializationInfo pInfo, StreamingContext pContext) : base(pInfo, pContext) {}
+
+    protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
+      return new CustDiscDeptTemp(pRowBuilder);
+    }
+
+    protected override Type GetRowType() {
+      return typeof(CustDiscDeptTemp);
+    }
 
     protected override void UpdateTableMappingInfo() {
       base.UpdateTableMappingInfo();

@@ -97,7 +97,8 @@ namespace Model.Services
         /// To update or insert the entities
         /// </summary>
         /// <param name="cCustomers"></param>
-        static void UpdatingOrInserting(IList<cCustomer> cCustomers)
+        /// <param name="mPersMgr"></param>
+        static void UpdatingOrInserting(IList<cCustomer> cCustomers, PersistenceManager mPersMgr)
         {
             // An empty list leaves every entity untouched, so the caller's HasChanges check then
             // stays false.
@@ -105,6 +106,18 @@ namespace Model.Services
             {
                 foreach (cCustomer customer in cCustomers)
                 {
+                    if (!IsDuplicateObject(customer.CustomerId, mPersMgr))
+                    {
+                        Customer cust = Customer.Create(mPersMgr, customer.CompanyCode);
+                        cust.Addresses = Addresses.Create(mPersMgr, customer.CompanyCode, customer.Address1, customer.Address2, customer.City, customer.State, customer.Zip);
+                        cust.CustomerId = customer.CustomerId;
+                        cust.FirstName = customer.FirstName;
+                        cust.LastName = customer.LastName;
+                        cust.Phone = customer.Phone;
+                        cust.Mobile = customer.Mobile;
+                        cust.Fax = customer.Fax;
+                        cust.Email = customer.Email;
+                    }
                     foreach (Customer cust in mCustomers)
                     {
                         if (customer.CustomerId == cust.CustomerId)
@@ -413,9 +426,9 @@ namespace Model.Services
             int lenCust = cCustTempTotal.Count;
             for (int i = 0; i < lenCust; i++)
             {
-                // Unlike CopyObject, this passes CustomerCode to the constructor and uses the
-                // recalculated period total instead of the stored TotalSales.
-                cCustomer customerDto = new cCustomer(((Customer)entities[i]).CustomerCode);
+                // Unlike CopyObject, this uses the recalculated period total instead of the stored
+                // TotalSales.
+                cCustomer customerDto = new cCustomer(((Customer)entities[i]).CompanyCode);
                 customerDto.CustomerId = ((Customer)entities[i]).CustomerId;
                 customerDto.FirstName = ((Customer)entities[i]).FirstName;
                 customerDto.LastName = ((Customer)entities[i]).LastName;
@@ -673,7 +686,7 @@ namespace Model.Services
             mCustomers.ReplaceRange(mPersMgr.GetEntities<Customer>(QueryStrategy.CacheOnly));
             try
             {
-                UpdatingOrInserting(customerList);
+                UpdatingOrInserting(customerList, mPersMgr);
                 // Returns true only when something was actually saved. When there are no
                 // differences it returns false and nothing is sent.
                 if (mPersMgr.HasChanges())

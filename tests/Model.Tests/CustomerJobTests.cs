@@ -210,5 +210,48 @@ namespace Model.Tests {
 			Assert.Equal(new[] { "555-0100", "Suite 2", "Cambridge", "MA", "02139" }, new[] { r1.Phone, r1.Address2, r1.City, r1.State, r1.Zip });
 			Assert.Equal("Austin", back.Single(c => c.CustomerId == "C2").City);
 		}
+
+		[Fact]
+		public void DiscountDepartmentRowIsCreatedAndListsTheCategoriesAddedToIt() {
+			var pm = TestDb.NewManager();
+			CustDiscDeptTemp dept = CustDiscDeptTemp.Create(pm);
+			dept.aCustList = new List<CustDiscCatgTemp>();
+			CustDiscCatgTemp catg = pm.CreateEntity<CustDiscCatgTemp>();
+			dept.AddCatg(catg);
+			Assert.Same(dept, pm.GetEntities<CustDiscDeptTemp>(QueryStrategy.CacheOnly).Single());
+			Assert.Same(catg, dept.aCustList.Single());
+			Assert.Same(dept, catg.Parent);
+		}
+
+		[Fact]
+		public void EverySearchGivesEachCustomerItsCompanyCode() {
+			var pm = Loaded(Shop());
+			DateTime from = Now.AddDays(-5);
+			var results = new[] { CustomerAPIService.GetAllCustomers(1, pm), CustomerAPIService.GetCustomerByCityState("boston", "", NoStores, 1, pm),
+				CustomerAPIService.GetCustomerByZipRange("02000", "79999", NoStores, 1, pm), CustomerAPIService.GetCustomerByStoreCredit(0m, 100m, NoStores, 1, pm),
+				CustomerAPIService.GetCustomerBySalesHistory(0, 0, 7, Now, Now, NoStores, 1, pm), CustomerAPIService.GetCustomerByVendor(from, Now, new List<string>(), NoStores, 1, pm),
+				CustomerAPIService.GetCustomerByDepartment(from, Now, new List<int> { 8 }, NoStores, 1, pm), CustomerAPIService.GetCustomerByCategory(from, Now, new List<string> { "CAT" }, NoStores, 1, pm),
+				CustomerAPIService.GetCustomerAddedByDateRamge(Now, Now, 1, pm) };
+			Assert.All(results, r => Assert.NotEmpty(r));
+			Assert.All(results.SelectMany(r => r), c => Assert.Equal(1L, c.CompanyCode));
+		}
+
+		[Fact]
+		public void ChangeOrInsertCustomersChangesKnownIdsAndInsertsNewOnes() {
+			string cs = Shop();
+			var pm = Loaded(cs);
+			cCustomer c2 = CustomerAPIService.GetAllCustomers(1, pm).Single(c => c.CustomerId == "C2");
+			c2.Phone = "555-0102";
+			c2.Email = "c2@example.com";
+			var k = new cCustomer(1) { CustomerId = "K-900", FirstName = "Kim", LastName = "Park", Phone = "555-0900", Email = "kim@example.com", Address1 = "9 Pine", City = "Dallas", State = "TX", Zip = "75201" };
+			Assert.True(CustomerAPIService.ChangeOrInsertCustomers(new List<cCustomer> { c2, k }, pm));
+
+			IList<cCustomer> back = CustomerAPIService.GetAllCustomers(1, Loaded(cs));
+			cCustomer r2 = back.Single(c => c.CustomerId == "C2");
+			Assert.Equal(new[] { "555-0102", "c2@example.com", "Austin" }, new[] { r2.Phone, r2.Email, r2.City });
+			cCustomer rk = back.Single(c => c.CustomerId == "K-900");
+			Assert.Equal(new[] { "Kim", "Park", "555-0900", "kim@example.com", "9 Pine", "Dallas", "TX", "75201" },
+				new[] { rk.FirstName, rk.LastName, rk.Phone, rk.Email, rk.Address1, rk.City, rk.State, rk.Zip });
+		}
 	}
 }

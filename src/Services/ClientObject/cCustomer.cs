@@ -7,11 +7,11 @@ namespace Model.Services.ClientObject
     /// </summary>
     public class cCustomer
     {
-        public cCustomer(long? customerCode)
+        public cCustomer(long? companyCode)
         {
-            CustomerCode = customerCode;
+            CompanyCode = companyCode;
         }
-        public long? CustomerCode { get; set; }
+        public long? CompanyCode { get; set; }
         public string CustomerId { get; set; }
         public string FirstName { get; set; }
         public string LastName { get; set; }
