@@ -246,13 +246,19 @@ namespace Model
 
 
         /// <summary>
-        /// Always 0. No column is read, and MarkupCost is not used here.
+        /// MarkupCost times Quantity, with the same null rules as ExtCost.
         /// </summary>
         public decimal? ExtMarkupCost
         {
             get
             {
                 decimal? ret = 0;
+                try
+                {
+                    ret = this.MarkupCost * this.Quantity;
+                }
+                catch { }
+
                 return ret;
             }
         }

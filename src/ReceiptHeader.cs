@@ -292,9 +292,8 @@ namespace Model {
     /// <value>The WkstName.</value>
     public string WkstName {
       get {
-        // The null check comes after Trim, so a null StoreNum still throws here. The same goes for
-        // a null CompanyLocation, both here and in StoreName.
-        return CompanyLocation.StoreNum.Trim() ?? "";
+        // A null StoreNum gives "". A null CompanyLocation still throws, both here and in StoreName.
+        return CompanyLocation.StoreNum?.Trim() ?? "";
       }
     }
 

@@ -312,6 +312,8 @@ namespace Model
 			get {
 				string lEstNum_Wkst = "";
 				try {
+					if (this.EstimateHeaderId != null)
+						lEstNum_Wkst = this.EstimateHeader.EstimateNum_Wkst;
 				} catch { }
 				return lEstNum_Wkst;
 			}

@@ -120,6 +120,34 @@ namespace Model {
 			this.OnPropertyChanged(new PropertyChangedEventArgs("Employee"));
 		}
 
+		/// <summary>Gets or sets the <see cref = "EstimateHeader"/> where Id equals the value of the EstimateHeaderId.</summary>
+		[RelationProperty("EstimateHeader_ServiceHeader", QueryDirection.ParentQuery)]
+		public virtual global::Model.EstimateHeader EstimateHeader {
+			get {
+				global::Model.EstimateHeader retVal;
+				if (this.GetInterceptor<global::Model.EstimateHeader>("EstimateHeader", delegate() { return GetEstimateHeaderImpl(); }, out retVal)) return retVal;
+				return GetEstimateHeaderImpl();
+			}
+			set {
+				if (!this.SetInterceptor<global::Model.EstimateHeader>("EstimateHeader", value, delegate(Model.EstimateHeader val) { SetEstimateHeaderImpl(val); })) {
+					SetEstimateHeaderImpl(value);
+				}
+			}
+		}
+
+		private global::Model.EstimateHeader GetEstimateHeaderImpl() {
+			return this.GetParent<global::Model.EstimateHeader>(global::Model.EntityRelations.EstimateHeader_ServiceHeader, PersistenceManager.DefaultQueryStrategy);
+		}
+
+		private void SetEstimateHeaderImpl(global::Model.EstimateHeader value) {
+			if (value == null) {
+				this.SetNull(this.EstimateHeaderIdColumn);
+			} else {
+				this.SetColumnValue(this.EstimateHeaderIdColumn, value, value.IdColumn);
+			}
+			this.OnPropertyChanged(new PropertyChangedEventArgs("EstimateHeader"));
+		}
+
 		/// <summary>Gets or sets the <see cref = "InvGroup"/> where InvGroupId equals the value of the InvGroupId.</summary>
 		[RelationProperty("InvGroup_ServiceHeader", QueryDirection.ParentQuery)]
 		public virtual global::Model.InvGroup InvGroup {

@@ -53,6 +53,7 @@ namespace Model
                 string strDepartmentName = "";
                 try
                 {
+                    strDepartmentName = Categories.Departments.Description.Trim();
                 }
                 catch { }
                 return strDepartmentName;

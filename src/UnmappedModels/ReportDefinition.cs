@@ -22,17 +22,43 @@ namespace Model.UnmappedModels
         }
 
         /// <summary>
-        /// The item array is not read. Only ReportLayout is set, so Guid stays empty and CreatedOn
-        /// stays DateTime.MinValue.
+        /// Maps a row in the column order of CREATE_SCRIPT, which is what SELECT * returns. A
+        /// missing or badly formed Guid throws; other cells that do not parse fall back to defaults.
         /// </summary>
         public ReportDefinition(object[] itemArray)
         {
-            ReportLayout = string.Empty;
+            Guid = System.Guid.Parse(itemArray[0]?.ToString());
+            ReportName = itemArray[1]?.ToString();
+            long.TryParse(itemArray[2]?.ToString(), out var companyCode);
+            CompanyCode = companyCode;
+            int.TryParse(itemArray[3]?.ToString(), out var createdById);
+            CreatedById = createdById;
+            CreatedBy = itemArray[4]?.ToString();
+            DateTime.TryParse(itemArray[5]?.ToString(), out var createdOn);
+            CreatedOn = createdOn;
+            bool.TryParse(itemArray[6]?.ToString(), out var isCustomReport);
+            IsCustomReport = isCustomReport;
+            ReportLayout = itemArray[7]?.ToString() ?? string.Empty;
+            AssociatedView = itemArray[8]?.ToString();
+            AssociatedProcedure = itemArray[9]?.ToString();
+            ProcedureParameters = itemArray[10]?.ToString();
+            bool.TryParse(itemArray[11]?.ToString(), out var displayInUi);
+            DisplayInUi = displayInUi;
+            bool.TryParse(itemArray[12]?.ToString(), out var inactive);
+            Inactive = inactive;
+            DateTime.TryParse(itemArray[13]?.ToString(), out var lastModifiedOn);
+            LastModifiedOn = lastModifiedOn;
+            bool.TryParse(itemArray[14]?.ToString(), out var isPOSReport);
+            IsPOSReport = isPOSReport;
+            ObjectDataSource = itemArray[15]?.ToString();
+            bool.TryParse(itemArray[16]?.ToString(), out var deleteMe);
+            DeleteMe = deleteMe;
+            FilterProps = itemArray[17]?.ToString();
         }
 
         /// <summary>
-        /// Only this constructor assigns a new Guid and the current time. The other two leave
-        /// CreatedOn at DateTime.MinValue.
+        /// Only this constructor assigns a new Guid and the current time. The Guid constructor
+        /// leaves CreatedOn at DateTime.MinValue.
         /// </summary>
         public ReportDefinition()
         {

@@ -222,6 +222,8 @@ namespace Model.Tests {
 			Exec(cs, ReportDefinition.INSERT_SCRIPT(def));
 			Exec(cs, ReportDefinition.INSERT_SCRIPT(new ReportDefinition(Guid.Empty) { ReportName = "Other", CompanyCode = 2 }));
 			object[] row = Rows(cs, ReportDefinition.GetByCompanyCode(1)).Single();
+			var read = new ReportDefinition(row);
+			Assert.Equal(new object[] { def.Guid, "Bob's", 1L, true, "f" }, new object[] { read.Guid, read.ReportName, read.CompanyCode, read.IsCustomReport, read.FilterProps });
 			Assert.Equal(new object[] { def.Guid.ToString(), "Bob's", true, "<a b='c'/>", "f" }, new object[] { row[0], row[1], row[6], row[7], row[17] });
 			Assert.NotEqual(Guid.Empty.ToString(), Rows(cs, ReportDefinition.GetByCompanyCode(2)).Single()[0]);
 

@@ -245,10 +245,10 @@ namespace Model.Tests {
 			var pm = TestDb.NewManager();
 			var v = Row<PurchasingView>(pm, x => {
 				x.Department = "Shoes "; x.Category = "Men"; x.SubCategory = "Boots"; x.Description = "Boot "; x.Vendor = "Acme";
-				x.StoreNum = "S1 "; x.PONum = 1001; x.ReceivingNum = 55; x.Cost = 2.5m; x.Price = 3m; x.Quantity = 10m; x.QtyFullfiled = 4m; x.Status = "Closed - full";
+				x.StoreNum = "S1 "; x.PONum = 1001; x.ReceivingNum = 55; x.Cost = 2.5m; x.Price = 3m; x.Quantity = 10m; x.QtyFullfiled = 4m; x.Status = "Closed - full"; x.MarkupCost = 9m;
 			});
 			Assert.Equal(new[] { "Shoes-Men-Boots", "Boot Shoes-Men-Boots Acme", "S1 1001", "S1  - 55" }, new[] { v.Dept_Cat_SubCat, v.StyleDescription, v.PoNumFull, v.ReceiveNumFull });
-			Assert.Equal(new decimal?[] { 25m, 30m, 6m, 18m, 0m }, new[] { v.ExtCost, v.ExtPrice, v.QtyDue, v.ReceiveDueExtPrice, v.ExtMarkupCost });
+			Assert.Equal(new decimal?[] { 25m, 30m, 6m, 18m, 90m }, new[] { v.ExtCost, v.ExtPrice, v.QtyDue, v.ReceiveDueExtPrice, v.ExtMarkupCost });
 			Assert.True(v.IsCompleted);
 			v.SubCategory = "";
 			v.StoreNum = null;

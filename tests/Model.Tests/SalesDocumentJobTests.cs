@@ -109,6 +109,16 @@ namespace Model.Tests {
 		}
 
 		[Fact]
+		public void ServiceOrderShowsItsEstimatesNumber() {
+			string cs = TestDb.Create();
+			var pm = Shop(cs);
+			Add<CompanyLocation>(pm, x => { x["LocationId"] = "W1"; x.StoreNum = " 03 "; });
+			ServiceHeader.Create(pm, 1, 5, 1045, "W1", 10).EstimateHeaderId = EstimateHeader.Create(pm, 5, 1, 777, "W1", 10).Id;
+			pm.SaveChanges();
+			Assert.Equal("03777", new PersistenceManager(cs).GetEntities<ServiceHeader>().Single().EstimateNum_Wkst);
+		}
+
+		[Fact]
 		public void ServiceTenderJoinsItsServiceOrderThroughEveryOverload() {
 			string cs = TestDb.Create();
 			var pm = Shop(cs);
@@ -269,8 +279,7 @@ namespace Model.Tests {
 			Assert.True(DateTime.Now - rh.ReceiptDateTime.Value < TimeSpan.FromMinutes(1));
 
 			pm.GetEntities<CompanyLocation>().Single().StoreNum = null;
-			Assert.Throws<NullReferenceException>(() => rh.WkstName);
-			Assert.Equal("", rh.ReceiptNumFull);
+			Assert.Equal(new[] { "", "-345" }, new[] { rh.WkstName, rh.ReceiptNumFull });
 		}
 
 		[Fact]
@@ -353,7 +362,7 @@ namespace Model.Tests {
 			var dept = g.TaxDepartments.Single();
 			Assert.Equal(new object[] { true, false, "Tools" }, new object[] { dept.IsTaxable, dept.Inactive, dept.DepartmentName });
 			var catg = g.TaxCategories.Single();
-			Assert.Equal(new object[] { true, false, "Hand Tools" }, new object[] { catg.IsTaxable, catg.UseExemption, catg.CategoryName });
+			Assert.Equal(new object[] { true, false, "Hand Tools", "Tools" }, new object[] { catg.IsTaxable, catg.UseExemption, catg.CategoryName, catg.DepartmentName });
 
 			var taxable = fresh.GetEntities<Categories>().ToDictionary(x => x.CategoryCode, x => x.CategoryIsTaxable);
 			Assert.True(taxable["HAND"]);
