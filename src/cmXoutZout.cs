@@ -78,7 +78,7 @@ namespace Model {
 					oQuery = new RdbQuery(typeof(ReceiptHeader));
 					oQuery.AddClause(ReceiptHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
 					oQuery.AddClause(ReceiptHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, cLocationId);
-					oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, receiptTypes);
+					oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, new ArrayList() { 0L, 1L, 2L, 3L });
 					oQuery.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new Object[] { lnDateStart, lnDateEnd });
 					oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 					oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
@@ -204,7 +204,7 @@ namespace Model {
 						var RQTenderPays = new RdbQuery(typeof(SOPayment));
 						RQTenderPays.AddClause(SOPaymentDataRow.SOIdEntityColumn, EntityQueryOp.EQ, soPayment.SOId);
 						RQTenderPays.AddOrderBy(SOPaymentDataRow.PaymentDateEntityColumn, ListSortDirection.Ascending);
-						loTenderPays.ReplaceRange(pPm.GetEntities<SOPayment>(RQTenderPays, QueryStrategy.CacheOnly));
+						loTenderPays.ReplaceRange(pPm.GetEntities<SOPayment>(RQTenderPays));
 
 						foreach (var oPayment in loTenderPays) {
 							nAmount = Convert.ToDecimal(oPayment.Amount);
@@ -446,7 +446,7 @@ namespace Model {
 				oQuery = new RdbQuery(typeof(ReceiptHeader));
 				oQuery.AddClause(ReceiptHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
 				oQuery.AddClause(ReceiptHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, lcLocationId);
-				oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, receiptTypes);
+				oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, new ArrayList() { 0L, 1L, 2L, 3L });
 				oQuery.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new Object[] { lnDateStart, lnDateEnd });
 				oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 				oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
@@ -559,7 +559,7 @@ namespace Model {
 						var RQTenderPays = new RdbQuery(typeof(SOPayment));
 						RQTenderPays.AddClause(SOPaymentDataRow.SOIdEntityColumn, EntityQueryOp.EQ, soPayment.SOId);
 						RQTenderPays.AddOrderBy(SOPaymentDataRow.PaymentDateEntityColumn, ListSortDirection.Ascending);
-						loTenderPays.ReplaceRange(pPm.GetEntities<SOPayment>(RQTenderPays, QueryStrategy.CacheOnly));
+						loTenderPays.ReplaceRange(pPm.GetEntities<SOPayment>(RQTenderPays));
 
 						foreach (var oPayment in loTenderPays) {
 							nAmount = Convert.ToDecimal(oPayment.Amount);
@@ -1040,7 +1040,7 @@ namespace Model {
 						var RQTenderPays = new RdbQuery(typeof(SOPayment));
 						RQTenderPays.AddClause(SOPaymentDataRow.SOIdEntityColumn, EntityQueryOp.EQ, soPayment.SOId);
 						RQTenderPays.AddOrderBy(SOPaymentDataRow.PaymentDateEntityColumn, ListSortDirection.Ascending);
-						loTenderPays.ReplaceRange(pPm.GetEntities<SOPayment>(RQTenderPays, QueryStrategy.CacheOnly));
+						loTenderPays.ReplaceRange(pPm.GetEntities<SOPayment>(RQTenderPays));
 
 						foreach (var oPayment in loTenderPays) {
 							nAmount = Convert.ToDecimal(oPayment.Amount);
@@ -1210,7 +1210,7 @@ namespace Model {
 
 				var receiptHeaders = new EntityList<ReceiptHeader>();
 
-				var receiptTypes = new ArrayList() { 0L, 1L };
+				var receiptTypes = new ArrayList() { 0L, 1L, 2L, 3L };
 
 				var oQuery = new RdbQuery(typeof(ReceiptHeader));
 				oQuery.AddClause(ReceiptHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);

@@ -18,7 +18,7 @@ namespace Model.Tests {
 			return Add<ReceiptTender>(pm, r => { r.Id = sId++; r.CompanyCode = 1; r.LocationId = loc; r.ReceiptNum = num; r.TenderType = type; r.Amount = amount; r.DateTime = Day.AddHours(hour); });
 		}
 
-		/// <summary>One day at L1 (group 10, "Main St"): two sales, a return, till adjustments, a void, another store's sale, one sales order paid in two parts and one paid in full.</summary>
+		/// <summary>One day at L1 (group 10, "Main St"): two sales, a return, till adjustments, a void, a cancel, another store's sale, one sales order paid in two parts, one paid in full and one with a deposit the day before.</summary>
 		static string DayOfTrade() {
 			string cs = TestDb.Create();
 			var pm = new PersistenceManager(cs);
@@ -40,6 +40,8 @@ namespace Model.Tests {
 			Tender(pm, "L1", 3, "Cash", -21.6m, 12);
 			Header(pm, "L1", 4, 3, 70m, 5.6m, 13);
 			Tender(pm, "L1", 4, "Cash", 75.6m, 13);
+			Header(pm, "L1", 5, 2, 30m, 2.4m, 14);
+			Tender(pm, "L1", 5, "Cash", 32.4m, 14);
 			Header(pm, "L2", 1, 0, 500m, 40m, 10);
 			Tender(pm, "L2", 1, "Cash", 540m, 10);
 			Tender(pm, "L1", null, emTender.PaidIn, 25m, 9);
@@ -50,20 +52,24 @@ namespace Model.Tests {
 			Add<SOPayment>(pm, p => { p["Id"] = 1L; p.SOId = 1; p.CompanyCode = 1; p.LocationId = "L1"; p.TenderType = "Cash"; p.Amount = 100m; p.PaymentDate = Day.AddHours(9); });
 			Add<SOPayment>(pm, p => { p["Id"] = 2L; p.SOId = 1; p.CompanyCode = 1; p.LocationId = "L1"; p.TenderType = "Credit Card"; p.OfflineCardType = "Amex"; p.Amount = 116m; p.PaymentDate = Day.AddHours(16); });
 			Add<SOPayment>(pm, p => { p["Id"] = 3L; p.SOId = 2; p.CompanyCode = 1; p.LocationId = "L1"; p.TenderType = "Check"; p.Amount = 54m; p.PaymentDate = Day.AddHours(17); });
+			Add<SOHeader>(pm, s => { s["Id"] = 3L; s.SONum = 9; s.CompanyCode = 1; s.LocationId = "L1"; s.InvGroupId = 10; s.SubTotal = 100m; s.Tax = 8m; s.Total = 108m; });
+			Add<SOPayment>(pm, p => { p["Id"] = 4L; p.SOId = 3; p.CompanyCode = 1; p.LocationId = "L1"; p.TenderType = "Cash"; p.Amount = 50m; p.PaymentDate = Day.AddDays(-1).AddHours(12); });
+			Add<SOPayment>(pm, p => { p["Id"] = 5L; p.SOId = 3; p.CompanyCode = 1; p.LocationId = "L1"; p.TenderType = "Cash"; p.Amount = 58m; p.PaymentDate = Day.AddHours(12); });
 			pm.SaveChanges();
 			return cs;
 		}
 
-		/// <summary>The totals a report row is checked on: tender sums, card splits, till adjustments, net/tax/refund/sales, counts.</summary>
+		/// <summary>The totals a report row is checked on: tender sums, card splits, till adjustments, net/tax/refund/sales, counts, voids and cancels.</summary>
 		static decimal[] Totals(cmXZdata d) {
 			return new[] { d.CashSum, d.CheckSum, d.ChargeSum, d.VisaTotal, d.MasterTotal, d.AmexTotal, d.GiftCardSum, d.StoreCreditSum,
 				d.PaidInSum, d.PaidOutSum, d.CashDropSum, d.Net, d.TaxSum, d.RefundSum, d.SalesTotal,
-				d.VisaCount, d.MasterCount, d.AmexCount, d.ReceiptCount, d.ReturnCount };
+				d.VisaCount, d.MasterCount, d.AmexCount, d.ReceiptCount, d.ReturnCount, d.VoidCount, d.VoidTotal, d.CancelledCount, d.CancelledTotal };
 		}
 
-		// Worked by hand: cash 50 - 21.6 + 100 (SO); check 20 + 54 (SO); card 38 VISA + 30 MC + 116 Amex (SO); net 100 + 50 sales
-		// + 200 + 50 from the orders; tax 8 + 4 - 1.6 + 16 + 4; sales 108 + 54 - 21.6 + 270 paid on orders. L2 and the void stay out.
-		static readonly decimal[] DayTotals = { 128.4m, 74m, 184m, 38m, 30m, 116m, 14m, 10m, 25m, 15m, 40m, 400m, 30.4m, -20m, 410.4m, 1, 1, 1, 2, 1 };
+		// Worked by hand: cash 50 - 21.6 + 100 + 58 (SO); check 20 + 54 (SO); card 38 VISA + 30 MC + 116 Amex (SO); net 100 + 50 sales
+		// + 200 + 50 + 50 from the orders (the 58 tops up yesterday's 50: 50 net, 8 tax); tax 8 + 4 - 1.6 + 16 + 4 + 8;
+		// sales 108 + 54 - 21.6 + 328 paid on orders. L2 stays out; the void and the cancel count only in their own totals.
+		static readonly decimal[] DayTotals = { 186.4m, 74m, 184m, 38m, 30m, 116m, 14m, 10m, 25m, 15m, 40m, 450m, 38.4m, -20m, 468.4m, 1, 1, 1, 2, 1, 1, 75.6m, 1, 32.4m };
 
 		static cmXZdata Single(object result) {
 			var r = (cmXZdataResult)result;
@@ -77,7 +83,7 @@ namespace Model.Tests {
 			cmXZdata d = Single(cmXoutZout.RunReport(null, new PersistenceManager(cs), 1L, "Acme", 10L, Day, Day.AddDays(1)));
 			Assert.Equal(DayTotals, Totals(d));
 			Assert.Equal(new object[] { "Acme", "Main St", "01", 10L, Day }, new object[] { d.CompanyName, d.StoreName, d.WkstName, d.InvGroupId, d.dateStart });
-			Assert.Equal(new[] { 410.4m, 80m, 205.2m }, new[] { d.TenderTotal, d.TillAdjustTotal, d.ReceiptAvg });
+			Assert.Equal(new[] { 468.4m, 80m, 234.2m }, new[] { d.TenderTotal, d.TillAdjustTotal, d.ReceiptAvg });
 		}
 
 		[Fact]
@@ -90,7 +96,7 @@ namespace Model.Tests {
 			cmXZdata till = Single(cmXoutZout.RunReport_TillAdjust(null, new PersistenceManager(cs), args));
 			Assert.Equal(new[] { 25m, 15m, 40m, 0m }, new[] { till.PaidInSum, till.PaidOutSum, till.CashDropSum, till.CustomTenderSum });
 			cmXZdata so = Single(cmXoutZout.RunReport_SoPayment(null, new PersistenceManager(cs), args));
-			Assert.Equal(new[] { 250m, 20m, 270m }, new[] { so.Net, so.TaxSum, so.SalesTotal });
+			Assert.Equal(new[] { 300m, 28m, 328m }, new[] { so.Net, so.TaxSum, so.SalesTotal });
 			cmXZdata tenders = Single(cmXoutZout.RunReport_Tenders(null, new PersistenceManager(cs), args));
 			cmXZdata headers = Single(cmXoutZout.RunReport_ReceiptHeader(null, new PersistenceManager(cs), args));
 			Assert.Equal(DayTotals, Enumerable.Range(0, DayTotals.Length).Select(i => Totals(tenders)[i] + Totals(till)[i] + Totals(so)[i] + Totals(headers)[i]));
