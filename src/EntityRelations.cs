@@ -651,7 +651,7 @@ namespace Model {
 			new EntityRelation(InvStoreQuantity_InvAvgCost, typeof(InvStoreQuantity), typeof(InvAvgCost), new string[] { "Id" }, new string[] { "InvStoreQtyId" }),
 			new EntityRelation(InvStoreQuantity_InvQtyAudit, typeof(InvStoreQuantity), typeof(InvQtyAudit), new string[] { "Id" }, new string[] { "InvQtyId" }),
 			new EntityRelation(InvStoreQuantity_InvSN, typeof(InvStoreQuantity), typeof(InvSN), new string[] { "Id" }, new string[] { "InvQtyId" }),
-			new EntityRelation(InvTaxGroup_InvTaxDetail, typeof(InvTaxGroup), typeof(InvTaxDetail), new string[] { "InvTaxId" }, new string[] { "Id" }),
+			new EntityRelation(InvTaxGroup_InvTaxDetail, typeof(InvTaxGroup), typeof(InvTaxDetail), new string[] { "InvTaxId" }, new string[] { "InvTaxId" }),
 			new EntityRelation(InvTaxGroup_InvTaxGroup, typeof(InvTaxGroup), typeof(InvTaxGroup), new string[] { "InvTaxId" }, new string[] { "InvTaxId" }),
 			new EntityRelation(InvTaxGroup_Inventory, typeof(InvTaxGroup), typeof(Inventory), new string[] { "InvTaxId" }, new string[] { "InvTaxId" }),
 			new EntityRelation(InvWebField_InvWebMapping, typeof(InvWebField), typeof(InvWebMapping), new string[] { "Id" }, new string[] { "InvWebFieldId" }),

@@ -196,10 +196,10 @@ namespace Model {
         
         private void SetInvTaxGroupImpl(InvTaxGroup value) {
             if ((value == null)) {
-                SetNull(IdColumn);
+                SetNull(InvTaxIdColumn);
             }
             else {
-                SetColumnValue(IdColumn, value, value.InvTaxIdColumn);
+                SetColumnValue(InvTaxIdColumn, value, value.InvTaxIdColumn);
             }
             OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("InvTaxGroup"));
         }

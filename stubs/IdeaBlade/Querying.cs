@@ -148,7 +148,7 @@ namespace IdeaBlade.Persistence {
 			string col = alias + "." + Quote(DbColumn(table, dc.ColumnName));
 			object[] v = c.Values.Select(x => ConvertOrKeep(x, dc.DataType)).ToArray();
 			switch (c.Op) {
-				case EntityQueryOp.EQ: return v[0] == null || v[0] is DBNull ? col + " IS NULL" : col + " = " + AddParameter(cmd, v[0]);
+				case EntityQueryOp.EQ: return v[0] == null || v[0] is DBNull ? col + " IS NULL" : col + " = " + AddParameter(cmd, v[0]) + " COLLATE RTRIM";
 				case EntityQueryOp.GT: return col + " > " + AddParameter(cmd, v[0]);
 				case EntityQueryOp.GE: return col + " >= " + AddParameter(cmd, v[0]);
 				case EntityQueryOp.Between: return col + " BETWEEN " + AddParameter(cmd, v[0]) + " AND " + AddParameter(cmd, v[1]);
@@ -237,7 +237,7 @@ namespace IdeaBlade.Persistence {
 		private static int Compare(object a, object b) {
 			bool an = a == null || a is DBNull, bn = b == null || b is DBNull;
 			if (an || bn) return an == bn ? 0 : an ? -1 : 1;
-			if (a is string sa && b is string sb) return string.CompareOrdinal(sa, sb);
+			if (a is string sa && b is string sb) return string.CompareOrdinal(sa.TrimEnd(' '), sb.TrimEnd(' '));
 			if (a.GetType() == b.GetType() && a is IComparable ca) return ca.CompareTo(b);
 			try { return Convert.ToDecimal(a, CultureInfo.InvariantCulture).CompareTo(Convert.ToDecimal(b, CultureInfo.InvariantCulture)); } catch (Exception) { }
 			return string.CompareOrdinal(a.ToString(), b.ToString());

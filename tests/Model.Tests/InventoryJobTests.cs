@@ -94,6 +94,37 @@ namespace Model.Tests {
 		}
 
 		[Fact]
+		public void SkuChecksIgnoreTrailingBlanksAsSqlServerDoes() {
+			string cs = TestDb.Create();
+			var pm = new PersistenceManager(cs);
+			foreach (string sku in new[] { "1000", "1001", "1003" })
+				Inventory.Create(pm, "x", sku, 1L, false, null);
+			Inventory.Create(pm, "x", "1000", 2L, false, null);
+			pm.SaveChanges();
+			pm = new PersistenceManager(cs);
+			// company 3's SKUs are in the cache only, not yet saved
+			foreach (string sku in new[] { "2000", "2001" })
+				Inventory.Create(pm, "x", sku.PadRight(20), 3L, false, null);
+			Assert.Equal(new object[] { 1002L, 1004L, 1001L }, new[] { Inventory.getNextSku(null, pm, 1L, 1000L), Inventory.getNextSku(null, pm, 1L, 1003L), Inventory.getNextSku(null, pm, 2L, 1000L) });
+			Assert.Equal("2002", RemoteProcedures.CheckNewItemSkuNumber(null, pm, 3L, 2000L));
+		}
+
+		[Fact]
+		public void TaxDetailsJoinTheirGroup() {
+			string cs = TestDb.Create();
+			var pm = new PersistenceManager(cs);
+			InvTaxGroup group = InvTaxGroup.Create(pm, "Food", 1L);
+			InvTaxDetail.Create(pm, group.InvTaxId, 0);
+			InvTaxDetail.Create(pm, 0L, 1).InvTaxGroup = group;
+			pm.SaveChanges();
+			var fresh = new PersistenceManager(cs);
+			InvTaxGroup g = One<InvTaxGroup>(fresh);
+			Assert.True(g.InvTaxId > 0);
+			Assert.Equal(2, g.InvTaxDetails.Count);
+			Assert.All(fresh.GetEntities<InvTaxDetail>(), d => Assert.Same(g, d.InvTaxGroup));
+		}
+
+		[Fact]
 		public void TotalCountPagesThroughAllItems() {
 			string cs = TestDb.Create();
 			Exec(cs, "WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 2001) INSERT INTO Inventory (ItemNum, CompanyCode, Sku) SELECT i, 1, printf('%-20d', i) FROM n;");
