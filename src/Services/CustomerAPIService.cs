@@ -111,12 +111,8 @@ namespace Model.Services
                         Customer cust = Customer.Create(mPersMgr, customer.CompanyCode);
                         cust.Addresses = Addresses.Create(mPersMgr, customer.CompanyCode, customer.Address1, customer.Address2, customer.City, customer.State, customer.Zip);
                         cust.CustomerId = customer.CustomerId;
-                        cust.FirstName = customer.FirstName;
-                        cust.LastName = customer.LastName;
-                        cust.Phone = customer.Phone;
-                        cust.Mobile = customer.Mobile;
-                        cust.Fax = customer.Fax;
-                        cust.Email = customer.Email;
+                        // The change branch below then writes the record's other fields.
+                        mCustomers.Add(cust);
                     }
                     foreach (Customer cust in mCustomers)
                     {
