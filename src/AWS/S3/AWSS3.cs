@@ -139,13 +139,14 @@ namespace Model.AWS.S3
             if (System.IO.File.Exists(newName))
             {
                 // Image.FromFile keeps the file open while this image is alive.
-                Image img = Image.FromFile(newName);
-
-                s3Log = new S3UploadStatus() {
-                    S3ImageKey = s3Image.s3ImageKey, 
-                    imagePublicUrl = s3Image.imagePublicUrl,
-                    ThumbNail = img.GetThumbnailImage(30, 35, () => false, IntPtr.Zero)
-                };
+                using (Image img = Image.FromFile(newName))
+                {
+                    s3Log = new S3UploadStatus() {
+                        S3ImageKey = s3Image.s3ImageKey, 
+                        imagePublicUrl = s3Image.imagePublicUrl,
+                        ThumbNail = img.GetThumbnailImage(30, 35, () => false, IntPtr.Zero)
+                    };
+                }
             }
 
             return s3Log;
