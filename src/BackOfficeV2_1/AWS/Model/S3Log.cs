@@ -18,10 +18,10 @@ namespace BackOfficeV2_1.AWS.Model
         public DateTime EndingTimestamp { get; set; }
 
         /// <summary>
-        /// Only the millisecond parts (0 to 999) of the two timestamps are subtracted, so whole
-        /// seconds are ignored. Starting 10:00:01.900 and ending 10:00:02.100 gives "800ms".
+        /// The whole elapsed time from the starting to the ending timestamp, in milliseconds.
+        /// Starting 10:00:01.900 and ending 10:00:02.100 gives "200ms".
         /// </summary>
-        public string Delta { get => $"{StartingTimestamp.Millisecond - EndingTimestamp.Millisecond}ms"; }
+        public string Delta { get => $"{(long)(EndingTimestamp - StartingTimestamp).TotalMilliseconds}ms"; }
 
         public string FileName { get; set; }
 
