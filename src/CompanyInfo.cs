@@ -99,6 +99,10 @@ namespace Model
                                     lTmpMessage += "File Not Found";
                                 }
                             }
+                            finally
+                            {
+                                response.Close();
+                            }
 
 
                             if (lMessage != "") lMessage += System.Environment.NewLine;
