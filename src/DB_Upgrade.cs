@@ -36,6 +36,7 @@ namespace Model
                     cmd = new System.Data.OleDb.OleDbCommand(sql, conn);
                     cmd.Connection.Open();
                     cmd.ExecuteNonQuery();
+                    cmd.Connection.Close();
                     cmd.Dispose();
                 }
                 catch (System.Exception ex) {
@@ -88,6 +89,7 @@ namespace Model
             	    cmd = new System.Data.OleDb.OleDbCommand(sql, conn);
             		cmd.Connection.Open();
             		cmd.ExecuteNonQuery();
+            		cmd.Connection.Close();
             		cmd.Dispose();
         
             	}
@@ -135,7 +137,7 @@ namespace Model
         
                 try {
                     string procName = (string)pArgs[0];
-                    string strcmd = "IF OBJECT_ID(?, 'U') IS NOT NULL SELECT 'true' ELSE SELECT 'false'";
+                    string strcmd = "IF OBJECT_ID(?, 'P') IS NOT NULL SELECT 'true' ELSE SELECT 'false'";
                     cmd = new System.Data.OleDb.OleDbCommand(strcmd, conn);
                     cmd.CommandType = System.Data.CommandType.Text;
                     cmd.Parameters.AddWithValue("@name", (object)procName ?? DBNull.Value);
@@ -151,6 +153,8 @@ namespace Model
                     }
                     bool ret = false;
                     ret = Convert.ToBoolean(cmd.ExecuteScalar());
+                    conn.Close();
+                    cmd.Dispose();
                     if (!ret) return "Is Null";
                     else return "Exists";
                 }
@@ -191,6 +195,8 @@ namespace Model
                         }
                     }
                     string ret = cmd.ExecuteScalar().ToString();
+                    conn.Close();
+                    cmd.Dispose();
 
                     if (ret != "true") return "Is Null";
                     else return "Exists";
@@ -227,9 +233,9 @@ namespace Model
                         }
                     }
                 }
-                catch
+                catch (System.Exception ex)
                 {
-
+                    return "Error: " + ex.Message;
                 }
 
                 return "Exists";
