@@ -44,8 +44,8 @@ namespace Model {
         // Starts at DateTime.MinValue, so an empty history falls through to the floor below.
         DateTime dt = default(DateTime);
         foreach (ExportHistory eh in this.ExportHistories) {
-          // Reading .Value throws if any history has a null EndDateTime.
-          if (eh.EndDateTime.Value > dt) dt = eh.EndDateTime.Value;
+          // Histories with a null EndDateTime are skipped.
+          if (eh.EndDateTime.HasValue && eh.EndDateTime.Value > dt) dt = eh.EndDateTime.Value;
         }
         // 1753-01-01 is the earliest date SQL Server's datetime type stores, so the result can
         // always be written back; with no history this date is returned.

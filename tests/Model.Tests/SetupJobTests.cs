@@ -99,6 +99,10 @@ namespace Model.Tests {
 			Assert.Equal(new object[] { new DateTime(1753, 1, 1), 0L }, new object[] { set.LastExportCutoff, set.BatchCount });
 			ExportHistory.Create(pm, 1, 7, set.Id, new DateTime(2024, 2, 1), new DateTime(2024, 2, 29), 2);
 			ExportHistory.Create(pm, 1, 7, set.Id, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), 1);
+			var other = TestDb.NewManager();
+			ExportSet running = ExportSet.Create(other, 1, 7);
+			ExportHistory.Create(other, 1, 7, running.Id, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 1).EndDateTime = null;
+			Assert.Equal(new DateTime(1753, 1, 1), running.LastExportCutoff);
 			DateTime before = DateTime.UtcNow.AddSeconds(-1);
 			ExportLog.Create(pm, 1, 7, "start", false, set.Id);
 			var employee = pm.CreateEntity<Employee>();
