@@ -152,9 +152,8 @@ namespace Model
                 try
                 {
 
-                    // A null Description throws here, and the catch returns "" even when the other
-                    // parts hold text.
-                    ret = Description.Trim();
+                    // A null Description counts as empty, so the other parts are still added.
+                    ret = Description?.Trim() ?? "";
                     // The single & evaluates both sides, but a null value still fails the first
                     // test, so Trim is never reached for a null. An empty string is skipped, while
                     // a whitespace-only value adds a blank segment.
