@@ -47,14 +47,13 @@ namespace Model
             get
             {
                 decimal returnValue = 0;
-                // The try block wraps the whole loop, so a detail with a null Quantity makes Value
-                // throw and the property returns only the sum of the details read before it, not a
-                // partial skip.
+                // The try block wraps the whole loop. A detail with a null Quantity counts as 0,
+                // so every detail is read and the sum covers all of them.
                 try
                 {
                     foreach (var rmaDetail in RMADetails)
                     {
-                        returnValue += rmaDetail.Quantity.Value;
+                        returnValue += rmaDetail.Quantity.GetValueOrDefault();
                     }
                 }
                 catch (Exception)

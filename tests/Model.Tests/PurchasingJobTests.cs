@@ -314,7 +314,7 @@ namespace Model.Tests {
 			RMAHeader rma = RMAHeader.Create(pm, 1L, 5L, 10L, "L1", 3L, DateTime.Today, vendor.VendorCode, "R9");
 			foreach (decimal? q in new decimal?[] { 2m, 3m, null, 4m })
 				New<RMADetail>(pm, RMADetail.IdEntityColumn, x => { x.RMAHeaderId = rma.Id; x.Quantity = q; });
-			Assert.Equal(5m, rma.TotalQuantity);
+			Assert.Equal(9m, rma.TotalQuantity);
 		}
 	}
 }
