@@ -179,9 +179,9 @@ namespace Model {
                 decimal Amt = 0;
                 try
                 {
-                    // Throws when OrigPrice has no value, and the catch turns that into 0, so
-                    // DiscAmount then equals -ExtPrice.
-                    Amt = OrigPrice.Value * (decimal)Quantity;
+                    // When OrigPrice has no value the line is undiscounted, so ExtPrice is used
+                    // and DiscAmount is 0.
+                    Amt = OrigPrice.HasValue ? OrigPrice.Value * (decimal)Quantity : (decimal)ExtPrice;
                 }
                 catch
                 { }

@@ -270,6 +270,8 @@ namespace Model.Tests {
 			Assert.True(a.IsTaxable);
 			Assert.Null(loose.IsTaxable);
 			Assert.Equal(0m, loose.OrigExtPrice);
+			var plain = New<ReceiptDetail>(pm, ReceiptDetail.IdEntityColumn, x => { x.Price = 4m; x.Quantity = 2; x.ExtPrice = 8m; });
+			Assert.Equal(0m, plain.DiscAmount);
 
 			rh.ReceiptType = eReceiptType.Return;
 			rh.RestockingFee = 4m;
