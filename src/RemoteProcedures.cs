@@ -39,20 +39,22 @@ namespace Model
 
     [AllowRpc]
     public static object CheckNewItemSkuNumber(IPrincipal pPrincipal, PersistenceManager aPersMgr, params object[] pArgs) {
+      string aNewSku = "";
       if (pArgs.Length > 1) {
         long  mCompanyCode = (long)pArgs[0];
         long  pNewSku = (long)pArgs[1];
 
         RemoteProcedures aProc = new RemoteProcedures();
         aProc.GenerateNewSku(aPersMgr, mCompanyCode, pNewSku);
+        aNewSku = aProc.rNewSku;
       }
-      return rNewSku;
+      return aNewSku;
     }
 
     #region Private Methods
     private IdeaBlade.Persistence.PersistenceManager mPersMgr;
     private ReceivingHeader mHeader;
-    private static string rNewSku = "";
+    private string rNewSku = "";
 
     private void BeginReversalAdjust(PersistenceManager pPersMgr, ReceivingHeader pReversed) {
       mPersMgr = pPersMgr;
@@ -157,7 +159,8 @@ namespace Model
             // Save all detail back.
             mPersMgr.SaveChanges();
           } catch (PersistenceManagerSaveException) {
-            // A failed save is ignored.
+            // A failed save is passed on to the caller.
+            throw;
           }
         } else {
           mPersMgr.BeginCheckpoint();

@@ -91,6 +91,8 @@ namespace Model.Tests {
 			pm2.SaveChanges();
 			Assert.Equal("1004", RemoteProcedures.CheckNewItemSkuNumber(null, pm2, 1L, 1002L));
 			Assert.Equal("5", RemoteProcedures.CheckNewItemSkuNumber(null, pm2, 1L, 5L));
+			// a call without a start number gets no SKU, not the one the call before was given
+			Assert.Equal("", RemoteProcedures.CheckNewItemSkuNumber(null, pm2, 1L));
 		}
 
 		[Fact]

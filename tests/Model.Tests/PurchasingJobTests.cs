@@ -159,6 +159,11 @@ namespace Model.Tests {
 			// A receiving whose detail the query misses keeps that detail's own old average.
 			RemoteProcedures.ReceiveAdjustAvgCost(null, run, Header(run, 6));
 			Assert.Equal(7m, new PersistenceManager(cs).GetEntities<Inventory>().Single().AvgCost);
+			// A save the database refuses reaches the caller instead of passing for done.
+			Exec(cs, "CREATE TRIGGER NoCostChange BEFORE UPDATE OF AvgCost ON Inventory BEGIN SELECT RAISE(ABORT, 'refused'); END;");
+			var refused = new PersistenceManager(cs);
+			Assert.Throws<PersistenceManagerSaveException>(() => RemoteProcedures.ReceiveAdjustAvgCost(null, refused, Header(refused, 5)));
+			Assert.Equal(7m, new PersistenceManager(cs).GetEntities<Inventory>().Single().AvgCost);
 
 			var broken = new PersistenceManager(cs);
 			broken.GetEntities<ReceivingDetail>().Single(x => x.ReceivingNum == 6).CompanyCode = 1;
