@@ -14,12 +14,11 @@ namespace Model.UnMappedModels
         {
             this.itemArray = itemArray;
             CampaignName = itemArray[0]?.ToString();
-            // ToString never returns null, so the fallback never applies; a null cell throws here,
-            // and an empty cell makes DateTime.Parse throw.
-            string startDate = itemArray[1].ToString() ?? DateTime.MinValue.ToString();
-            StartDate = DateTime.Parse(startDate);
-            string endDate = itemArray[2].ToString() ?? DateTime.MaxValue.ToString();
-            EndDate = DateTime.Parse(endDate);
+            // A null or empty cell falls back to the earliest or latest possible date.
+            string startDate = itemArray[1]?.ToString();
+            StartDate = string.IsNullOrEmpty(startDate) ? DateTime.MinValue : DateTime.Parse(startDate);
+            string endDate = itemArray[2]?.ToString();
+            EndDate = string.IsNullOrEmpty(endDate) ? DateTime.MaxValue : DateTime.Parse(endDate);
             // A null cell falls back to "0", so ItemNum becomes 0 rather than null even though the
             // property is nullable.
             ItemNum = long.Parse(itemArray[3]?.ToString() ?? "0");

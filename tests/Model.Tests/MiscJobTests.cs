@@ -193,8 +193,9 @@ namespace Model.Tests {
 			var a = new UM.ActivePromotion(row);
 			Assert.Equal(new object[] { "Spring", new DateTime(2024, 3, 31), 5L, "Cat", "Ven", "Status", 1L, false, true, "Promo", 10, 2, type, campaign },
 				new object[] { a.CampaignName, a.EndDate, a.ItemNum, a.Category, a.Vendor, a.InvStatusName, a.CompanyCode, a.Monday, a.Wednesday, a.Promotion_Name, a.PercentOffPrice, a.TotalItemsInPromo, a.PromoTypeGuid, a.PromoCampaignGuid });
-			row[1] = "";
-			Assert.Throws<FormatException>(() => new UM.ActivePromotion(row));
+			row[1] = ""; row[2] = DBNull.Value;
+			a = new UM.ActivePromotion(row);
+			Assert.Equal(new[] { DateTime.MinValue, DateTime.MaxValue }, new[] { a.StartDate, a.EndDate });
 
 			var c = Enumerable.Repeat((object)"False", 28).ToArray();
 			new object[] { campaign, "Spring", type, "2024-02-01", null, "2024-03-01", "2024-03-31", null, null, "D" }.CopyTo(c, 0);
