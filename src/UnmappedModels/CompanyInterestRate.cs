@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Model.UnmappedModels
 {
@@ -12,11 +13,11 @@ namespace Model.UnmappedModels
         private object[] _itemArray;
 
         /// <summary>
-        /// Values are formatted straight into the text, so the decimal prints with the current
-        /// culture's separator; a comma separator would give an extra value and break the insert.
+        /// Values are formatted straight into the text with the invariant culture, so the decimal
+        /// always prints with a dot separator whatever the current culture is.
         /// </summary>
         public static string INSERT_STATEMENT(long companyCode, decimal layawayinterestRate)
-            => string.Format("Insert INTO CompanyInterestRates (CompanyCode,LayawayInterestRate) VALUES ({0},{1})"
+            => string.Format(CultureInfo.InvariantCulture, "Insert INTO CompanyInterestRates (CompanyCode,LayawayInterestRate) VALUES ({0},{1})"
                 , companyCode, layawayinterestRate);
 
         /// <summary>
