@@ -90,6 +90,9 @@ namespace Model.Tests {
 			Exec(cs, LayawayContract.BuildUpdateContractScript(c1));
 			c1 = get(g1);
 			Assert.Equal(new object[] { true, true, new DateTime(2024, 5, 1), "picked" }, new object[] { c1.Voided, c1.PickedUp, c1.PickedUpDate, c1.Notes });
+			c2.PickedUp = true;
+			Exec(cs, LayawayContract.BuildUpdateContractScript(c2));
+			Assert.Equal(DateTime.Today, get(g2).PickedUpDate?.Date);
 		}
 
 		[Fact]

@@ -143,7 +143,7 @@ namespace Model.UnmappedModels.Layaways
         public static string BuildCompletedContractScript(Guid guid)
         {
             // Matches by Guid alone, the primary key, so at most one row changes.
-            var query = string.Format(@"UPDATE LayawayContract SET Completed=1, LastUpdate='{0}' WHERE Guid='{1}'",
+            var query = string.Format(CultureInfo.InvariantCulture, @"UPDATE LayawayContract SET Completed=1, LastUpdate='{0:yyyy-MM-dd'T'HH:mm:ss.fff}' WHERE Guid='{1}'",
                             DateTime.Now,
                             guid);
 
@@ -165,16 +165,16 @@ namespace Model.UnmappedModels.Layaways
                 query.Append(string.Format("Completed={0},", lc.Completed ? 1 : 0)); //there is no completed date
 
             if (lc.PaidOff)
-                query.Append(string.Format("PaidOff={0}, PaidOffDate='{1}',", lc.PaidOff ? 1 : 0, lc.PaidOffDate ?? DateTime.Now));
+                query.Append(string.Format(CultureInfo.InvariantCulture, "PaidOff={0}, PaidOffDate='{1:yyyy-MM-dd'T'HH:mm:ss.fff}',", lc.PaidOff ? 1 : 0, lc.PaidOffDate ?? DateTime.Now));
 
             if (lc.Voided)
                 query.Append(string.Format("Voided={0}, VoidedBy={1},", lc.Voided ? 1 : 0, lc.VoidedBy)); //there is no voided date
 
             if (lc.PickedUp)
-                query.Append(string.Format("PickedUp={0}, PickedUpDate='{1}',", lc.PickedUp ? 1 : 0, lc.PickedUpDate));
+                query.Append(string.Format(CultureInfo.InvariantCulture, "PickedUp={0}, PickedUpDate='{1:yyyy-MM-dd'T'HH:mm:ss.fff}',", lc.PickedUp ? 1 : 0, lc.PickedUpDate ?? DateTime.Now));
 
             query.Append(
-                string.Format(" Notes='{0}', LastUpdate='{1}', Barcode='{2}' WHERE Guid='{3}'",
+                string.Format(CultureInfo.InvariantCulture, " Notes='{0}', LastUpdate='{1:yyyy-MM-dd'T'HH:mm:ss.fff}', Barcode='{2}' WHERE Guid='{3}'",
                 lc.Notes?.Replace("'", "''"), lc.LastUpdate ?? DateTime.Now,lc.Barcode,
                 lc.Guid));
 
@@ -184,12 +184,12 @@ namespace Model.UnmappedModels.Layaways
         {
             // The given notes replace the stored notes instead of being appended. Single quotes
             // are doubled so they stay inside the string literal.
-            return string.Format(@"UPDATE LayawayContract SET Voided=1, VoidedBy={0}, LastUpdate='{1}', Notes='{2}' WHERE Guid='{3}'", voidedBy, DateTime.Now, notes?.Replace("'", "''"), guid);
+            return string.Format(CultureInfo.InvariantCulture, @"UPDATE LayawayContract SET Voided=1, VoidedBy={0}, LastUpdate='{1:yyyy-MM-dd'T'HH:mm:ss.fff}', Notes='{2}' WHERE Guid='{3}'", voidedBy, DateTime.Now, notes?.Replace("'", "''"), guid);
         }
         public static string BuildPayOffContractScript(Guid guid)
         {
             // DateTime.Now is read twice, so the two stamps can differ by a few ticks.
-            return string.Format(@"UPDATE LayawayContract SET PaidOff=1, PaidOffDate='{0}', LastUpdate='{1}' WHERE Guid='{2}'", DateTime.Now, DateTime.Now, guid);
+            return string.Format(CultureInfo.InvariantCulture, @"UPDATE LayawayContract SET PaidOff=1, PaidOffDate='{0:yyyy-MM-dd'T'HH:mm:ss.fff}', LastUpdate='{1:yyyy-MM-dd'T'HH:mm:ss.fff}' WHERE Guid='{2}'", DateTime.Now, DateTime.Now, guid);
         }
         public static string BuildGUIDQuery(Guid guid)
         {
@@ -256,15 +256,15 @@ namespace Model.UnmappedModels.Layaways
             query.Append("Barcode)");
 
             query.Append(string.Format("VALUES ('{0}',", guid));
-            query.Append(string.Format("'{0}',", layawayContract.AgreedPayoffDate));
-            query.Append(string.Format("'{0}',", layawayContract.CreateDate));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd'T'HH:mm:ss.fff}',", layawayContract.AgreedPayoffDate));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd'T'HH:mm:ss.fff}',", layawayContract.CreateDate));
             // Rounded to two places here, although the column holds six.
-            query.Append(string.Format("{0},", TwoPlacePrecision(layawayContract.MinimumPayment)));
-            query.Append(string.Format("{0},", layawayContract.InterestAfter30Days));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", TwoPlacePrecision(layawayContract.MinimumPayment)));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", layawayContract.InterestAfter30Days));
             query.Append(string.Format("'{0}',", layawayContract.Customer_Name?.Replace("'", "''")));
             query.Append("'" + layawayContract.Customer_Email?.Replace("'", "''") + "',");
             query.Append("'" + layawayContract.Customer_Phone?.Replace("'", "''") + "',");
-            query.Append(string.Format("{0},", TwoPlacePrecision(layawayContract.DownPayment)));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", TwoPlacePrecision(layawayContract.DownPayment)));
             query.Append(string.Format("{0},", layawayContract.CancelOnExpDatePassed ? 1 : 0));
             query.Append(string.Format("{0},", layawayContract.Completed ? 1 : 0));
             if (layawayContract.CustomerCode.HasValue)
@@ -282,22 +282,22 @@ namespace Model.UnmappedModels.Layaways
             query.Append(string.Format("'{0}',", layawayContract.Notes?.Replace("'", "''")));
             query.Append(string.Format("'{0}',", layawayContract.LayawayRecordNumber?.Replace("'", "''")));
             query.Append(string.Format("{0},", layawayContract.DurationInMonths));
-            query.Append(string.Format("{0},", layawayContract.TotalTaxesToBeCollected));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", layawayContract.TotalTaxesToBeCollected));
             query.Append(string.Format("'{0}',", layawayContract.CreatedBy));
-            query.Append(string.Format("{0},", layawayContract.TotalInterestToBeCollected));
-            query.Append(string.Format("{0},", layawayContract.TotalToBeCollected));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", layawayContract.TotalInterestToBeCollected));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", layawayContract.TotalToBeCollected));
             query.Append(string.Format("{0},", layawayContract.SequenceNumber));
             query.Append(string.Format("{0},", layawayContract.PaidOff ? 1 : 0));
             if (layawayContract.PaidOffDate.HasValue)
             {
-                query.Append(string.Format("'{0}',", layawayContract.PaidOffDate));
+                query.Append(string.Format(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd'T'HH:mm:ss.fff}',", layawayContract.PaidOffDate));
             }
             query.Append(string.Format("{0},", layawayContract.PickedUp ? 1 : 0));
             if (layawayContract.PickedUpDate.HasValue)
             {
-                query.Append(string.Format("'{0}',", layawayContract.PickedUpDate));
+                query.Append(string.Format(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd'T'HH:mm:ss.fff}',", layawayContract.PickedUpDate));
             }
-            query.Append(string.Format("{0},", layawayContract.DiscountAmount));
+            query.Append(string.Format(CultureInfo.InvariantCulture, "{0},", layawayContract.DiscountAmount));
             query.Append(string.Format("'{0}',", layawayContract.DiscountReason?.Replace("'", "''")));
             query.Append(string.Format("'{0}',", layawayContract.InternalNotes?.Replace("'", "''")));
             // The value comes from the computed Barcode property, in the form
@@ -470,8 +470,8 @@ namespace Model.UnmappedModels.Layaways
 
         /// <summary>
         /// A new NumberFormatInfo uses '.' as the decimal point and ',' to group digits. With two
-        /// decimal digits, 1234.567 becomes "1,234.57", which parses back to 1234.57. If the text
-        /// doesn't parse under the current culture, the result is 0.
+        /// decimal digits, 1234.567 becomes "1,234.57", which parses back to 1234.57. The text is
+        /// parsed with the same format info, so the current culture does not change the result.
         /// </summary>
         private static decimal TwoPlacePrecision(decimal input)
         {
@@ -479,7 +479,7 @@ namespace Model.UnmappedModels.Layaways
             nfi.NumberDecimalDigits = 2;
             decimal returnable;
 
-            decimal.TryParse(input.ToString("N", nfi), out returnable);
+            decimal.TryParse(input.ToString("N", nfi), NumberStyles.Number, nfi, out returnable);
 
             return returnable;
         }
