@@ -10,29 +10,29 @@ namespace Model.UnmappedModels
         public decimal Prev_MSRP { get; set; }
         /// <summary>
         /// A field counts as changed only when the imported value differs from the current one and
-        /// is not zero. A null import differs from any current value and null != 0 holds, so a
-        /// blank cell also counts as a change. Example: Prev 4.00, import 0 gives false; Prev 4.00,
+        /// is not zero. A null import (a blank cell) never counts as a change.
+        /// Example: Prev 4.00, import 0 gives false; Prev 4.00,
         /// import 4.50 gives true.
         /// </summary>
-        public bool MSRP_HasChanged => Prev_MSRP != MSRP && MSRP != 0;
+        public bool MSRP_HasChanged => MSRP != null && Prev_MSRP != MSRP && MSRP != 0;
         public decimal Prev_Cost { get; set; }
-        public bool Cost_HasChanged => Prev_Cost != Cost && Cost != 0;
+        public bool Cost_HasChanged => Cost != null && Prev_Cost != Cost && Cost != 0;
 
         public decimal Prev_MinPrice { get; set; }
-        public bool MinPrice_HasChanged => Prev_MinPrice != MinPrice && MinPrice != 0;
+        public bool MinPrice_HasChanged => MinPrice != null && Prev_MinPrice != MinPrice && MinPrice != 0;
         public decimal Prev_Price { get; set; }
-        public bool Price_HasChanged => Prev_Price != Price && Price != 0;
+        public bool Price_HasChanged => Price != null && Prev_Price != Price && Price != 0;
         public decimal Prev_PriceLevel1 { get; set; }
-        public bool PriceLevel1_HasChanged => Prev_PriceLevel1 != PriceLevel1 && PriceLevel1 != 0;
+        public bool PriceLevel1_HasChanged => PriceLevel1 != null && Prev_PriceLevel1 != PriceLevel1 && PriceLevel1 != 0;
 
         public decimal Prev_PriceLevel2 { get; set; }
-        public bool PriceLevel2_HasChanged=> Prev_PriceLevel2 != PriceLevel2 && PriceLevel2 != 0;
+        public bool PriceLevel2_HasChanged=> PriceLevel2 != null && Prev_PriceLevel2 != PriceLevel2 && PriceLevel2 != 0;
         public decimal Prev_PriceLevel3 { get; set; }
-        public bool PriceLevel3_HasChanged=> Prev_PriceLevel3 != PriceLevel3 && PriceLevel3 != 0;
+        public bool PriceLevel3_HasChanged=> PriceLevel3 != null && Prev_PriceLevel3 != PriceLevel3 && PriceLevel3 != 0;
         public decimal Prev_PriceLevel4 { get; set; }
-        public bool PriceLevel4_HasChanged=> Prev_PriceLevel4 != PriceLevel4 && PriceLevel4 != 0;
+        public bool PriceLevel4_HasChanged=> PriceLevel4 != null && Prev_PriceLevel4 != PriceLevel4 && PriceLevel4 != 0;
         public decimal Prev_PriceLevel5 { get; set; }
-        public bool PriceLevel5_HasChanged=> Prev_PriceLevel5 != PriceLevel5 && PriceLevel5 != 0;
+        public bool PriceLevel5_HasChanged=> PriceLevel5 != null && Prev_PriceLevel5 != PriceLevel5 && PriceLevel5 != 0;
         /// <summary>
         /// True when at least one price field passes its own change test; ConfirmChange is not part
         /// of this.

@@ -187,6 +187,8 @@ namespace Model.Tests {
 			Assert.True(import.Price_HasChanged);
 			import.Price = 0m;
 			Assert.False(import.Price_HasChanged);
+			import.Price = null;
+			Assert.False(import.Price_HasChanged || import.ImportHasChanges);
 			var zeros = new PriceImportDeltas { MSRP = 0, Cost = 0, MinPrice = 0, Price = 0, PriceLevel1 = 0, PriceLevel2 = 0, PriceLevel3 = 0, PriceLevel4 = 0, PriceLevel5 = 0, Prev_Cost = 3m };
 			Assert.False(zeros.ImportHasChanges);
 			zeros.PriceLevel5 = 3m;
