@@ -19,6 +19,8 @@ namespace Model.UnMappedModels
         public PromotionCampaign(object[] itemArray)
         {
             this.itemArray = itemArray;
+            // A DataRow gives DBNull for a NULL cell; as null it takes the fallbacks below.
+            itemArray = itemArray.Select(v => v is DBNull ? null : v).ToArray();
             // No null check before ToString, so a null first cell throws NullReferenceException
             // rather than a parse error.
             GUID = Guid.Parse(itemArray.FirstOrDefault().ToString());
@@ -42,22 +44,22 @@ namespace Model.UnMappedModels
             Vendor = itemArray[11]?.ToString();
             Category = itemArray[12]?.ToString();
             InvStatusName = itemArray[13]?.ToString();
-            // The "0" fallback is not accepted by bool.Parse, so a null flag cell still throws.
-            IsVendorPromo = bool.Parse(itemArray[14]?.ToString() ?? "0");
-            IsDepartmentPromo = bool.Parse(itemArray[15]?.ToString() ?? "0");
-            IsCategoryPromo = bool.Parse(itemArray[16]?.ToString() ?? "0");
-            IsDescriptionPromo = bool.Parse(itemArray[17]?.ToString() ?? "0");
-            IsSkuPromo = bool.Parse(itemArray[18]?.ToString() ?? "0");
-            IsInvStatusPromo = bool.Parse(itemArray[19]?.ToString() ?? "0");
+            // A null flag cell falls back to "false", which bool.Parse accepts.
+            IsVendorPromo = bool.Parse(itemArray[14]?.ToString() ?? "false");
+            IsDepartmentPromo = bool.Parse(itemArray[15]?.ToString() ?? "false");
+            IsCategoryPromo = bool.Parse(itemArray[16]?.ToString() ?? "false");
+            IsDescriptionPromo = bool.Parse(itemArray[17]?.ToString() ?? "false");
+            IsSkuPromo = bool.Parse(itemArray[18]?.ToString() ?? "false");
+            IsInvStatusPromo = bool.Parse(itemArray[19]?.ToString() ?? "false");
             // Here the "0" fallback does parse, so a null company code becomes 0.
             CompanyCode = long.Parse(itemArray[20]?.ToString() ?? "0");
-            Sunday = bool.Parse(itemArray[21]?.ToString() ?? "0");
-            Monday = bool.Parse(itemArray[22]?.ToString() ?? "0");
-            Tuesday = bool.Parse(itemArray[23]?.ToString() ?? "0");
-            Wednesday = bool.Parse(itemArray[24]?.ToString() ?? "0");
-            Thursday = bool.Parse(itemArray[25]?.ToString() ?? "0");
-            Friday = bool.Parse(itemArray[26]?.ToString() ?? "0");
-            Saturday = bool.Parse(itemArray[27]?.ToString() ?? "0");
+            Sunday = bool.Parse(itemArray[21]?.ToString() ?? "false");
+            Monday = bool.Parse(itemArray[22]?.ToString() ?? "false");
+            Tuesday = bool.Parse(itemArray[23]?.ToString() ?? "false");
+            Wednesday = bool.Parse(itemArray[24]?.ToString() ?? "false");
+            Thursday = bool.Parse(itemArray[25]?.ToString() ?? "false");
+            Friday = bool.Parse(itemArray[26]?.ToString() ?? "false");
+            Saturday = bool.Parse(itemArray[27]?.ToString() ?? "false");
         }
 
         public Guid GUID { get; set; }

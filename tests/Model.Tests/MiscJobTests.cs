@@ -205,6 +205,9 @@ namespace Model.Tests {
 			c[20] = null; c[23] = "True";
 			var pc = new UM.PromotionCampaign(c);
 			Assert.Equal(new object[] { campaign, type, null, null, "0", 0L, true, false }, new object[] { pc.GUID, pc.PromotionType_GUID, pc.ModifyDateSrv, pc.ItemNum, pc.Sku, pc.CompanyCode, pc.Tuesday, pc.Monday });
+			c[14] = null; c[15] = DBNull.Value; c[20] = DBNull.Value;
+			pc = new UM.PromotionCampaign(c);
+			Assert.Equal(new object[] { false, false, 0L }, new object[] { pc.IsVendorPromo, pc.IsDepartmentPromo, pc.CompanyCode });
 
 			var t = new UM.PromotionType(new object[] { type, "Buy 2", "B2", null, "2", "1", "10", "3", null, "True", "2024-01-01", null, "4" });
 			Assert.Equal(new object[] { 0L, 2, 1, 10, 3, false, true, null, 4 }, new object[] { t.CompanyCode, t.RequiredBuyQuantity, t.GetQuantity, t.PercentOffPrice, t.TotalItemsInPromo, t.AllowMultipleUse, t.LoyaltyPromo, t.ModifyDateSrv, t.MaxAllowed });
