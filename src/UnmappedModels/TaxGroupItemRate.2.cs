@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using IdeaBlade.Persistence;
@@ -44,11 +45,11 @@ namespace Model.UnMappedModels
             else
                 sb.Append("NULL,");
             sb.Append($"{(taxGroupItemRate.IsTaxed ? 1 : 0)},");
-            // Decimals are written with the current culture's ToString, so a culture with a comma
-            // decimal separator would break the value list.
-            sb.Append($"{taxGroupItemRate.IsExemptBelow},");
+            // Decimals are written with the invariant culture, so the decimal separator is always
+            // a period in the value list.
+            sb.Append(taxGroupItemRate.IsExemptBelow.ToString(CultureInfo.InvariantCulture) + ",");
             sb.Append("'" + EscapeSql(taxGroupItemRate.RateName ?? string.Empty) + "',");
-            sb.Append($"{taxGroupItemRate.RateValue},");
+            sb.Append(taxGroupItemRate.RateValue.ToString(CultureInfo.InvariantCulture) + ",");
             sb.Append($"{(taxGroupItemRate.UseExemptionOption ? 1 : 0)})");
             return sb?.ToString();
         }
