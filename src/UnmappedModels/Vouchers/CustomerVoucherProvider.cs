@@ -1,6 +1,7 @@
 using IdeaBlade.Rdb;
 using System;
 using System.Data.SqlTypes;
+using System.Globalization;
 
 namespace Model.UnmappedModels.Vouchers
 {
@@ -83,10 +84,10 @@ namespace Model.UnmappedModels.Vouchers
                 $",{vp.Provider_Id}" +
                 $",'{vp.DisplayName?.Replace("'", "''")}'" +
                 $",{(vp.ActiveProvider?1:0)}" +
-                $",'{vp.CreateDate}'";
+                $",'{vp.CreateDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture)}'";
             if(vp.ModifyDate != null)
             {
-                sqlStatement += $",'{vp.ModifyDate}'";
+                sqlStatement += $",'{vp.ModifyDate.Value.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture)}'";
             }
 
             sqlStatement += ")";
@@ -96,7 +97,7 @@ namespace Model.UnmappedModels.Vouchers
         public static string BuildUpdateStatement(CustomerVoucherProvider vp)
         {
             // A null ModifyDate writes '' into the datetime column.
-            return $"Update CustomerVoucherProvider SET DisplayName='{vp.DisplayName?.Replace("'", "''")}',ActiveProvider={(vp.ActiveProvider?1:0)},ModifyDate='{vp.ModifyDate}' WHERE Guid='{vp.Guid}'";
+            return $"Update CustomerVoucherProvider SET DisplayName='{vp.DisplayName?.Replace("'", "''")}',ActiveProvider={(vp.ActiveProvider?1:0)},ModifyDate='{vp.ModifyDate?.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture)}' WHERE Guid='{vp.Guid}'";
         }
 
         public static string BuildDeleteStatement(CustomerVoucherProvider vp)
