@@ -474,7 +474,7 @@ namespace Model {
         {
             get
             {
-                if (this.isMarkDown)
+                if (this.isMarkDown && (OrigExtPrice??0) != 0)
                 {
                     // Only reached when the original unit price exceeds the current one. The
                     // result is a fraction of the original extended price. Example: 20.00 * 2 =

@@ -218,5 +218,13 @@ namespace Model.Tests {
 			z.TenCentCount = null;
 			Assert.Throws<InvalidOperationException>(() => z.CashDiscrepency);
 		}
+
+		[Fact]
+		public void SalesViewRowsLoadFromSalesAndGiveMarkdownPercentWithoutDividingByZero() {
+			string cs = TestDb.Create();
+			Exec(cs, "INSERT INTO \"Sales\" (\"ID\", \"InvItemNum\", \"RecQty\", \"RecPrice\", \"RecOrigPrice\", \"RecExtPrice\") VALUES (1, 5, 2, 15, 20, 30), (2, 5, 0, 15, 20, 0)");
+			var rows = new PersistenceManager(cs).GetEntities<_viewSales>().OrderBy(x => x.Id).ToList();
+			Assert.Equal(new[] { 0.25m, 0m }, rows.Select(x => x.MarkDownPerc));
+		}
 	}
 }
