@@ -41,9 +41,9 @@ namespace Model
         }
         public Decimal? ExtCost
         {
-            // A quantity of 0 gives Cost alone instead of 0, e.g. quantity 3 at cost 2.50 gives
-            // 7.50 and quantity 0 gives 2.50. A null quantity is not 0, so the product is null.
-            get { return this.Quantity != 0 ? (Decimal?)this.Quantity * this.Cost : this.Cost; }
+            // A quantity of 0 gives 0, e.g. quantity 3 at cost 2.50 gives
+            // 7.50 and quantity 0 gives 0. A null quantity is not 0, so the product is null.
+            get { return this.Quantity != 0 ? (Decimal?)this.Quantity * this.Cost : 0M; }
         }
         public DateTime? ReceiveDate
         {

@@ -224,7 +224,7 @@ namespace Model.Tests {
 			var view = Row<_viewTransfer>(pm, x => { x.IsPOHold = true; x.IsCanceled = true; x.Quantity = 3; x.Cost = 2.5m; x.Price = 4m; });
 			Assert.Equal(new object[] { "Cancelled", 7.5m, 12m }, new object[] { view.Status, view.ExtCost, view.ExtPrice });
 			view.Quantity = 0;
-			Assert.Equal(2.5m, view.ExtCost);
+			Assert.Equal(0m, view.ExtCost);
 			view.Quantity = null;
 			Assert.Equal(new object[] { null, 0m }, new object[] { view.ExtCost, view.ExtPrice });
 
