@@ -248,7 +248,7 @@ namespace Model
                 string result = "";
                 try
                 {
-                    result = Description.Trim();
+                    result = Description?.Trim() ?? "";
                     if (Description2 != null & Description2 != "") result += " " + Description2.Trim();
                     if (Description3 != null & Description3 != "") result += " " + Description3.Trim();
                     if (Description4 != null & Description4 != "") result += " " + Description4.Trim();

@@ -250,7 +250,7 @@ namespace Model {
                 string result = "";
                 try
                 {
-                    result += Description.Trim();
+                    result += Description?.Trim() ?? "";
                     result += (Description2 != null && Description2 != "" ? (Description2 != "" ? " " + Description2 : string.Empty) : string.Empty);
                     result += (Description3 != null && Description3 != "" ? " " + Description3 : string.Empty);
                     result += (Description4 != null && Description4 != "" ? " " + Description4 : string.Empty);

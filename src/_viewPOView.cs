@@ -108,11 +108,10 @@ namespace Model
 				String v_reval = "";
 				try
 					{
-					// A null Description throws here and the catch returns an empty string, so
-					// nothing is shown even when the later parts have values. The checks below use
-					// the non-short-circuit &, which does not throw because comparing a null
-					// string with "" is allowed.
-					v_reval = Description.Trim();
+					// A null Description counts as empty, so the later parts are still shown. The
+					// checks below use the non-short-circuit &, which does not throw because
+					// comparing a null string with "" is allowed.
+					v_reval = Description?.Trim() ?? "";
 					if(Description2 != null & Description2 != "")
 						v_reval = v_reval + " " + Description2.Trim();
 					if(Description3 != null & Description3 != "")
