@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 
 namespace Model.UnmappedModels
 {
@@ -123,10 +124,9 @@ namespace Model.UnmappedModels
             sb.AppendLine("INSERT INTO ReportDefinition (Guid,ReportName,CompanyCode,CreatedById,");
             sb.Append("CreatedBy,CreatedOn,IsCustomReport,ReportLayout,AssociatedView,AssociatedProcedure,");
             sb.Append("ProcedureParameters,DisplayInUi,Inactive,LastModifedOn,IsPOSReport,ObjectDataSource,DeleteMe,FilterProps)");
-            // The date goes in through its default ToString, so its text format follows the
-            // current culture.
-            sb.AppendLine($"VALUES ('{(rd.Guid == System.Guid.Empty ? System.Guid.NewGuid() : rd.Guid)}','{rd.ReportName?.Replace("'", "''")}',{rd.CompanyCode},{rd.CreatedById},'{rd.CreatedBy?.Replace("'", "''")}','{(rd.CreatedOn == DateTime.MinValue ? DateTime.Now : rd.CreatedOn)}',");
-            sb.Append($"{(rd.IsCustomReport ? 1 : 0)},'{rd.ReportLayout?.Replace("'", "''")}','{rd.AssociatedView?.Replace("'", "''")}','{rd.AssociatedProcedure?.Replace("'", "''")}','{rd.ProcedureParameters?.Replace("'", "''")}',{(rd.DisplayInUi ? 1 : 0)},{(rd.Inactive ? 1 : 0)},'{(rd.LastModifiedOn == DateTime.MinValue ? DateTime.Now : rd.LastModifiedOn)}',{(rd.IsPOSReport ? 1 : 0)},'{rd.ObjectDataSource?.Replace("'", "''")}',{(rd.DeleteMe ? 1 : 0)},'{rd.FilterProps?.Replace("'", "''")}')");
+            // The dates go in as ISO 8601 text, whatever the current culture.
+            sb.AppendLine($"VALUES ('{(rd.Guid == System.Guid.Empty ? System.Guid.NewGuid() : rd.Guid)}','{rd.ReportName?.Replace("'", "''")}',{rd.CompanyCode},{rd.CreatedById},'{rd.CreatedBy?.Replace("'", "''")}','{(rd.CreatedOn == DateTime.MinValue ? DateTime.Now : rd.CreatedOn).ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture)}',");
+            sb.Append($"{(rd.IsCustomReport ? 1 : 0)},'{rd.ReportLayout?.Replace("'", "''")}','{rd.AssociatedView?.Replace("'", "''")}','{rd.AssociatedProcedure?.Replace("'", "''")}','{rd.ProcedureParameters?.Replace("'", "''")}',{(rd.DisplayInUi ? 1 : 0)},{(rd.Inactive ? 1 : 0)},'{(rd.LastModifiedOn == DateTime.MinValue ? DateTime.Now : rd.LastModifiedOn).ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture)}',{(rd.IsPOSReport ? 1 : 0)},'{rd.ObjectDataSource?.Replace("'", "''")}',{(rd.DeleteMe ? 1 : 0)},'{rd.FilterProps?.Replace("'", "''")}')");
             return sb.ToString();
         }
     }

@@ -1,5 +1,6 @@
 using IdeaBlade.Persistence;
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace Model.UnmappedModels
@@ -56,12 +57,11 @@ namespace Model.UnmappedModels
             else
                 strBuild.Append("NULL,");
             strBuild.Append($"{(taxGroupItemRate.IsTaxed ? 1 : 0)},");
-            // Decimals are written with the current culture's ToString, so the decimal separator
-            // must match what SQL Server expects.
-            strBuild.Append($"{taxGroupItemRate.IsExemptBelow},");
+            // Decimals are written with the invariant culture, so the separator is always a period.
+            strBuild.Append(taxGroupItemRate.IsExemptBelow.ToString(CultureInfo.InvariantCulture) + ",");
             // A null RateName becomes the empty string '' because the column is NOT NULL.
             strBuild.Append($"'{taxGroupItemRate.RateName?.Replace("'", "''")}',");
-            strBuild.Append($"{taxGroupItemRate.RateValue},");
+            strBuild.Append(taxGroupItemRate.RateValue.ToString(CultureInfo.InvariantCulture) + ",");
             strBuild.Append($"{(taxGroupItemRate.UseExemptionOption ? 1 : 0)})");
 
             return strBuild.ToString();

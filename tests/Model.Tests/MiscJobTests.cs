@@ -116,6 +116,36 @@ namespace Model.Tests {
 		}
 
 		[Fact]
+		public void SqlTextKeepsDotDecimalsAndIsoDatesUnderACommaCulture() {
+			var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try {
+				string cs = Table("CompanyInterestRates", CompanyInterestRate.CREATE_TABLE_STATEMENT());
+				Exec(cs, CompanyInterestRate.INSERT_STATEMENT(1, 0.125m));
+				Assert.Equal(0.125m, new CompanyInterestRate(Rows(cs, CompanyInterestRate.SELECT_COMPANY_INTEREST_RATES_STATEMENT(1)).Single()).LayawayInterestRate);
+
+				Table("TaxGroupItemRates", UM.TaxGroupItemRate.CreateTableScript, cs);
+				Exec(cs, "INSERT INTO TaxGroupItemRates (ItemNum,TaxGroup_Id,TaxGroupItem_Id,IsTaxed,IsExemptBelow,RateName,RateValue,UseExemptOption) VALUES (5,3,4,1,2.5,'St',6.25,0)");
+				object[] row = Rows(cs, "SELECT * FROM TaxGroupItemRates").Single();
+				Exec(cs, UM.TaxGroupItemRate.InsertTaxGroupItemRate(null, new UM.TaxGroupItemRate(row)));
+				Exec(cs, TaxGroupItemRate.InsertTaxGroupItemRate(null, new TaxGroupItemRate(row)));
+				Assert.All(Rows(cs, "SELECT * FROM TaxGroupItemRates").Select(r => new UM.TaxGroupItemRate(r)), r => Assert.Equal(new[] { 2.5m, 6.25m }, new[] { r.IsExemptBelow, r.RateValue }));
+
+				Table("LayawayContract", LayawayContract.TableCreateScript(), cs);
+				LayawayContract c = Contract(1);
+				c.MinimumPayment = 100m; c.DownPayment = 12.5m; c.TotalToBeCollected = 1080.5m;
+				Exec(cs, LayawayContract.BuildInsertStatement(c, Guid.NewGuid()));
+				c = new LayawayContract(Rows(cs, LayawayContract.SelectAll).Single());
+				Assert.Equal(new object[] { 100m, 12.5m, 1080.5m }, new object[] { c.MinimumPayment, c.DownPayment, c.TotalToBeCollected });
+				Assert.Equal(new object[] { "2024-03-05" }, Rows(cs, "SELECT date(CreateDate) FROM LayawayContract").Single());
+
+				Table("CustomerVoucherProvider", CustomerVoucherProvider.CREATE_TABLE, cs);
+				Exec(cs, CustomerVoucherProvider.BuildInsertStatement(new CustomerVoucherProvider { Provider_Id = 5, DisplayName = "B", CreateDate = new DateTime(2024, 1, 2), ModifyDate = new DateTime(2024, 2, 3) }));
+				Assert.Equal(new object[] { "2024-01-02", "2024-02-03" }, Rows(cs, "SELECT date(CreateDate), date(ModifyDate) FROM CustomerVoucherProvider").Single());
+			} finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+		}
+
+		[Fact]
 		public void LayawayReceiptGivesBalanceStatusTendersAndCustomer() {
 			var contract = new LayawayContract { TotalToBeCollected = 1000m, TotalTaxesToBeCollected = 80m, PaidOff = true, Notes = "cn" };
 			var previous = new List<LayawayPayment> { new LayawayPayment { PaymentAmount = 250m }, new LayawayPayment { PaymentAmount = 150m } };
