@@ -12,55 +12,55 @@ namespace Model {
           // property name on the view type exactly, including case. The cast turns any mismatch
           // between what Get returns and AdaptedPropertyDescriptor into an InvalidCastException on
           // first access, not at compile time.
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Size");
+          return base.Get("Size");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Attribute {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Attribute");
+          return base.Get("Attribute");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Attribute2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Attribute2");
+          return base.Get("Attribute2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf1 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf1");
+          return base.Get("Udf1");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf2");
+          return base.Get("Udf2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf3");
+          return base.Get("Udf3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf4");
+          return base.Get("Udf4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf5 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf5");
+          return base.Get("Udf5");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Brand {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Brand");
+          return base.Get("Brand");
         }
       }
 
@@ -71,157 +71,157 @@ namespace Model {
       /// </summary>
       public IdeaBlade.Util.AdaptedPropertyDescriptor DisplayName_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DisplayName");
+          return base.Get("DisplayName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LocationOHQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LocationOHQty");
+          return base.Get("LocationOHQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Min {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Min");
+          return base.Get("Min");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Max {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Max");
+          return base.Get("Max");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DemoQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DemoQty");
+          return base.Get("DemoQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PhysCount {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PhysCount");
+          return base.Get("PhysCount");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor OnOrderQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("OnOrderQty");
+          return base.Get("OnOrderQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ComTransferQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ComTransferQty");
+          return base.Get("ComTransferQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor TempQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("TempQty");
+          return base.Get("TempQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastRcvdQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastRcvdQty");
+          return base.Get("LastRcvdQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DefectiveQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DefectiveQty");
+          return base.Get("DefectiveQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor RsvdQty {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("RsvdQty");
+          return base.Get("RsvdQty");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor InitialPrice {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("InitialPrice");
+          return base.Get("InitialPrice");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PriceLevel1 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PriceLevel1");
+          return base.Get("PriceLevel1");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PriceLevel2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PriceLevel2");
+          return base.Get("PriceLevel2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PriceLevel3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PriceLevel3");
+          return base.Get("PriceLevel3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PriceLevel4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PriceLevel4");
+          return base.Get("PriceLevel4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PriceLevel5 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PriceLevel5");
+          return base.Get("PriceLevel5");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor StorePrice {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("StorePrice");
+          return base.Get("StorePrice");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastRcvd {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastRcvd");
+          return base.Get("LastRcvd");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastSold {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastSold");
+          return base.Get("LastSold");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor RegionName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("RegionName");
+          return base.Get("RegionName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Department {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Department");
+          return base.Get("Department");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Vendor {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Vendor");
+          return base.Get("Vendor");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendorAbvName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendorAbvName");
+          return base.Get("VendorAbvName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor AvgCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("AvgCost");
+          return base.Get("AvgCost");
         }
       }
 
@@ -230,73 +230,73 @@ namespace Model {
       /// </summary>
       public IdeaBlade.Util.AdaptedPropertyDescriptor Category_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Category");
+          return base.Get("Category");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategory {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategory");
+          return base.Get("SubCategory");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategoryId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategoryId");
+          return base.Get("SubCategoryId");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor IsWebItem {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("IsWebItem");
+          return base.Get("IsWebItem");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor IsWebOnly {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("IsWebOnly");
+          return base.Get("IsWebOnly");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor QuantityInactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("QuantityInactive");
+          return base.Get("QuantityInactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DeptInactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DeptInactive");
+          return base.Get("DeptInactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CatgInactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CatgInactive");
+          return base.Get("CatgInactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendInactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendInactive");
+          return base.Get("VendInactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DeptCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DeptCode");
+          return base.Get("DeptCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Mappings {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Mappings");
+          return base.Get("Mappings");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor MfgPartNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("MfgPartNum");
+          return base.Get("MfgPartNum");
         }
       }
 
@@ -322,31 +322,31 @@ namespace Model {
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CompanyCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CompanyCode");
+          return base.Get("CompanyCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemNum");
+          return base.Get("ItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Sku {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Sku");
+          return base.Get("Sku");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CategoryCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CategoryCode");
+          return base.Get("CategoryCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendorCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendorCode");
+          return base.Get("VendorCode");
         }
       }
 
@@ -355,175 +355,175 @@ namespace Model {
       /// </summary>
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description");
+          return base.Get("Description");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description2");
+          return base.Get("Description2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description3");
+          return base.Get("Description3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description4");
+          return base.Get("Description4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Cost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Cost");
+          return base.Get("Cost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastCost");
+          return base.Get("LastCost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor AvgCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("AvgCost");
+          return base.Get("AvgCost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Price {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Price");
+          return base.Get("Price");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastSold {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastSold");
+          return base.Get("LastSold");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastRcvd {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastRcvd");
+          return base.Get("LastRcvd");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Inactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Inactive");
+          return base.Get("Inactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendorItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendorItemNum");
+          return base.Get("VendorItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Size {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Size");
+          return base.Get("Size");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Attribute {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Attribute");
+          return base.Get("Attribute");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Attribute2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Attribute2");
+          return base.Get("Attribute2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor IsWebOnly {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("IsWebOnly");
+          return base.Get("IsWebOnly");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf1 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf1");
+          return base.Get("Udf1");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf2");
+          return base.Get("Udf2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf3");
+          return base.Get("Udf3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf4");
+          return base.Get("Udf4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf5 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf5");
+          return base.Get("Udf5");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Brand {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Brand");
+          return base.Get("Brand");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Category_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Category");
+          return base.Get("Category");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendorAbvName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendorAbvName");
+          return base.Get("VendorAbvName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Vendor {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Vendor");
+          return base.Get("Vendor");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Department {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Department");
+          return base.Get("Department");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategory {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategory");
+          return base.Get("SubCategory");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor InvQtyId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("InvQtyId");
+          return base.Get("InvQtyId");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DepartmentCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DepartmentCode");
+          return base.Get("DepartmentCode");
         }
       }
 
@@ -560,115 +560,115 @@ namespace Model {
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Id {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Id");
+          return base.Get("Id");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CompanyCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CompanyCode");
+          return base.Get("CompanyCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DisplayName_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DisplayName");
+          return base.Get("DisplayName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CancelDate {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CancelDate");
+          return base.Get("CancelDate");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemNum");
+          return base.Get("ItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Sku {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Sku");
+          return base.Get("Sku");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description");
+          return base.Get("Description");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description2");
+          return base.Get("Description2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description3");
+          return base.Get("Description3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description4");
+          return base.Get("Description4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Department {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Department");
+          return base.Get("Department");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DepartmentCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DepartmentCode");
+          return base.Get("DepartmentCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Category_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Category");
+          return base.Get("Category");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CategoryCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CategoryCode");
+          return base.Get("CategoryCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategory {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategory");
+          return base.Get("SubCategory");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategoryId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategoryId");
+          return base.Get("SubCategoryId");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Status {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Status");
+          return base.Get("Status");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor AvgCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("AvgCost");
+          return base.Get("AvgCost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Quantity {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Quantity");
+          return base.Get("Quantity");
         }
       }
 
@@ -703,115 +703,115 @@ namespace Model {
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Id {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Id");
+          return base.Get("Id");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CompanyCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CompanyCode");
+          return base.Get("CompanyCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DisplayName_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DisplayName");
+          return base.Get("DisplayName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SaleDate {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SaleDate");
+          return base.Get("SaleDate");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemNum");
+          return base.Get("ItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Sku {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Sku");
+          return base.Get("Sku");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description");
+          return base.Get("Description");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description2");
+          return base.Get("Description2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description3");
+          return base.Get("Description3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description4");
+          return base.Get("Description4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ExtPrice {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ExtPrice");
+          return base.Get("ExtPrice");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor AvgCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("AvgCost");
+          return base.Get("AvgCost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Quantity {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Quantity");
+          return base.Get("Quantity");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Department {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Department");
+          return base.Get("Department");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DepartmentCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DepartmentCode");
+          return base.Get("DepartmentCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Category_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Category");
+          return base.Get("Category");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CategoryCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CategoryCode");
+          return base.Get("CategoryCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategory {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategory");
+          return base.Get("SubCategory");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategoryId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategoryId");
+          return base.Get("SubCategoryId");
         }
       }
 
@@ -846,109 +846,109 @@ namespace Model {
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Id {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Id");
+          return base.Get("Id");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CompanyCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CompanyCode");
+          return base.Get("CompanyCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DisplayName_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DisplayName");
+          return base.Get("DisplayName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemNum");
+          return base.Get("ItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Sku {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Sku");
+          return base.Get("Sku");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description");
+          return base.Get("Description");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description2");
+          return base.Get("Description2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description3");
+          return base.Get("Description3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description4");
+          return base.Get("Description4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Quantity {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Quantity");
+          return base.Get("Quantity");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Cost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Cost");
+          return base.Get("Cost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ReceiveDateTime {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ReceiveDateTime");
+          return base.Get("ReceiveDateTime");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Department {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Department");
+          return base.Get("Department");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DepartmentCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DepartmentCode");
+          return base.Get("DepartmentCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Category_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Category");
+          return base.Get("Category");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CategoryCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CategoryCode");
+          return base.Get("CategoryCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategory {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategory");
+          return base.Get("SubCategory");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategoryId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategoryId");
+          return base.Get("SubCategoryId");
         }
       }
 
@@ -983,91 +983,91 @@ namespace Model {
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Id {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Id");
+          return base.Get("Id");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PONum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PONum");
+          return base.Get("PONum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LocationId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LocationId");
+          return base.Get("LocationId");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor OrderDateTime {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("OrderDateTime");
+          return base.Get("OrderDateTime");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CancelDate {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CancelDate");
+          return base.Get("CancelDate");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor POType {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("POType");
+          return base.Get("POType");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Inactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Inactive");
+          return base.Get("Inactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Paid {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Paid");
+          return base.Get("Paid");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemCost");
+          return base.Get("ItemCost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Freight {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Freight");
+          return base.Get("Freight");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Total {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Total");
+          return base.Get("Total");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Status {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Status");
+          return base.Get("Status");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor WebOrderId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("WebOrderId");
+          return base.Get("WebOrderId");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemNum");
+          return base.Get("ItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Quantity {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Quantity");
+          return base.Get("Quantity");
         }
       }
 
@@ -1077,211 +1077,211 @@ namespace Model {
       /// </summary>
       public IdeaBlade.Util.AdaptedPropertyDescriptor QtyFullfiled {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("QtyFullfiled");
+          return base.Get("QtyFullfiled");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ExtCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ExtCost");
+          return base.Get("ExtCost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CompanyCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CompanyCode");
+          return base.Get("CompanyCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Sku {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Sku");
+          return base.Get("Sku");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CategoryCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CategoryCode");
+          return base.Get("CategoryCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendorCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendorCode");
+          return base.Get("VendorCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description");
+          return base.Get("Description");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description2");
+          return base.Get("Description2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description3");
+          return base.Get("Description3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Description4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Description4");
+          return base.Get("Description4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor InvInactive {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("InvInactive");
+          return base.Get("InvInactive");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Size {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Size");
+          return base.Get("Size");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Attribute {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Attribute");
+          return base.Get("Attribute");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Attribute2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Attribute2");
+          return base.Get("Attribute2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor IsWebOnly {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("IsWebOnly");
+          return base.Get("IsWebOnly");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor DepartmentCode {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DepartmentCode");
+          return base.Get("DepartmentCode");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf1 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf1");
+          return base.Get("Udf1");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf2 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf2");
+          return base.Get("Udf2");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf3 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf3");
+          return base.Get("Udf3");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf4 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf4");
+          return base.Get("Udf4");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Udf5 {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Udf5");
+          return base.Get("Udf5");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Brand {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Brand");
+          return base.Get("Brand");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor StoreNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("StoreNum");
+          return base.Get("StoreNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor StoreName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("StoreName");
+          return base.Get("StoreName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Department {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Department");
+          return base.Get("Department");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Category_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Category");
+          return base.Get("Category");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor SubCategory {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("SubCategory");
+          return base.Get("SubCategory");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor VendorAbvName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("VendorAbvName");
+          return base.Get("VendorAbvName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Vendor {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Vendor");
+          return base.Get("Vendor");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor UserName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("UserName");
+          return base.Get("UserName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor FirstName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("FirstName");
+          return base.Get("FirstName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LastName {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LastName");
+          return base.Get("LastName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Cost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Cost");
+          return base.Get("Cost");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Price {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Price");
+          return base.Get("Price");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor POCost {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("POCost");
+          return base.Get("POCost");
         }
       }
 
@@ -1313,13 +1313,13 @@ namespace Model {
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Id {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Id");
+          return base.Get("Id");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor LocationId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("LocationId");
+          return base.Get("LocationId");
         }
       }
 
@@ -1328,55 +1328,55 @@ namespace Model {
       /// </summary>
       public IdeaBlade.Util.AdaptedPropertyDescriptor DisplayName_ {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("DisplayName");
+          return base.Get("DisplayName");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor StoreNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("StoreNum");
+          return base.Get("StoreNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ReceivingNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ReceivingNum");
+          return base.Get("ReceivingNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor POLocationId {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("POLocationId");
+          return base.Get("POLocationId");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor PONum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("PONum");
+          return base.Get("PONum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor CreatedBy {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("CreatedBy");
+          return base.Get("CreatedBy");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ItemNum {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ItemNum");
+          return base.Get("ItemNum");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor ReceiveDateTime {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("ReceiveDateTime");
+          return base.Get("ReceiveDateTime");
         }
       }
 
       public IdeaBlade.Util.AdaptedPropertyDescriptor Quantity {
         get {
-          return (IdeaBlade.Util.AdaptedPropertyDescriptor) base.Get("Quantity");
+          return base.Get("Quantity");
         }
       }
 
