@@ -10,7 +10,7 @@ namespace Model
 {
 	[Serializable]
 	public sealed class APPayment : APPaymentDataRow {
-		private APPayment() : this((DataRowBuilder) null) {}
+		private APPayment() : this(null) {}
 		
         /// <summary>
         /// This public constructor accepts a System.Data.DataRowBuilder parameter 

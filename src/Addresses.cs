@@ -20,7 +20,7 @@ namespace Model {
 
 		#region Constructors
 
-		private Addresses () : this((DataRowBuilder) null) {
+		private Addresses () : this(null) {
 		}
 
 		public Addresses(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -8,7 +8,7 @@ namespace Model
 {
 	[Serializable]
 	public sealed class Api2CartCred : Api2CartCredDataRow {
-		private Api2CartCred() : this((DataRowBuilder) null) {}
+		private Api2CartCred() : this(null) {}
 
         /// <summary>
         /// This public constructor accepts a System.Data.DataRowBuilder parameter 

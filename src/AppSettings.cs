@@ -16,7 +16,7 @@ namespace Model {
     /// Parameterless constructor for the framework's own use; it passes a null row builder, so an
     /// instance built this way is attached to no table.
     /// </summary>
-    private AppSettings() : this((DataRowBuilder) null) { }
+    private AppSettings() : this(null) { }
 
     /// <summary>
     /// Normal path: the table supplies the row builder when it creates a row.

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class CashDrawerAudit : CashDrawerAuditDataRow {
 
 		#region Factory constructor
-		private CashDrawerAudit() : this((System.Data.DataRowBuilder) null) {
+		private CashDrawerAudit() : this(null) {
 		}
 
 		public CashDrawerAudit(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class CashDrawerCount : CashDrawerCountDataRow {
 
 		#region Factory constructor
-		private CashDrawerCount() : this((System.Data.DataRowBuilder) null) {
+		private CashDrawerCount() : this(null) {
 		}
 
 		public CashDrawerCount(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

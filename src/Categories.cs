@@ -12,7 +12,7 @@ namespace Model {
     /// Never use constructor to create a new entity object.  Always
     /// create a new object using the PersistenceManager.CreateEntity() method.
     /// </summary>
-    private Categories() : this((System.Data.DataRowBuilder) null) {
+    private Categories() : this(null) {
     }
     #endregion
 

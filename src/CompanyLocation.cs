@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class CompanyLocation : CompanyLocationDataRow {
 
 		#region Factory constructor
-		private CompanyLocation() : this((System.Data.DataRowBuilder) null) {
+		private CompanyLocation() : this(null) {
 		}
 
 		public CompanyLocation(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

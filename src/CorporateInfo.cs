@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class CorporateInfo : CorporateInfoDataRow {
 
 		#region Factory constructor
-		private CorporateInfo() : this((System.Data.DataRowBuilder) null) {
+		private CorporateInfo() : this(null) {
 		}
 
 		public CorporateInfo(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -28,7 +28,7 @@ namespace Model {
     /// saves the new object to the database.
     /// </remarks>
     private CustSearchView() : 
-        this((System.Data.DataRowBuilder) null) {
+        this(null) {
     }
     
     /// <summary>

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class DB_Version : DB_VersionDataRow {
 
 		#region Factory constructor
-		private DB_Version() : this((System.Data.DataRowBuilder) null) {
+		private DB_Version() : this(null) {
 		}
 
 		public DB_Version(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

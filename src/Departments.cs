@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class Departments : DepartmentsDataRow {
 
 		#region Factory constructor
-		private Departments() : this((System.Data.DataRowBuilder) null) {
+		private Departments() : this(null) {
 		}
 
 		public Departments(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

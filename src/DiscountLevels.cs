@@ -11,7 +11,7 @@ namespace Model {
   // WARNING: This class is generated. Do not modify.
   [Serializable]
   public sealed class DiscountLevels : DiscountLevelsDataRow {
-    private DiscountLevels() : this((DataRowBuilder)null) { }
+    private DiscountLevels() : this(null) { }
 
     public DiscountLevels(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 

@@ -10,7 +10,7 @@ namespace Model {
   /// </summary>
   [Serializable]
   public sealed class DocComment : DocCommentDataRow {
-    private DocComment() : this((DataRowBuilder)null) { }
+    private DocComment() : this(null) { }
 
     public DocComment(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 

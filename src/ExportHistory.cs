@@ -11,7 +11,7 @@ namespace Model {
     /// Parameterless path passes a null row builder through to the public constructor, so both
     /// paths share one base initialization.
     /// </summary>
-    private ExportHistory() : this((DataRowBuilder) null) {
+    private ExportHistory() : this(null) {
     }
 
     public ExportHistory(DataRowBuilder pRowBuilder)

@@ -3,7 +3,7 @@ using System;using IdeaBlade.Persistence; namespace Model {/*DataRowFile*/
 	/// <summary>
 	/// The private parameterless constructor passes a null row builder to the public one.
 	/// </summary>
-	private ExportVendor() : this((System.Data.DataRowBuilder)null) {}
+	private ExportVendor() : this(null) {}
 	public ExportVendor(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {}//ctor_DataRowClass;Null;Null
 	public static ExportVendor Create(PersistenceManager pPersMgr, long companyCode, long exportSetId, string listId, string name, bool? isActive) {/*CreateMethod*/
 	ExportVendor entity = (ExportVendor)pPersMgr.CreateEntity(typeof(ExportVendor));//CreateMethod;Null

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class GiftCardHeader : GiftCardHeaderDataRow {
 
 		#region Factory constructor
-		private GiftCardHeader() : this((System.Data.DataRowBuilder) null) {
+		private GiftCardHeader() : this(null) {
 		}
 
 		public GiftCardHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

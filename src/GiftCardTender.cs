@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class GiftCardTender : GiftCardTenderDataRow {
 
 		#region Factory constructor
-		private GiftCardTender() : this((System.Data.DataRowBuilder) null) {
+		private GiftCardTender() : this(null) {
 		}
 
 		public GiftCardTender(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class InvAvgCost : InvAvgCostDataRow {
 
 		#region Factory constructor
-		private InvAvgCost() : this((System.Data.DataRowBuilder) null) {
+		private InvAvgCost() : this(null) {
 		}
 
 		public InvAvgCost(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -12,7 +12,7 @@ namespace Model {
     /// </summary>
     [Serializable]
     public sealed class InvGroup : InvGroupDataRow {
-        private InvGroup() : this((DataRowBuilder)null) {
+        private InvGroup() : this(null) {
         }
 
         public InvGroup(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

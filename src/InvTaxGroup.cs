@@ -8,7 +8,7 @@ namespace Model {
   [Serializable]
   public sealed class InvTaxGroup : InvTaxGroupDataRow {
     private InvTaxGroup() :
-      this((DataRowBuilder)null) {
+      this(null) {
     }
 
     public InvTaxGroup(DataRowBuilder pRowBuilder) :

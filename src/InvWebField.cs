@@ -16,7 +16,7 @@ namespace Model {
 	public sealed class InvWebField: InvWebFieldDataRow
 	{
 		
-		private InvWebField(): this((DataRowBuilder)null)
+		private InvWebField(): this(null)
 		{}
 		public InvWebField(DataRowBuilder pRowBuilder): base(pRowBuilder)
 		{}

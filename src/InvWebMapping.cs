@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class InvWebMapping : InvWebMappingDataRow {
 
 		#region Factory constructor
-		private InvWebMapping() : this((System.Data.DataRowBuilder) null) {
+		private InvWebMapping() : this(null) {
 		}
 
 		public InvWebMapping(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class InvWebPriceLevel : InvWebPriceLevelDataRow {
 
 		#region Factory constructor
-		private InvWebPriceLevel() : this((System.Data.DataRowBuilder) null) {
+		private InvWebPriceLevel() : this(null) {
 		}
 
 		public InvWebPriceLevel(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class Loyalty : LoyaltyDataRow {
 
 		#region Factory constructor
-		private Loyalty() : this((System.Data.DataRowBuilder) null) {
+		private Loyalty() : this(null) {
 		}
 
 		public Loyalty(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

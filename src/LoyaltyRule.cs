@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class LoyaltyRule : LoyaltyRuleDataRow {
 
 		#region Factory constructor
-		private LoyaltyRule() : this((System.Data.DataRowBuilder) null) {
+		private LoyaltyRule() : this(null) {
 		}
 
 		public LoyaltyRule(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class POAddress : POAddressDataRow {
 
 		#region Factory constructor
-		private POAddress() : this((System.Data.DataRowBuilder) null) {
+		private POAddress() : this(null) {
 		}
 
 		public POAddress(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class PackagesGroup : PackagesGroupDataRow {
 
 		#region Factory constructor
-		private PackagesGroup() : this((System.Data.DataRowBuilder) null) {
+		private PackagesGroup() : this(null) {
 		}
 
 		public PackagesGroup(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class PackagesItem : PackagesItemDataRow {
 
 		#region Factory constructor
-		private PackagesItem() : this((System.Data.DataRowBuilder) null) {
+		private PackagesItem() : this(null) {
 		}
 
 		public PackagesItem(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

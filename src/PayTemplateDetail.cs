@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class PayTemplateDetail : PayTemplateDetailDataRow {
 
 		#region Factory constructor
-		private PayTemplateDetail() : this((System.Data.DataRowBuilder) null) {
+		private PayTemplateDetail() : this(null) {
 		}
 
 		public PayTemplateDetail(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

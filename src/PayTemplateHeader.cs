@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class PayTemplateHeader : PayTemplateHeaderDataRow {
 
 		#region Factory constructor
-		private PayTemplateHeader() : this((System.Data.DataRowBuilder) null) {
+		private PayTemplateHeader() : this(null) {
 		}
 
 		public PayTemplateHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

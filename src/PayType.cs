@@ -25,7 +25,7 @@ namespace Model
       /// <summary>
       /// Default Constructor
 	  /// </summary>
-    private PayType():this((DataRowBuilder) null) {
+    private PayType():this(null) {
     }
 
 		#endregion

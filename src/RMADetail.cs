@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class RMADetail : RMADetailDataRow {
 
 		#region Factory constructor
-		private RMADetail() : this((System.Data.DataRowBuilder) null) {
+		private RMADetail() : this(null) {
 		}
 
 		public RMADetail(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -12,7 +12,7 @@ namespace Model
 		/// <summary>
 		/// The parameterless form chains to the public constructor with a null builder.
 		/// </summary>
-		RcvdView () : this((System.Data.DataRowBuilder) null) {}
+		RcvdView () : this(null) {}
 		
 		public RcvdView(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
 

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReceiptCharge : ReceiptChargeDataRow {
 
 		#region Factory constructor
-		private ReceiptCharge() : this((System.Data.DataRowBuilder) null) {
+		private ReceiptCharge() : this(null) {
 		}
 
 		public ReceiptCharge(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReceiptGiftCard : ReceiptGiftCardDataRow {
 
 		#region Factory constructor
-		private ReceiptGiftCard() : this((System.Data.DataRowBuilder) null) {
+		private ReceiptGiftCard() : this(null) {
 		}
 
 		public ReceiptGiftCard(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

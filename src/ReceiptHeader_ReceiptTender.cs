@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReceiptHeader_ReceiptTender : ReceiptHeader_ReceiptTenderDataRow {
 
 		#region Factory constructor
-		private ReceiptHeader_ReceiptTender() : this((System.Data.DataRowBuilder) null) {
+		private ReceiptHeader_ReceiptTender() : this(null) {
 		}
 
 		public ReceiptHeader_ReceiptTender(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

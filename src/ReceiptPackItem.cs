@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReceiptPackItem : ReceiptPackItemDataRow {
 
 		#region Factory constructor
-		private ReceiptPackItem() : this((System.Data.DataRowBuilder) null) {
+		private ReceiptPackItem() : this(null) {
 		}
 
 		public ReceiptPackItem(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReceiptStaff : ReceiptStaffDataRow {
 
 		#region Factory constructor
-		private ReceiptStaff() : this((System.Data.DataRowBuilder) null) {
+		private ReceiptStaff() : this(null) {
 		}
 
 		public ReceiptStaff(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -9,7 +9,7 @@ namespace Model {
     /// Private, so callers cannot build a row without a DataRowBuilder; it passes null instead.
     /// </summary>
     private ReceiptTender_ReceiptCharge() : 
-      this((global::System.Data.DataRowBuilder) null) {
+      this(null) {
         }
     
     public ReceiptTender_ReceiptCharge(global::System.Data.DataRowBuilder pRowBuilder) : 

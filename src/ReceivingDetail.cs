@@ -9,7 +9,7 @@ namespace Model {
   public sealed class ReceivingDetail : ReceivingDetailDataRow {
     
     private ReceivingDetail() : 
-      this((global::System.Data.DataRowBuilder) null) {
+      this(null) {
         }
     
     public ReceivingDetail(global::System.Data.DataRowBuilder pRowBuilder) : 

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReceivingHeader : ReceivingHeaderDataRow {
 
 		#region Factory constructor
-		private ReceivingHeader() : this((System.Data.DataRowBuilder) null) {
+		private ReceivingHeader() : this(null) {
 		}
 
 		public ReceivingHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class RequestStockDetail : RequestStockDetailDataRow {
 
 		#region Factory constructor
-		private RequestStockDetail() : this((System.Data.DataRowBuilder) null) {
+		private RequestStockDetail() : this(null) {
 		}
 
 		public RequestStockDetail(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

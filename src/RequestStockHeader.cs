@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class RequestStockHeader : RequestStockHeaderDataRow {
 
 		#region Factory constructor
-		private RequestStockHeader() : this((System.Data.DataRowBuilder) null) {
+		private RequestStockHeader() : this(null) {
 		}
 
 		public RequestStockHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

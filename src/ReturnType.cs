@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ReturnType : ReturnTypeDataRow {
 
 		#region Factory constructor
-		private ReturnType() : this((System.Data.DataRowBuilder) null) {
+		private ReturnType() : this(null) {
 		}
 
 		public ReturnType(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

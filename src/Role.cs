@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class Role : RoleDataRow {
 
 		#region Factory constructor
-		private Role() : this((System.Data.DataRowBuilder) null) {
+		private Role() : this(null) {
 		}
 
 		public Role(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class RoleRights : RoleRightsDataRow {
 
 		#region Factory constructor
-		private RoleRights() : this((System.Data.DataRowBuilder) null) {
+		private RoleRights() : this(null) {
 		}
 
 		public RoleRights(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

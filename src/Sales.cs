@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class Sales : SalesDataRow {
 
 		#region Factory constructor
-		private Sales() : this((System.Data.DataRowBuilder) null) {
+		private Sales() : this(null) {
 		}
 
 		public Sales(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

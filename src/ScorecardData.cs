@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ScorecardData : ScorecardDataDataRow {
 
 		#region Factory constructor
-		private ScorecardData() : this((System.Data.DataRowBuilder) null) {
+		private ScorecardData() : this(null) {
 		}
 
 		public ScorecardData(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

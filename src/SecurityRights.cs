@@ -17,7 +17,7 @@ namespace Model {
     /// outside this class can call it.
     /// </summary>
     private SecurityRights()
-      : this((DataRowBuilder)null) {
+      : this(null) {
     }
 
     public SecurityRights(DataRowBuilder pRowBuilder)

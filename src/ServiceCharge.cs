@@ -16,7 +16,7 @@ namespace Model {
     /// Private parameterless constructor forwards a null row builder; only this class can call it.
     /// </summary>
     private ServiceCharge()
-      : this((DataRowBuilder)null) {
+      : this(null) {
     }
 
     public ServiceCharge(DataRowBuilder pRowBuilder)

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ServiceObject : ServiceObjectDataRow {
 
 		#region Factory constructor
-		private ServiceObject() : this((System.Data.DataRowBuilder) null) {
+		private ServiceObject() : this(null) {
 		}
 
 		public ServiceObject(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

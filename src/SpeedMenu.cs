@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class SpeedMenu : SpeedMenuDataRow {
 
 		#region Factory constructor
-		private SpeedMenu() : this((System.Data.DataRowBuilder) null) {
+		private SpeedMenu() : this(null) {
 		}
 
 		public SpeedMenu(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

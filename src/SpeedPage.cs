@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class SpeedPage : SpeedPageDataRow {
 
 		#region Factory constructor
-		private SpeedPage() : this((System.Data.DataRowBuilder) null) {
+		private SpeedPage() : this(null) {
 		}
 
 		public SpeedPage(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class StyleAttr : StyleAttrDataRow {
 
 		#region Factory constructor
-		private StyleAttr() : this((System.Data.DataRowBuilder) null) {
+		private StyleAttr() : this(null) {
 		}
 
 		public StyleAttr(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

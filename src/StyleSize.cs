@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class StyleSize : StyleSizeDataRow {
 
 		#region Factory constructor
-		private StyleSize() : this((System.Data.DataRowBuilder) null) {
+		private StyleSize() : this(null) {
 		}
 
 		public StyleSize(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

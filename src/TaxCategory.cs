@@ -6,7 +6,7 @@ namespace Model
     [Serializable]
     public sealed class TaxCategory: TaxCategoryDataRow
     {
-        private TaxCategory() : this((DataRowBuilder)null) { }
+        private TaxCategory() : this(null) { }
 
         public TaxCategory(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
 

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class TimeClock : TimeClockDataRow {
 
 		#region Factory constructor
-		private TimeClock() : this((System.Data.DataRowBuilder) null) {
+		private TimeClock() : this(null) {
 		}
 
 		public TimeClock(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -10,7 +10,7 @@ namespace Model
     public sealed class TransferDefectDetail : TransferDefectDetailDataRow
     {
       private TransferDefectDetail()
-      : this((DataRowBuilder)null)
+      : this(null)
       {
       }
 

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class TransferDefectHeader : TransferDefectHeaderDataRow {
 
 		#region Factory constructor
-		private TransferDefectHeader() : this((System.Data.DataRowBuilder) null) {
+		private TransferDefectHeader() : this(null) {
 		}
 
 		public TransferDefectHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

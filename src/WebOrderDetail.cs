@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class WebOrderDetail : WebOrderDetailDataRow {
 
 		#region Factory constructor
-		private WebOrderDetail() : this((System.Data.DataRowBuilder) null) {
+		private WebOrderDetail() : this(null) {
 		}
 
 		public WebOrderDetail(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

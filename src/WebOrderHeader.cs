@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class WebOrderHeader : WebOrderHeaderDataRow {
 
 		#region Factory constructor
-		private WebOrderHeader() : this((System.Data.DataRowBuilder) null) {
+		private WebOrderHeader() : this(null) {
 		}
 
 		public WebOrderHeader(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

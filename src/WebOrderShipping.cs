@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class WebOrderShipping : WebOrderShippingDataRow {
 
 		#region Factory constructor
-		private WebOrderShipping() : this((System.Data.DataRowBuilder) null) {
+		private WebOrderShipping() : this(null) {
 		}
 
 		public WebOrderShipping(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class WebShippingMethod : WebShippingMethodDataRow {
 
 		#region Factory constructor
-		private WebShippingMethod() : this((System.Data.DataRowBuilder) null) {
+		private WebShippingMethod() : this(null) {
 		}
 
 		public WebShippingMethod(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class WkstDailyTotal : WkstDailyTotalDataRow {
 
 		#region Factory constructor
-		private WkstDailyTotal() : this((System.Data.DataRowBuilder) null) {
+		private WkstDailyTotal() : this(null) {
 		}
 
 		public WkstDailyTotal(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

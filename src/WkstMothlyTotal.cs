@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class WkstMothlyTotal : WkstMothlyTotalDataRow {
 
 		#region Factory constructor
-		private WkstMothlyTotal() : this((System.Data.DataRowBuilder) null) {
+		private WkstMothlyTotal() : this(null) {
 		}
 
 		public WkstMothlyTotal(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class ZipCodes : ZipCodesDataRow {
 
 		#region Factory constructor
-		private ZipCodes() : this((System.Data.DataRowBuilder) null) {
+		private ZipCodes() : this(null) {
 		}
 
 		public ZipCodes(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -4,7 +4,7 @@ namespace Model {
 	public sealed class Zout : ZoutDataRow {
 
 		#region Factory constructor
-		private Zout() : this((System.Data.DataRowBuilder) null) {
+		private Zout() : this(null) {
 		}
 
 		public Zout(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -9,7 +9,7 @@ namespace Model {
   [Serializable]
   public sealed class _viewDailySalesView : _viewDailySalesViewDataRow {
       private _viewDailySalesView()
-          : this((DataRowBuilder)null) {
+          : this(null) {
       }
 
       public _viewDailySalesView(DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -17,7 +17,7 @@ namespace Model {
     /// This parameterless constructor is private and passes a null builder down the chain. Code
     /// outside the class must use the builder overload.
     /// </summary>
-    private _viewOTBReceipts():this((DataRowBuilder) null) {
+    private _viewOTBReceipts():this(null) {
     }
   
     /// <summary>

@@ -14,7 +14,7 @@ namespace Model {
     /// Prevent calls to parameterless ctor.
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-    private _viewOTBReceiving() : this((DataRowBuilder) null) {}
+    private _viewOTBReceiving() : this(null) {}
 
     /// <summary>
     /// The persistence layer builds instances through this constructor.

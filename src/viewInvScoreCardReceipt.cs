@@ -17,7 +17,7 @@ namespace Model {
     /// A parameterless constructor for serialization and framework use. It chains with a null row
     /// builder, so a row made this way belongs to no table until the framework attaches it.
     /// </summary>
-    private viewInvScoreCardReceipt() : this((DataRowBuilder)null) {}
+    private viewInvScoreCardReceipt() : this(null) {}
     
     /// <summary>
     /// The table calls this through NewRowFromBuilder. It is public because the table class has to

@@ -7,7 +7,7 @@ namespace Model
 		/// The parameterless constructor passes a null builder and stays private, so code outside
 		/// the class cannot create a row this way.
 		/// </summary>
-		private viewInvScoreCardSalesOrd() : this((global::System.Data.DataRowBuilder) null) { }
+		private viewInvScoreCardSalesOrd() : this(null) { }
 
 		/// <summary>
 		/// Creates a new <see cref="viewInvScoreCardSalesOrd"/> instance.

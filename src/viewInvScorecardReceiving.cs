@@ -17,7 +17,7 @@ namespace Model {
     /// A parameterless constructor for serialization. It chains with a null row builder, so the row
     /// belongs to no table until the framework attaches it.
     /// </summary>
-    private viewInvScorecardReceiving() : this((DataRowBuilder)null) {}
+    private viewInvScorecardReceiving() : this(null) {}
     
     public viewInvScorecardReceiving(DataRowBuilder pRowBuilder) : base (pRowBuilder) {}
     #endregion
