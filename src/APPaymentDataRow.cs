@@ -88,12 +88,12 @@ namespace Model {
             CompanyLocation value;
             // When the interceptor returns true its out value wins, even if it is null; otherwise
             // the parent is looked up through the relation.
-            return GetInterceptor("CompanyLocation", (Entity.PropertyGetterCore<CompanyLocation>) GetCompanyLocationImpl, out value) ? value : GetCompanyLocationImpl();
+            return GetInterceptor("CompanyLocation", GetCompanyLocationImpl, out value) ? value : GetCompanyLocationImpl();
          }
          set {
             // SetInterceptor returning false means nothing handled the write, so the foreign key
             // is set here.
-            if (!SetInterceptor("CompanyLocation", value, (Entity.PropertySetterCore<CompanyLocation>) SetCompanyLocationImpl))
+            if (!SetInterceptor("CompanyLocation", value, SetCompanyLocationImpl))
                SetCompanyLocationImpl(value);
          }
       }
@@ -141,10 +141,10 @@ namespace Model {
       public virtual CompanyInfo CompanyInfo {
          get {
             CompanyInfo value;
-            return GetInterceptor("CompanyInfo", (Entity.PropertyGetterCore<CompanyInfo>) GetCompanyInfoImpl, out value) ? value : GetCompanyInfoImpl();
+            return GetInterceptor("CompanyInfo", GetCompanyInfoImpl, out value) ? value : GetCompanyInfoImpl();
          }
          set {
-            if (!SetInterceptor("CompanyInfo", value, (Entity.PropertySetterCore<CompanyInfo>) SetCompanyInfoImpl))
+            if (!SetInterceptor("CompanyInfo", value, SetCompanyInfoImpl))
                SetCompanyInfoImpl(value);
          }
       }
@@ -184,10 +184,10 @@ namespace Model {
       public virtual Employee Employee {
          get {
             Employee value;
-            return GetInterceptor("Employee", (Entity.PropertyGetterCore<Employee>) GetEmployeeImpl, out value) ? value : GetEmployeeImpl();
+            return GetInterceptor("Employee", GetEmployeeImpl, out value) ? value : GetEmployeeImpl();
          }
          set {
-            if (!SetInterceptor("Employee", value, (Entity.PropertySetterCore<Employee>) SetEmployeeImpl))
+            if (!SetInterceptor("Employee", value, SetEmployeeImpl))
                SetEmployeeImpl(value);
          }
       }
@@ -227,10 +227,10 @@ namespace Model {
       public virtual InvGroup InvGroup {
          get {
             InvGroup value;
-            return GetInterceptor("InvGroup", (Entity.PropertyGetterCore<InvGroup>) GetInvGroupImpl, out value) ? value : GetInvGroupImpl();
+            return GetInterceptor("InvGroup", GetInvGroupImpl, out value) ? value : GetInvGroupImpl();
          }
          set {
-            if (!SetInterceptor("InvGroup", value, (Entity.PropertySetterCore<InvGroup>) SetInvGroupImpl))
+            if (!SetInterceptor("InvGroup", value, SetInvGroupImpl))
                SetInvGroupImpl(value);
          }
       }
@@ -270,10 +270,10 @@ namespace Model {
       public virtual Vendor Vendor {
          get {
             Vendor value;
-            return GetInterceptor("Vendor", (Entity.PropertyGetterCore<Vendor>) GetVendorImpl, out value) ? value : GetVendorImpl();
+            return GetInterceptor("Vendor", GetVendorImpl, out value) ? value : GetVendorImpl();
          }
          set {
-            if (!SetInterceptor("Vendor", value, (Entity.PropertySetterCore<Vendor>) SetVendorImpl))
+            if (!SetInterceptor("Vendor", value, SetVendorImpl))
                SetVendorImpl(value);
          }
       }
@@ -315,7 +315,7 @@ namespace Model {
          // the row exists.
          get {
             long value;
-            return GetInterceptor("Id", (Entity.PropertyGetterCore<long>) GetIdImpl, out value) ? value : GetIdImpl();
+            return GetInterceptor("Id", GetIdImpl, out value) ? value : GetIdImpl();
          }
       }
 
@@ -340,10 +340,10 @@ namespace Model {
       public virtual string VendorCode {
          get {
             string value;
-            return GetInterceptor("VendorCode", (Entity.PropertyGetterCore<string>) GetVendorCodeImpl, out value) ? value : GetVendorCodeImpl();
+            return GetInterceptor("VendorCode", GetVendorCodeImpl, out value) ? value : GetVendorCodeImpl();
          }
          set {
-            if (!SetInterceptor("VendorCode", value, (Entity.PropertySetterCore<string>) SetVendorCodeImpl)) {
+            if (!SetInterceptor("VendorCode", value, SetVendorCodeImpl)) {
                SetVendorCodeImpl(value);
             }
          }
@@ -372,10 +372,10 @@ namespace Model {
       public virtual System.DateTime? PaymentDate {
          get {
             System.DateTime? value;
-            return GetInterceptor("PaymentDate", (Entity.PropertyGetterCore<System.DateTime?>) GetPaymentDateImpl, out value) ? value : GetPaymentDateImpl();
+            return GetInterceptor("PaymentDate", GetPaymentDateImpl, out value) ? value : GetPaymentDateImpl();
          }
          set {
-            if (!SetInterceptor("PaymentDate", value, (Entity.PropertySetterCore<System.DateTime?>) SetPaymentDateImpl)) {
+            if (!SetInterceptor("PaymentDate", value, SetPaymentDateImpl)) {
                SetPaymentDateImpl(value);
             }
          }
@@ -406,10 +406,10 @@ namespace Model {
       public virtual string InvoiceNum {
          get {
             string value;
-            return GetInterceptor("InvoiceNum", (Entity.PropertyGetterCore<string>) GetInvoiceNumImpl, out value) ? value : GetInvoiceNumImpl();
+            return GetInterceptor("InvoiceNum", GetInvoiceNumImpl, out value) ? value : GetInvoiceNumImpl();
          }
          set {
-            if (!SetInterceptor("InvoiceNum", value, (Entity.PropertySetterCore<string>) SetInvoiceNumImpl)) {
+            if (!SetInterceptor("InvoiceNum", value, SetInvoiceNumImpl)) {
                SetInvoiceNumImpl(value);
             }
          }
@@ -439,10 +439,10 @@ namespace Model {
       public virtual string CheckNum {
          get {
             string value;
-            return GetInterceptor("CheckNum", (Entity.PropertyGetterCore<string>) GetCheckNumImpl, out value) ? value : GetCheckNumImpl();
+            return GetInterceptor("CheckNum", GetCheckNumImpl, out value) ? value : GetCheckNumImpl();
          }
          set {
-            if (!SetInterceptor("CheckNum", value, (Entity.PropertySetterCore<string>) SetCheckNumImpl)) {
+            if (!SetInterceptor("CheckNum", value, SetCheckNumImpl)) {
                SetCheckNumImpl(value);
             }
          }
@@ -472,10 +472,10 @@ namespace Model {
       public virtual decimal? Amount {
          get {
             decimal? value;
-            return GetInterceptor("Amount", (Entity.PropertyGetterCore<decimal?>) GetAmountImpl, out value) ? value : GetAmountImpl();
+            return GetInterceptor("Amount", GetAmountImpl, out value) ? value : GetAmountImpl();
          }
          set {
-            if (!SetInterceptor("Amount", value, (Entity.PropertySetterCore<decimal?>) SetAmountImpl)) {
+            if (!SetInterceptor("Amount", value, SetAmountImpl)) {
                SetAmountImpl(value);
             }
          }
@@ -505,10 +505,10 @@ namespace Model {
       public virtual Nullable<bool> IsDiscount {
          get {
             Nullable<bool> value;
-            return GetInterceptor("IsDiscount", (Entity.PropertyGetterCore<Nullable<bool>>) GetIsDiscountImpl, out value) ? value : GetIsDiscountImpl();
+            return GetInterceptor("IsDiscount", GetIsDiscountImpl, out value) ? value : GetIsDiscountImpl();
          }
          set {
-            if (!SetInterceptor("IsDiscount", value, (Entity.PropertySetterCore<Nullable<bool>>) SetIsDiscountImpl)) {
+            if (!SetInterceptor("IsDiscount", value, SetIsDiscountImpl)) {
                SetIsDiscountImpl(value);
             }
          }
@@ -540,10 +540,10 @@ namespace Model {
       public virtual string Comments {
          get {
             string value;
-            return GetInterceptor("Comments", (Entity.PropertyGetterCore<string>) GetCommentsImpl, out value) ? value : GetCommentsImpl();
+            return GetInterceptor("Comments", GetCommentsImpl, out value) ? value : GetCommentsImpl();
          }
          set {
-            if (!SetInterceptor("Comments", value, (Entity.PropertySetterCore<string>) SetCommentsImpl)) {
+            if (!SetInterceptor("Comments", value, SetCommentsImpl)) {
                SetCommentsImpl(value);
             }
          }
@@ -571,10 +571,10 @@ namespace Model {
       public virtual System.DateTime? CreateDate {
          get {
             System.DateTime? value;
-            return GetInterceptor("CreateDate", (Entity.PropertyGetterCore<System.DateTime?>) GetCreateDateImpl, out value) ? value : GetCreateDateImpl();
+            return GetInterceptor("CreateDate", GetCreateDateImpl, out value) ? value : GetCreateDateImpl();
          }
          set {
-            if (!SetInterceptor("CreateDate", value, (Entity.PropertySetterCore<System.DateTime?>) SetCreateDateImpl)) {
+            if (!SetInterceptor("CreateDate", value, SetCreateDateImpl)) {
                SetCreateDateImpl(value);
             }
          }
@@ -602,10 +602,10 @@ namespace Model {
       public virtual Nullable<long> EmployeeId {
          get {
             Nullable<long> value;
-            return GetInterceptor("EmployeeId", (Entity.PropertyGetterCore<Nullable<long>>) GetEmployeeIdImpl, out value) ? value : GetEmployeeIdImpl();
+            return GetInterceptor("EmployeeId", GetEmployeeIdImpl, out value) ? value : GetEmployeeIdImpl();
          }
          set {
-            if (!SetInterceptor("EmployeeId", value, (Entity.PropertySetterCore<Nullable<long>>) SetEmployeeIdImpl)) {
+            if (!SetInterceptor("EmployeeId", value, SetEmployeeIdImpl)) {
                SetEmployeeIdImpl(value);
             }
          }
@@ -634,10 +634,10 @@ namespace Model {
       public virtual Nullable<long> InvGroupId {
          get {
             Nullable<long> value;
-            return GetInterceptor("InvGroupId", (Entity.PropertyGetterCore<Nullable<long>>) GetInvGroupIdImpl, out value) ? value : GetInvGroupIdImpl();
+            return GetInterceptor("InvGroupId", GetInvGroupIdImpl, out value) ? value : GetInvGroupIdImpl();
          }
          set {
-            if (!SetInterceptor("InvGroupId", value, (Entity.PropertySetterCore<Nullable<long>>) SetInvGroupIdImpl)) {
+            if (!SetInterceptor("InvGroupId", value, SetInvGroupIdImpl)) {
                SetInvGroupIdImpl(value);
             }
          }
@@ -666,10 +666,10 @@ namespace Model {
       public virtual string LocationId {
          get {
             string value;
-            return GetInterceptor("LocationId", (Entity.PropertyGetterCore<string>) GetLocationIdImpl, out value) ? value : GetLocationIdImpl();
+            return GetInterceptor("LocationId", GetLocationIdImpl, out value) ? value : GetLocationIdImpl();
          }
          set {
-            if (!SetInterceptor("LocationId", value, (Entity.PropertySetterCore<string>) SetLocationIdImpl)) {
+            if (!SetInterceptor("LocationId", value, SetLocationIdImpl)) {
                SetLocationIdImpl(value);
             }
          }
@@ -697,10 +697,10 @@ namespace Model {
       public virtual Nullable<long> CompanyCode {
          get {
             Nullable<long> value;
-            return GetInterceptor("CompanyCode", (Entity.PropertyGetterCore<Nullable<long>>) GetCompanyCodeImpl, out value) ? value : GetCompanyCodeImpl();
+            return GetInterceptor("CompanyCode", GetCompanyCodeImpl, out value) ? value : GetCompanyCodeImpl();
          }
          set {
-            if (!SetInterceptor("CompanyCode", value, (Entity.PropertySetterCore<Nullable<long>>) SetCompanyCodeImpl)) {
+            if (!SetInterceptor("CompanyCode", value, SetCompanyCodeImpl)) {
                SetCompanyCodeImpl(value);
             }
          }
@@ -730,10 +730,10 @@ namespace Model {
       public virtual Nullable<bool> IsReversed {
          get {
             Nullable<bool> value;
-            return GetInterceptor("IsReversed", (Entity.PropertyGetterCore<Nullable<bool>>) GetIsReversedImpl, out value) ? value : GetIsReversedImpl();
+            return GetInterceptor("IsReversed", GetIsReversedImpl, out value) ? value : GetIsReversedImpl();
          }
          set {
-            if (!SetInterceptor("IsReversed", value, (Entity.PropertySetterCore<Nullable<bool>>) SetIsReversedImpl)) {
+            if (!SetInterceptor("IsReversed", value, SetIsReversedImpl)) {
                SetIsReversedImpl(value);
             }
          }
