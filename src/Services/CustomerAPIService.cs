@@ -40,32 +40,32 @@ namespace Model.Services
 
             foreach (Customer customer in mCustomers)
             {
-                cCustomer customerDto = new cCustomer(((Customer)customer).CompanyCode);
-                customerDto.CustomerId = ((Customer)customer).CustomerId;
-                customerDto.FirstName = ((Customer)customer).FirstName;
-                customerDto.LastName = ((Customer)customer).LastName;
-                customerDto.Address1 = ((Customer)customer).Address1;
-                customerDto.Address2 = ((Customer)customer).Address2;
-                customerDto.Phone = ((Customer)customer).Phone;
-                customerDto.Mobile = ((Customer)customer).Mobile;
-                customerDto.Fax = ((Customer)customer).Fax;
-                customerDto.Email = ((Customer)customer).Email;
+                cCustomer customerDto = new cCustomer(customer.CompanyCode);
+                customerDto.CustomerId = customer.CustomerId;
+                customerDto.FirstName = customer.FirstName;
+                customerDto.LastName = customer.LastName;
+                customerDto.Address1 = customer.Address1;
+                customerDto.Address2 = customer.Address2;
+                customerDto.Phone = customer.Phone;
+                customerDto.Mobile = customer.Mobile;
+                customerDto.Fax = customer.Fax;
+                customerDto.Email = customer.Email;
                 // City, state and zip come from the related Addresses entity, while Address1 and
                 // Address2 are read from Customer itself.
-                customerDto.City = ((Customer)customer).Addresses.City;
-                customerDto.State = ((Customer)customer).Addresses.State;
-                customerDto.Zip = ((Customer)customer).Addresses.Zip;
-                customerDto.CustomerDiscPerc = ((Customer)customer).CustomerDiscPerc;
-                customerDto.TotalSales = ((Customer)customer).TotalSales;
-                customerDto.StoreCredit = ((Customer)customer).StoreCredit;
-                customerDto.OnAccountLimit = ((Customer)customer).OnAccountLimit;
-                customerDto.OnAccountBalance = ((Customer)customer).OnAccountBalance;
-                customerDto.TotalSalesCount = ((Customer)customer).TotalSalesCount;
-                customerDto.TotalReturns = ((Customer)customer).TotalReturns;
-                customerDto.TotalReceipts = ((Customer)customer).TotalReceipts;
-                customerDto.TotalReturnsCount = ((Customer)customer).TotalReturnsCount;
-                customerDto.TotalReceiptsCount = ((Customer)customer).TotalReceiptsCount;
-                customerDto.LastSalesDate = ((Customer)customer).LastSaleDate;
+                customerDto.City = customer.Addresses.City;
+                customerDto.State = customer.Addresses.State;
+                customerDto.Zip = customer.Addresses.Zip;
+                customerDto.CustomerDiscPerc = customer.CustomerDiscPerc;
+                customerDto.TotalSales = customer.TotalSales;
+                customerDto.StoreCredit = customer.StoreCredit;
+                customerDto.OnAccountLimit = customer.OnAccountLimit;
+                customerDto.OnAccountBalance = customer.OnAccountBalance;
+                customerDto.TotalSalesCount = customer.TotalSalesCount;
+                customerDto.TotalReturns = customer.TotalReturns;
+                customerDto.TotalReceipts = customer.TotalReceipts;
+                customerDto.TotalReturnsCount = customer.TotalReturnsCount;
+                customerDto.TotalReceiptsCount = customer.TotalReceiptsCount;
+                customerDto.LastSalesDate = customer.LastSaleDate;
 
                 customersDtoLst.Add(customerDto);
             }
@@ -424,30 +424,30 @@ namespace Model.Services
             {
                 // Unlike CopyObject, this uses the recalculated period total instead of the stored
                 // TotalSales.
-                cCustomer customerDto = new cCustomer(((Customer)entities[i]).CompanyCode);
-                customerDto.CustomerId = ((Customer)entities[i]).CustomerId;
-                customerDto.FirstName = ((Customer)entities[i]).FirstName;
-                customerDto.LastName = ((Customer)entities[i]).LastName;
-                customerDto.Address1 = ((Customer)entities[i]).Address1;
-                customerDto.Address2 = ((Customer)entities[i]).Address2;
-                customerDto.Phone = ((Customer)entities[i]).Phone;
-                customerDto.Mobile = ((Customer)entities[i]).Mobile;
-                customerDto.Fax = ((Customer)entities[i]).Fax;
-                customerDto.Email = ((Customer)entities[i]).Email;
-                customerDto.City = ((Customer)entities[i]).Addresses.City;
-                customerDto.State = ((Customer)entities[i]).Addresses.State;
-                customerDto.Zip = ((Customer)entities[i]).Addresses.Zip;
-                customerDto.CustomerDiscPerc = ((Customer)entities[i]).CustomerDiscPerc;
+                cCustomer customerDto = new cCustomer(entities[i].CompanyCode);
+                customerDto.CustomerId = entities[i].CustomerId;
+                customerDto.FirstName = entities[i].FirstName;
+                customerDto.LastName = entities[i].LastName;
+                customerDto.Address1 = entities[i].Address1;
+                customerDto.Address2 = entities[i].Address2;
+                customerDto.Phone = entities[i].Phone;
+                customerDto.Mobile = entities[i].Mobile;
+                customerDto.Fax = entities[i].Fax;
+                customerDto.Email = entities[i].Email;
+                customerDto.City = entities[i].Addresses.City;
+                customerDto.State = entities[i].Addresses.State;
+                customerDto.Zip = entities[i].Addresses.Zip;
+                customerDto.CustomerDiscPerc = entities[i].CustomerDiscPerc;
                 customerDto.TotalSales = cCustTempTotal[i].TotalSales;
-                customerDto.StoreCredit = ((Customer)entities[i]).StoreCredit;
-                customerDto.OnAccountLimit = ((Customer)entities[i]).OnAccountLimit;
-                customerDto.OnAccountBalance = ((Customer)entities[i]).OnAccountBalance;
-                customerDto.TotalSalesCount = ((Customer)entities[i]).TotalSalesCount;
-                customerDto.TotalReturns = ((Customer)entities[i]).TotalReturns;
-                customerDto.TotalReceipts = ((Customer)entities[i]).TotalReceipts;
-                customerDto.TotalReturnsCount = ((Customer)entities[i]).TotalReturnsCount;
-                customerDto.TotalReceiptsCount = ((Customer)entities[i]).TotalReceiptsCount;
-                customerDto.LastSalesDate = ((Customer)entities[i]).LastSaleDate;
+                customerDto.StoreCredit = entities[i].StoreCredit;
+                customerDto.OnAccountLimit = entities[i].OnAccountLimit;
+                customerDto.OnAccountBalance = entities[i].OnAccountBalance;
+                customerDto.TotalSalesCount = entities[i].TotalSalesCount;
+                customerDto.TotalReturns = entities[i].TotalReturns;
+                customerDto.TotalReceipts = entities[i].TotalReceipts;
+                customerDto.TotalReturnsCount = entities[i].TotalReturnsCount;
+                customerDto.TotalReceiptsCount = entities[i].TotalReceiptsCount;
+                customerDto.LastSalesDate = entities[i].LastSaleDate;
 
                 customerDtoLst.Add(customerDto);
             }
