@@ -100,7 +100,7 @@ namespace Model {
 		}
 
 		protected override TableMappingInfo CreateTableMappingInfo() {
-			RdbTableMappingInfo mapping = new RdbTableMappingInfo((EntityTable)this);
+			RdbTableMappingInfo mapping = new RdbTableMappingInfo(this);
 			mapping.SourceOwnerName = @"dbo";
 			mapping.SourceTableName = @"APPayment";
 			mapping.ConcurrencyColumnName = @"";

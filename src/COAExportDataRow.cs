@@ -97,7 +97,7 @@ namespace Model {
 			// the row.
 			if (value == null) {
 				// The cast selects the DataColumn overload of SetNull.
-				SetNull((DataColumn)CompanyCodeColumn);
+				SetNull(CompanyCodeColumn);
 			}
 			else {
 				// This link is keyed on the parent's CompanyCode, not its Id as the other parent
@@ -124,7 +124,7 @@ namespace Model {
 		private void SetExportSetImpl(ExportSet value)
 		{
 			if (value == null) {
-				SetNull((DataColumn)ExportSetIdColumn);
+				SetNull(ExportSetIdColumn);
 			}
 			else {
 				// Copies the parent ExportSet's Id into ExportSetId; the ExportSetId property
@@ -149,7 +149,7 @@ namespace Model {
 		private void SetCOAImportImpl(COAImport value)
 		{
 			if (value == null) {
-				SetNull((DataColumn)COAImportIdColumn);
+				SetNull(COAImportIdColumn);
 			}
 			else {
 				// Copies the parent COAImport's Id into COAImportId; the COAImportId property
@@ -174,7 +174,7 @@ namespace Model {
 		private void SetExportVendorImpl(ExportVendor value)
 		{
 			if (value == null) {
-				SetNull((DataColumn)ExportVendorIdColumn);
+				SetNull(ExportVendorIdColumn);
 			}
 			else {
 				// Copies the parent ExportVendor's Id into ExportVendorId; the ExportVendorId
@@ -201,7 +201,7 @@ namespace Model {
 			if (value == null) {
 				// The ChartOfAccounts link is stored in COAId, not in a column named after the
 				// relation.
-				SetNull((DataColumn)COAIdColumn);
+				SetNull(COAIdColumn);
 			}
 			else {
 				// Copies the parent's Id into COAId, so the ChartOfAccounts and COAId setters both

@@ -234,12 +234,12 @@ namespace Model {
           RdbTableMappingInfo info = new RdbTableMappingInfo(this);
           info.SourceOwnerName = "dbo";
           info.SourceTableName = "EstimateDetail";
-          ((TableMappingInfo)info).ConcurrencyColumnName = "";
+          info.ConcurrencyColumnName = "";
           // This list must name the same thirteen columns that are mapped below, each in double
           // quotes and separated by commas. A column added to one place and not the other leaves
           // the list and the mappings out of step.
           info.SourceColumnNames = "\"Id\", \"EstimateHeaderId\", \"CompanyCode\", \"InvGroupId\", \"ItemNum\", \"Description\", \"Price\", \"Quantity\", \"ExtPrice\", \"Barcode\", \"DiscPerc\", \"PriceOriginal\", \"Cost\" ";
-          var mappings = ((TableMappingInfo)info).TableMapping.ColumnMappings;
+          var mappings = info.TableMapping.ColumnMappings;
           // Clearing first leaves exactly the thirteen pairs below, whatever the collection held
           // before, so a second call does not stack extra entries.
           mappings.Clear();

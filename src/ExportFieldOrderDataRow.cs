@@ -237,7 +237,7 @@ namespace Model {
         }
 
         private void SetFieldIdImpl(System.Nullable<System.Int64> value) {
-            this.SetColumnValue(this.FieldIdColumn, (object)value);
+            this.SetColumnValue(this.FieldIdColumn, value);
         }
 
         [BindingBrowsableAttribute(false)]
@@ -270,7 +270,7 @@ namespace Model {
         }
 
         private void SetColumnNumImpl(System.Nullable<System.Int64> value) {
-            this.SetColumnValue(this.ColumnNumColumn, (object)value);
+            this.SetColumnValue(this.ColumnNumColumn, value);
         }
 
         [BindingBrowsableAttribute(false)]
@@ -299,7 +299,7 @@ namespace Model {
         }
 
         private void SetExportSetIdImpl(System.Nullable<System.Int64> value) {
-            this.SetColumnValue(this.ExportSetIdColumn, (object)value);
+            this.SetColumnValue(this.ExportSetIdColumn, value);
         }
 
         [BindingBrowsableAttribute(false)]
@@ -328,7 +328,7 @@ namespace Model {
         }
 
         private void SetFileNumImpl(System.Nullable<System.Int64> value) {
-            this.SetColumnValue(this.FileNumColumn, (object)value);
+            this.SetColumnValue(this.FileNumColumn, value);
         }
 
         [BindingBrowsableAttribute(false)]
@@ -361,7 +361,7 @@ namespace Model {
         }
 
         private void SetIncludeImpl(System.Nullable<System.Boolean> value) {
-            this.SetColumnValue(this.IncludeColumn, (object)value);
+            this.SetColumnValue(this.IncludeColumn, value);
         }
 
         [BindingBrowsableAttribute(false)]
@@ -394,7 +394,7 @@ namespace Model {
         }
 
         private void SetCompanyCodeImpl(System.Nullable<System.Int64> value) {
-            this.SetColumnValue(this.CompanyCodeColumn, (object)value);
+            this.SetColumnValue(this.CompanyCodeColumn, value);
         }
 
         [BindingBrowsableAttribute(false)]
@@ -423,7 +423,7 @@ namespace Model {
         }
 
         private void SetModifyDateImpl(System.Nullable<System.DateTime> value) {
-            this.SetColumnValue(this.ModifyDateColumn, (object)value);
+            this.SetColumnValue(this.ModifyDateColumn, value);
         }
         
         /// <summary>

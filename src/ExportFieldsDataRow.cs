@@ -117,7 +117,7 @@ namespace Model {
         }
 
         private void SetNameImpl(string value) {
-            this.SetColumnValue(this.NameColumn, (object)value);
+            this.SetColumnValue(this.NameColumn, value);
         }
         
         /// <summary>

@@ -79,7 +79,7 @@ namespace Model {
     private Model.Inventory GetInventoryImpl() {
       // This resolves the parent through the 'Inventory_InvKitItems' relation using the manager's
       // default query strategy, which decides whether the cache or the data source is consulted.
-      return (Model.Inventory) this.GetParent<Model.Inventory>(EntityRelations.Inventory_InvKitItems, this.PersistenceManager.DefaultQueryStrategy);
+      return this.GetParent<Model.Inventory>(EntityRelations.Inventory_InvKitItems, this.PersistenceManager.DefaultQueryStrategy);
 
     }
     /// <summary>
@@ -115,7 +115,7 @@ namespace Model {
     private Model.Inventory GetInventory_1Impl() {
       // This resolves the component through the separate 'Inventory_InvKitItems_1' relation, even
       // though both relations point at Inventory.
-      return (Model.Inventory) this.GetParent<Model.Inventory>(EntityRelations.Inventory_InvKitItems_1, this.PersistenceManager.DefaultQueryStrategy);
+      return this.GetParent<Model.Inventory>(EntityRelations.Inventory_InvKitItems_1, this.PersistenceManager.DefaultQueryStrategy);
 
     }
     /// <summary>
@@ -145,7 +145,7 @@ namespace Model {
       }
     }
     private Model.CompanyInfo GetCompanyInfoImpl() {
-      return (Model.CompanyInfo) this.GetParent<Model.CompanyInfo>(EntityRelations.CompanyInfo_InvKitItems, this.PersistenceManager.DefaultQueryStrategy);
+      return this.GetParent<Model.CompanyInfo>(EntityRelations.CompanyInfo_InvKitItems, this.PersistenceManager.DefaultQueryStrategy);
 
     }
     /// <summary>

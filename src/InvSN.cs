@@ -105,7 +105,7 @@ namespace Model
         {
             get
             {
-                return ReceiptDetailId != null ? ReceiptDetail.ReceiptNum : (long?)null;
+                return ReceiptDetailId != null ? ReceiptDetail.ReceiptNum : null;
             }
         }
 

@@ -205,7 +205,7 @@ namespace Model
             {
                 // A missing location quantity counts as 0, which makes every extended value 0.
                 if (!LocationOHQty.HasValue) return 0;
-                else return (decimal)LocationOHQty.Value;
+                else return LocationOHQty.Value;
             }
         }
 

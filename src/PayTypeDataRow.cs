@@ -96,7 +96,7 @@ namespace Model
 							SetNull(EmployeeIdColumn); 
 						} 
 						else { 
-							SetColumnValue(EmployeeIdColumn, (Entity)value, value.EmployeeIdColumn); 
+							SetColumnValue(EmployeeIdColumn, value, value.EmployeeIdColumn); 
 						} 
 						// The change is announced under Employee, not EmployeeId, in both the
 						// interceptor and fallback branches.
@@ -107,7 +107,7 @@ namespace Model
 						SetNull(EmployeeIdColumn); 
 					} 
 					else { 
-						SetColumnValue(EmployeeIdColumn, (Entity)value, value.EmployeeIdColumn); 
+						SetColumnValue(EmployeeIdColumn, value, value.EmployeeIdColumn); 
 					} 
 					OnPropertyChanged(new PropertyChangedEventArgs("Employee"));
 				} 

@@ -32,7 +32,7 @@ namespace Model {
         // The cast assumes the row lives in a PurchasingViewDataTable. A row held by a table of
         // any other type throws InvalidCastException here. Every column accessor in this class
         // goes through this property, so that failure would surface on the first field read.
-        return ((PurchasingViewDataTable)(((System.Data.DataRow)(this)).Table));
+        return ((PurchasingViewDataTable)(this.Table));
       }
     }
         

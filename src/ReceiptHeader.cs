@@ -197,31 +197,31 @@ namespace Model {
         // eReceiptType.getReceiptType instead returns "Sale" in that case.
         switch (ReceiptType)
         {
-          case (long)eReceiptType.Cancelled:
+          case eReceiptType.Cancelled:
             res = "Cancelled";
             break;
-          case (long)eReceiptType.Defective:
+          case eReceiptType.Defective:
             res = "Defective";
             break;
-          case (long)eReceiptType.Demo:
+          case eReceiptType.Demo:
             res = "Demo";
             break;
-          case (long)eReceiptType.Held:
+          case eReceiptType.Held:
             res = "Held";
             break;
-          case (long)eReceiptType.LostSale:
+          case eReceiptType.LostSale:
             res = "Lost Sale";
             break;
-          case (long)eReceiptType.Recalled:
+          case eReceiptType.Recalled:
             res = "Recalled";
             break;
-          case (long)eReceiptType.Return:
+          case eReceiptType.Return:
             res = "Return";
             break;
-          case (long)eReceiptType.Sale:
+          case eReceiptType.Sale:
             res = "Sale";
             break;
-          case (long)eReceiptType.Void:
+          case eReceiptType.Void:
             res = "Void";
             break;
         }
@@ -236,7 +236,7 @@ namespace Model {
       set {
         // Setting the type to Held stamps ReceiptDateTime with the current local time, which
         // HeldAge later measures from. The stamp is written before the type itself changes.
-        if (value == (long)eReceiptType.Held)
+        if (value == eReceiptType.Held)
           ReceiptDateTime = DateTime.Now;
         base.ReceiptType = value;
       }
@@ -438,7 +438,7 @@ namespace Model {
         Decimal discountAmt = 0;
         // On a return the restocking fee counts as the discount, or 0 if the fee is null. Line
         // discounts are not added in that case.
-        if (ReceiptType == (long)eReceiptType.Return)
+        if (ReceiptType == eReceiptType.Return)
         {
           try { discountAmt = RestockingFee.Value; }
           catch { }

@@ -46,7 +46,7 @@ namespace Model {
       lReferalType.CompanyCode = companyCode;
       lReferalType.EndTime = endTime;
       // A new referral type starts active, with an empty name rather than null.
-      lReferalType.Inactive = ((System.Nullable<bool>) (false));
+      lReferalType.Inactive = false;
       lReferalType.ReferalName = "";
       lReferalType.StartDate = startDate;
       return lReferalType;

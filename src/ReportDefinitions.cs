@@ -24,7 +24,7 @@ namespace Model
       ReportDefinitions target = (ReportDefinitions)r;
       // The id is generated before AddToManager so that the entity is keyed when the manager first
       // tracks it.
-      pm.GenerateId((Entity)target, ReportDefinitionsDataRow.ReportIdEntityColumn);
+      pm.GenerateId(target, ReportDefinitionsDataRow.ReportIdEntityColumn);
       // The defaults below are assigned after the row is attached, so each assignment goes through
       // the managed row.
       target.AddToManager();
@@ -32,16 +32,16 @@ namespace Model
       target.AssociatedProcedure = string.Empty;
       target.AssociatedView = string.Empty;
       // CompanyCode and CreatedById start at 0 instead of null.
-      target.CompanyCode = new System.Nullable<System.Int32>(((int)(0)));
+      target.CompanyCode = new System.Nullable<System.Int32>(0);
       target.CreatedBy = string.Empty;
-      target.CreatedById = new System.Nullable<System.Int32>(((int)(0)));
+      target.CreatedById = new System.Nullable<System.Int32>(0);
       // Created and last-modified stamps use local time, not UTC.
       target.CreatedOn = DateTime.Now;
-      target.DisplayInUi = ((bool)(true));
-      target.Inactive = ((bool)(false));
+      target.DisplayInUi = true;
+      target.Inactive = false;
       // New definitions default to custom, visible in the UI, active and not for POS.
-      target.IsCustomReport = ((bool)(true));
-      target.IsPOSReport = ((bool)(false));
+      target.IsCustomReport = true;
+      target.IsPOSReport = false;
       // The server-modified stamp stays null until the server sets it.
       target.LastModifedByServerOn = new System.Nullable<System.DateTime>();
       target.LastModifedOn = new System.Nullable<System.DateTime>(DateTime.Now);

@@ -362,7 +362,7 @@ namespace Model
     private Inventory GetInventoryImpl()
     {
       // The parent is matched on ItemNum against Inventory.ItemNum, not against an Inventory Id.
-      return (Inventory) GetParent<Inventory>(EntityRelations.Inventory_SaleCouponItems, PersistenceManager.DefaultQueryStrategy);
+      return GetParent<Inventory>(EntityRelations.Inventory_SaleCouponItems, PersistenceManager.DefaultQueryStrategy);
     }
     private void SetInventoryImpl(Inventory value)
     {
@@ -405,7 +405,7 @@ namespace Model
     }
     private SaleCouponHeader GetSaleCouponHeaderImpl()
     {
-      return (SaleCouponHeader) GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SaleCouponItems, PersistenceManager.DefaultQueryStrategy);
+      return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SaleCouponItems, PersistenceManager.DefaultQueryStrategy);
     }
     private void SetSaleCouponHeaderImpl(SaleCouponHeader value)
     {
@@ -444,7 +444,7 @@ namespace Model
     }
     private SaleCouponHeader GetSaleCouponHeader_1Impl()
     {
-      return (SaleCouponHeader) GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SaleCouponItems_1, PersistenceManager.DefaultQueryStrategy);
+      return GetParent<SaleCouponHeader>(EntityRelations.SaleCouponHeader_SaleCouponItems_1, PersistenceManager.DefaultQueryStrategy);
     }
     private void SetSaleCouponHeader_1Impl(SaleCouponHeader value)
     {

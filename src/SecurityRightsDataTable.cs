@@ -46,7 +46,7 @@ namespace Model
     protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
       // Every row this table creates is a SecurityRights, which matches GetRowType below. Change
       // both together.
-      return (DataRow)new SecurityRights(pRowBuilder);
+      return new SecurityRights(pRowBuilder);
     }
 
     protected override Type GetRowType() {

@@ -52,7 +52,7 @@ namespace Model
     protected override DataRow NewRowFromBuilder(DataRowBuilder pRowBuilder) {
       // Rows created here are always ServiceCharge, which matches GetRowType. Keep the two in
       // step.
-      return (DataRow)new ServiceCharge(pRowBuilder);
+      return new ServiceCharge(pRowBuilder);
     }
 
     protected override Type GetRowType() {

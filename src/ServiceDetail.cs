@@ -158,7 +158,7 @@ namespace Model {
         var retVal = 0.0M;
         try
         {
-          retVal = Cost.Value * (decimal)Quantity.Value;
+          retVal = Cost.Value * Quantity.Value;
         }
         catch { }
         return retVal;

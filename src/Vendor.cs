@@ -115,6 +115,6 @@ namespace Model {
     /// <summary>
     /// Only payments flagged as discounts are summed; a null flag or amount counts as zero.
     /// </summary>
-    public decimal TotalDiscounts { get { return Decimal.Round(APPayments.Sum(x => x.IsDiscount ?? false ? x.Amount ?? 0 : (decimal)0),2); } }
+    public decimal TotalDiscounts { get { return Decimal.Round(APPayments.Sum(x => x.IsDiscount ?? false ? x.Amount ?? 0 : 0),2); } }
   }
 }

@@ -10,7 +10,7 @@ namespace Model
   [Serializable()]
   public sealed class ZoutStore : ZoutStoreDataRow
   {
-    private ZoutStore() : this((DataRowBuilder) null) {}
+    private ZoutStore() : this(null) {}
     ///<summary>Constructor with parameters.</summary> 
     public ZoutStore(DataRowBuilder pRowBuilder) : base(pRowBuilder) {}
 
@@ -145,7 +145,7 @@ namespace Model
             {
                // Zero voids throw on divide, so the average falls back to 0; a null total or count
                // does the same.
-               retval = VoidTotal.Value / (decimal)VoidCount.Value;
+               retval = VoidTotal.Value / VoidCount.Value;
             }
             catch
             {

@@ -164,7 +164,7 @@ namespace Model
             {
                // Overflow in the decimal multiplication is caught and reported as 0. For example,
                // POCost 2.50 with Quantity 10 and QtyFullfiled 4 gives 2.50 * 6 = 15.00.
-               return (decimal) (poCost * QtyDue);
+               return poCost * QtyDue;
             }
             catch
             {
@@ -183,7 +183,7 @@ namespace Model
          {
             try
             {
-               return (decimal)(poCost * qtyFulfilled);
+               return poCost * qtyFulfilled;
             }
             catch
             {
@@ -203,7 +203,7 @@ namespace Model
             {
                // A missing POPrice or Quantity is read as 0, so the product is then 0. For
                // example, POPrice 3.00 with Quantity 10 gives 30.00.
-               return (decimal)(price * quantity);
+               return price * quantity;
             }
             catch
             {

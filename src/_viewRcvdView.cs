@@ -31,7 +31,7 @@ namespace Model
         /// Hide the default constructor. Derived views must implement a constructor
         /// that takes a <see cref="T:DataRowBuilder" /> and pass it to the base constructor.
         /// </summary>
-        private _viewRcvdView() : this((DataRowBuilder)null) {}
+        private _viewRcvdView() : this(null) {}
 
         /// <summary>
         /// Constructor called only by ADO.NET. Creates a new view instance
@@ -219,10 +219,10 @@ namespace Model
         {
             get
             {
-                decimal? _rtnDecimal = (decimal)0;
+                decimal? _rtnDecimal = 0;
                 try
                 {
-                    _rtnDecimal = (decimal?)Convert.ToDecimal(this.ExtPrice - this.ExtCost);
+                    _rtnDecimal = Convert.ToDecimal(this.ExtPrice - this.ExtCost);
                 }
                 catch { }
                 return _rtnDecimal;
@@ -237,13 +237,13 @@ namespace Model
         {
             get
             {
-                decimal _rtnDecimal = (decimal)0;
+                decimal _rtnDecimal = 0;
                 try
                 {
                     // Margin never returns null, so only the ExtPrice test decides whether the
                     // division happens.
                     if (this.Margin != null)
-                        if (this.ExtPrice != (decimal)0)
+                        if (this.ExtPrice != 0)
                             _rtnDecimal = Convert.ToDecimal(this.Margin / this.ExtPrice);
                     // decimal.Round to two places uses banker's rounding, so 0.125 becomes 0.12
                     // and 0.135 becomes 0.14. Rounding runs after the division and also on the
@@ -260,7 +260,7 @@ namespace Model
         /// </summary>
         public long? ReceiveNum
         {
-            get { return (long?)(this.ReceivingNum != (long?)null ? this.ReceivingNum : (long?)null); }
+            get { return this.ReceivingNum != (long?)null ? this.ReceivingNum : null; }
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Model
         /// </summary>
         public DateTime? ReceiveDate {
             get {
-                DateTime? _rtnDate = (DateTime?)null;
+                DateTime? _rtnDate = null;
 
                 try {
                     _rtnDate = this.ReceiveDateTime; 
