@@ -12,8 +12,7 @@ namespace Model
               // A throwaway table instance is built only so that the protected mapping factory can
               // be reached through this subclass.
               var table = new InvQtyAuditViewDT();
-              var tableMapping = table.CreateTableMappingInfo();
-              return tableMapping;
+              return table.CreateTableMappingInfo();
       }
       
       public InvQtyAuditViewDT()

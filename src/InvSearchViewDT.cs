@@ -11,8 +11,7 @@ namespace Model
     {
       // A new instance is created on every call, so each caller gets its own mapping object.
       var table = new InvSearchViewDT();
-      var tableMapping = table.CreateTableMappingInfo();
-      return tableMapping;
+      return table.CreateTableMappingInfo();
     }
     
     public InvSearchViewDT()

@@ -12,8 +12,7 @@ namespace Model
               // The mapping comes from the base table's CreateTableMappingInfo, so column changes
               // belong there.
               var table = new ReceiptHeader_ReceiptTenderDataTableDT();
-              var tableMapping = table.CreateTableMappingInfo();
-              return tableMapping;
+              return table.CreateTableMappingInfo();
       }
       
       public ReceiptHeader_ReceiptTenderDataTableDT()

@@ -12,8 +12,7 @@ namespace Model
               // Uses the class name exactly as spelled here; renaming it means updating every
               // caller of GetMapping.
               var table = new ReceiptTender_ReceiptChanrgeDT();
-              var tableMapping = table.CreateTableMappingInfo();
-              return tableMapping;
+              return table.CreateTableMappingInfo();
       }
       
       public ReceiptTender_ReceiptChanrgeDT()

@@ -10,8 +10,7 @@ namespace Model
     {
       // A temporary instance exposes the protected CreateTableMappingInfo through this subclass.
       var table = new ReportDefinitionsDT();
-      var tableMapping = table.CreateTableMappingInfo();
-      return tableMapping;
+      return table.CreateTableMappingInfo();
     }
     
     public ReportDefinitionsDT()
