@@ -353,8 +353,7 @@ namespace Model{
       private System.Guid GetSettingIdImpl() {
           // GetColumnValue is passed false here, so the column is read as non-nullable; a DBNull
           // in SettingId is not turned into a null Guid.
-          System.Guid __value = ((System.Guid)(this.GetColumnValue(this.SettingIdColumn, typeof(System.Guid), false)));
-          return __value;
+          return ((System.Guid)(this.GetColumnValue(this.SettingIdColumn, typeof(System.Guid), false)));
       }
     #endregion SettingId
     #region AppId
@@ -401,8 +400,7 @@ namespace Model{
       private string GetAppIdImpl() {
           // AppId is limited to 250 characters by MaxTextLength; CompanyCode and LocationId are
           // limited to 25.
-          string __value = ((string)(this.GetColumnValue(this.AppIdColumn, typeof(string), false)));
-          return __value;
+          return ((string)(this.GetColumnValue(this.AppIdColumn, typeof(string), false)));
       }
       
       private void SetAppIdImpl(string value) {
@@ -447,8 +445,7 @@ namespace Model{
       }
       
       private string GetCompanyCodeImpl() {
-          string __value = ((string)(this.GetColumnValue(this.CompanyCodeColumn, typeof(string), false)));
-          return __value;
+          return ((string)(this.GetColumnValue(this.CompanyCodeColumn, typeof(string), false)));
       }
       
       private void SetCompanyCodeImpl(string value) {
@@ -493,8 +490,7 @@ namespace Model{
       }
       
       private string GetLocationIdImpl() {
-          string __value = ((string)(this.GetColumnValue(this.LocationIdColumn, typeof(string), false)));
-          return __value;
+          return ((string)(this.GetColumnValue(this.LocationIdColumn, typeof(string), false)));
       }
       
       private void SetLocationIdImpl(string value) {
@@ -539,8 +535,7 @@ namespace Model{
       }
       
       private string GetBlobModelTypeImpl() {
-          string __value = ((string)(this.GetColumnValue(this.BlobModelTypeColumn, typeof(string), false)));
-          return __value;
+          return ((string)(this.GetColumnValue(this.BlobModelTypeColumn, typeof(string), false)));
       }
       
       private void SetBlobModelTypeImpl(string value) {
@@ -585,8 +580,7 @@ namespace Model{
       }
       
       private string GetBlobImpl() {
-          string __value = ((string)(this.GetColumnValue(this.BlobColumn, typeof(string), false)));
-          return __value;
+          return ((string)(this.GetColumnValue(this.BlobColumn, typeof(string), false)));
       }
       
       private void SetBlobImpl(string value) {
@@ -632,8 +626,7 @@ namespace Model{
       private System.DateTime GetCreateDateImpl() {
           // CreateDate is read as non-nullable, so it relies on the GetDate() insert default
           // having filled it in once the row has been saved.
-          System.DateTime __value = ((System.DateTime)(this.GetColumnValue(this.CreateDateColumn, typeof(System.DateTime), false)));
-          return __value;
+          return ((System.DateTime)(this.GetColumnValue(this.CreateDateColumn, typeof(System.DateTime), false)));
       }
       
       private void SetCreateDateImpl(System.DateTime value) {
@@ -679,8 +672,7 @@ namespace Model{
       private System.Nullable<System.DateTime> GetModifyDateSvrImpl() {
           // ModifyDateSvr is the only column read with nullable set to true, so a DBNull comes
           // back as a null DateTime? instead of failing the cast.
-          System.Nullable<System.DateTime> __value = ((System.Nullable<System.DateTime>)(this.GetColumnValue(this.ModifyDateSvrColumn, typeof(System.DateTime), true)));
-          return __value;
+          return ((System.Nullable<System.DateTime>)(this.GetColumnValue(this.ModifyDateSvrColumn, typeof(System.DateTime), true)));
       }
       
       private void SetModifyDateSvrImpl(System.Nullable<System.DateTime> value) {
@@ -725,8 +717,7 @@ namespace Model{
       
       private bool GetIsActiveImpl() {
           // IsActive is non-nullable, so a DBNull in this column cannot be read as a bool.
-          bool __value = ((bool)(this.GetColumnValue(this.IsActiveColumn, typeof(bool), false)));
-          return __value;
+          return ((bool)(this.GetColumnValue(this.IsActiveColumn, typeof(bool), false)));
       }
       
       private void SetIsActiveImpl(bool value) {

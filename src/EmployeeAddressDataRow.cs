@@ -98,8 +98,7 @@ namespace Model {
             // The parent is resolved through the Addresses_EmployeeAddress relation using the
             // manager's default query strategy, so the same call may be answered from the cache or
             // from the database.
-            var parent = this.GetParent<Addresses>(EntityRelations.Addresses_EmployeeAddress, PersistenceManager.DefaultQueryStrategy);
-            return parent;
+            return this.GetParent<Addresses>(EntityRelations.Addresses_EmployeeAddress, PersistenceManager.DefaultQueryStrategy);
         }
         private void SetAddressesImpl(Addresses value) {
             // Assigning null clears the AddressId foreign key instead of reaching into any

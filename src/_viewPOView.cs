@@ -252,8 +252,7 @@ namespace Model
 			{
 			get
 				{
-				System.Nullable<System.Decimal> v_reval = 0;
-				return v_reval;
+				return 0;
 				}
 			}
 
