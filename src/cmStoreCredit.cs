@@ -57,7 +57,7 @@ namespace Model
                     string _locationCode = location.LocationId;
 
                     //Service and Receipt Types
-                    ArrayList _receiptType = new ArrayList() { 0L, 1L };
+                    ArrayList _receiptType = new ArrayList() { eReceiptType.Sale, eReceiptType.Return };
 
                     //Build Receipt Query
                     RdbQuery _receiptQuery = new RdbQuery(typeof(ReceiptTender));

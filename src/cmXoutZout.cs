@@ -48,7 +48,7 @@ namespace Model {
 
 					//put sale data together and calculate totals
 
-					var receiptTypes = new ArrayList() { 0L, 1L };
+					var receiptTypes = new ArrayList() { eReceiptType.Sale, eReceiptType.Return };
 
 					oQuery = new RdbQuery(typeof(ReceiptTender));
 					oQuery.AddClause(ReceiptTenderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -78,7 +78,7 @@ namespace Model {
 					oQuery = new RdbQuery(typeof(ReceiptHeader));
 					oQuery.AddClause(ReceiptHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
 					oQuery.AddClause(ReceiptHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, cLocationId);
-					oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, new ArrayList() { 0L, 1L, 2L, 3L });
+					oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, new ArrayList() { eReceiptType.Sale, eReceiptType.Return, eReceiptType.Cancelled, eReceiptType.Void });
 					oQuery.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new Object[] { lnDateStart, lnDateEnd });
 					oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 					oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
@@ -358,14 +358,14 @@ namespace Model {
 					if (oData == null) oData = new cmXZdata(lcCompanyName, oLocation, ldDate, lnInvGroupId_loc, cStoreName);
 
 
-					if (oReceiptHeader.ReceiptType == 0 | oReceiptHeader.ReceiptType == 1) {
+					if (oReceiptHeader.ReceiptType == eReceiptType.Sale | oReceiptHeader.ReceiptType == eReceiptType.Return) {
 						nAmount = Convert.ToDecimal(oReceiptHeader.SubTotal);
-						if (oReceiptHeader.ReceiptType == 1) {
+						if (oReceiptHeader.ReceiptType == eReceiptType.Return) {
 
 							oData.RefundSum += nAmount;
 							oData.ReturnCount += 1;
 
-						} else if (oReceiptHeader.ReceiptType == 0) {
+						} else if (oReceiptHeader.ReceiptType == eReceiptType.Sale) {
 							oData.Net += nAmount;
 							oData.ReceiptCount += 1;
 						}
@@ -374,12 +374,12 @@ namespace Model {
 						oData.UnitsSold += fDecGallon;
 						oData.TaxSum += Convert.ToDecimal(oReceiptHeader.Tax);
 						oData.SalesTotal += Convert.ToDecimal(oReceiptHeader.Total);
-					} else if (oReceiptHeader.ReceiptType == 2) {
+					} else if (oReceiptHeader.ReceiptType == eReceiptType.Cancelled) {
 						oData.CancelledCount += 1;
 						oData.CancelledSubTotal += Convert.ToDecimal(oReceiptHeader.SubTotal);
 						oData.CancelledTax += Convert.ToDecimal(oReceiptHeader.Tax);
 						oData.CancelledTotal += Convert.ToDecimal(oReceiptHeader.Total);
-					} else if (oReceiptHeader.ReceiptType == 3) {
+					} else if (oReceiptHeader.ReceiptType == eReceiptType.Void) {
 						oData.VoidCount += 1;
 						oData.VoidSubTotal += Convert.ToDecimal(oReceiptHeader.SubTotal);
 						oData.VoidTax += Convert.ToDecimal(oReceiptHeader.Tax);
@@ -416,7 +416,7 @@ namespace Model {
 
 				//put sale data together and calculate totals
 
-				var receiptTypes = new ArrayList() { 0L, 1L };
+				var receiptTypes = new ArrayList() { eReceiptType.Sale, eReceiptType.Return };
 
 				var oQuery = new RdbQuery(typeof(ReceiptTender));
 				oQuery.AddClause(ReceiptTenderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -446,7 +446,7 @@ namespace Model {
 				oQuery = new RdbQuery(typeof(ReceiptHeader));
 				oQuery.AddClause(ReceiptHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
 				oQuery.AddClause(ReceiptHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, lcLocationId);
-				oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, new ArrayList() { 0L, 1L, 2L, 3L });
+				oQuery.AddClause(ReceiptHeaderDataRow.ReceiptTypeEntityColumn, EntityQueryOp.In, new ArrayList() { eReceiptType.Sale, eReceiptType.Return, eReceiptType.Cancelled, eReceiptType.Void });
 				oQuery.AddClause(ReceiptHeaderDataRow.ReceiptDateTimeEntityColumn, EntityQueryOp.Between, new Object[] { lnDateStart, lnDateEnd });
 				oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 				oQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptTender);
@@ -714,14 +714,14 @@ namespace Model {
 					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 
-					if (oReceiptHeader.ReceiptType == 0 | oReceiptHeader.ReceiptType == 1) {
+					if (oReceiptHeader.ReceiptType == eReceiptType.Sale | oReceiptHeader.ReceiptType == eReceiptType.Return) {
 						var nAmount = Convert.ToDecimal(oReceiptHeader.SubTotal);
-						if (oReceiptHeader.ReceiptType == 1) {
+						if (oReceiptHeader.ReceiptType == eReceiptType.Return) {
 
 							oData.RefundSum += nAmount;
 							oData.ReturnCount += 1;
 
-						} else if (oReceiptHeader.ReceiptType == 0) {
+						} else if (oReceiptHeader.ReceiptType == eReceiptType.Sale) {
 							oData.Net += nAmount;
 							oData.ReceiptCount += 1;
 						}
@@ -730,12 +730,12 @@ namespace Model {
 						oData.UnitsSold += fDecGallon;
 						oData.TaxSum += Convert.ToDecimal(oReceiptHeader.Tax);
 						oData.SalesTotal += Convert.ToDecimal(oReceiptHeader.Total);
-					} else if (oReceiptHeader.ReceiptType == 2) {
+					} else if (oReceiptHeader.ReceiptType == eReceiptType.Cancelled) {
 						oData.CancelledCount += 1;
 						oData.CancelledSubTotal += Convert.ToDecimal(oReceiptHeader.SubTotal);
 						oData.CancelledTax += Convert.ToDecimal(oReceiptHeader.Tax);
 						oData.CancelledTotal += Convert.ToDecimal(oReceiptHeader.Total);
-					} else if (oReceiptHeader.ReceiptType == 3) {
+					} else if (oReceiptHeader.ReceiptType == eReceiptType.Void) {
 						oData.VoidCount += 1;
 						oData.VoidSubTotal += Convert.ToDecimal(oReceiptHeader.SubTotal);
 						oData.VoidTax += Convert.ToDecimal(oReceiptHeader.Tax);
@@ -770,7 +770,7 @@ namespace Model {
 
 				//put sale data together and calculate totals
 
-				var receiptTypes = new ArrayList() { 0L, 1L };
+				var receiptTypes = new ArrayList() { eReceiptType.Sale, eReceiptType.Return };
 
 				var oQuery = new RdbQuery(typeof(ReceiptTender));
 				oQuery.AddClause(ReceiptTenderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -1210,7 +1210,7 @@ namespace Model {
 
 				var receiptHeaders = new EntityList<ReceiptHeader>();
 
-				var receiptTypes = new ArrayList() { 0L, 1L, 2L, 3L };
+				var receiptTypes = new ArrayList() { eReceiptType.Sale, eReceiptType.Return, eReceiptType.Cancelled, eReceiptType.Void };
 
 				var oQuery = new RdbQuery(typeof(ReceiptHeader));
 				oQuery.AddClause(ReceiptHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, lnCompanyCode);
@@ -1235,14 +1235,14 @@ namespace Model {
 					if (oData == null) oData = new cmXZdata("", ldDate, lnInvGroupId_loc, lcStoreName);
 
 
-					if (oReceiptHeader.ReceiptType == 0 | oReceiptHeader.ReceiptType == 1) {
+					if (oReceiptHeader.ReceiptType == eReceiptType.Sale | oReceiptHeader.ReceiptType == eReceiptType.Return) {
 						var nAmount = Convert.ToDecimal(oReceiptHeader.SubTotal);
-						if (oReceiptHeader.ReceiptType == 1) {
+						if (oReceiptHeader.ReceiptType == eReceiptType.Return) {
 
 							oData.RefundSum += nAmount;
 							oData.ReturnCount += 1;
 
-						} else if (oReceiptHeader.ReceiptType == 0) {
+						} else if (oReceiptHeader.ReceiptType == eReceiptType.Sale) {
 							oData.Net += nAmount;
 							oData.ReceiptCount += 1;
 						}
@@ -1251,12 +1251,12 @@ namespace Model {
 						oData.UnitsSold += fDecGallon;
 						oData.TaxSum += Convert.ToDecimal(oReceiptHeader.Tax);
 						oData.SalesTotal += Convert.ToDecimal(oReceiptHeader.Total);
-					} else if (oReceiptHeader.ReceiptType == 2) {
+					} else if (oReceiptHeader.ReceiptType == eReceiptType.Cancelled) {
 						oData.CancelledCount += 1;
 						oData.CancelledSubTotal += Convert.ToDecimal(oReceiptHeader.SubTotal);
 						oData.CancelledTax += Convert.ToDecimal(oReceiptHeader.Tax);
 						oData.CancelledTotal += Convert.ToDecimal(oReceiptHeader.Total);
-					} else if (oReceiptHeader.ReceiptType == 3) {
+					} else if (oReceiptHeader.ReceiptType == eReceiptType.Void) {
 						oData.VoidCount += 1;
 						oData.VoidSubTotal += Convert.ToDecimal(oReceiptHeader.SubTotal);
 						oData.VoidTax += Convert.ToDecimal(oReceiptHeader.Tax);
