@@ -1,387 +1,443 @@
+using System;
+using System.ComponentModel;
+using IdeaBlade.Util;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using System.Data;
+
 namespace Model {
-  using System;
-  using System.Data;
-  using System.ComponentModel;
-  using IdeaBlade.Persistence;
-  using IdeaBlade.Persistence.Rdb;
-  using IdeaBlade.Util;
-
-  /// <summary>
-  /// Generated base for ExportFieldOrder. It has typed access to eight columns and no relation
-  /// properties. Rows are built as ExportFieldOrder by ExportFieldOrderDataTable.
-  /// </summary>
-  [Serializable()]
-  public abstract class ExportFieldOrderDataRow : Entity, IRdbEntity {
-
-    #region Construction
-
-    protected ExportFieldOrderDataRow(DataRowBuilder pRowBuilder) : base (pRowBuilder) {
-    }
-
-    #endregion // Construction
-
-    #region TypedTable
-
     /// <summary>
-    /// Casts the owning table; a row held by any other table type throws InvalidCastException here.
+    /// Abstract base for ExportFieldOrder rows. Each row places one field at a column position
+    /// within an export file and set, for one company. Every property goes through the DevForce
+    /// interceptor first and falls back to its Impl method only when the interceptor did not handle
+    /// the call.
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public ExportFieldOrderDataTable TypedTable { get { return (ExportFieldOrderDataTable)Table; } }
+    [global::System.Serializable()]
+    public abstract class ExportFieldOrderDataRow: Entity, IRdbEntity {
+        
+        /// <summary>
+        /// Rows are built by the table's row builder, not constructed directly.
+        /// </summary>
+        protected ExportFieldOrderDataRow(DataRowBuilder pRowBuilder) : 
+                base(pRowBuilder) {
+        }
 
-    /// <summary>
-    /// This method is used to determine the type of table used in a generic query.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    public static Type GetTableType() {
-      return typeof(ExportFieldOrderDataTable);
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public ExportFieldOrderDataTable TypedTable {
+            get {
+                // The cast throws if this row belongs to a table of any other type.
+                return ((ExportFieldOrderDataTable)(this.Table));
+            }
+        }
+        
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public static Type GetTableType() {
+            return typeof(ExportFieldOrderDataTable);
+        }
+
+        /// <summary>
+        /// Virtual so that a subclass can supply its own clause.
+        /// </summary>
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual string SqlWhereClause {
+            get {
+                return "";
+            }
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual bool ForceSqlDistinct {
+            get {
+                return false;
+            }
+        }
+        
+        /// <summary>
+        /// The four relation properties below store only keys, in this row's own columns. Reading
+        /// one asks the manager for the parent using its default query strategy at the time of the
+        /// call, so a change to that strategy changes how the parent is found.
+        /// </summary>
+        [RelationProperty("CompanyInfo_ExportFieldOrder", QueryDirection.ParentQuery)]
+        public virtual CompanyInfo CompanyInfo {
+            get {
+                CompanyInfo returnValue;
+                // The interceptor gets first say. GetCompanyInfoImpl runs only when the
+                // interceptor reports that it supplied no value.
+                if (GetInterceptor<CompanyInfo>("CompanyInfo", GetCompanyInfoImpl, out returnValue)) return returnValue; else return GetCompanyInfoImpl();
+            }
+            set {
+                if (!SetInterceptor<CompanyInfo>("CompanyInfo", value, SetCompanyInfoImpl)) {
+                    SetCompanyInfoImpl(value);
+                }
+            }
+        }
+
+        private CompanyInfo GetCompanyInfoImpl() {
+            return this.GetParent<CompanyInfo>(EntityRelations.CompanyInfo_ExportFieldOrder, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        /// <summary>
+        /// Null clears CompanyCode to a database null. Otherwise CompanyCode takes the parent's
+        /// CompanyCode value, not an Id. The change event is raised in both branches and only after
+        /// the column is written, so listeners see the new key.
+        /// </summary>
+        private void SetCompanyInfoImpl(CompanyInfo value) {
+            if ((value == null)) {
+                this.SetNull(this.CompanyCodeColumn);
+            }
+            else {
+                this.SetColumnValue(this.CompanyCodeColumn, value, value.CompanyCodeColumn);
+            }
+            this.OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("CompanyInfo"));
+        }
+
+        [RelationProperty("ExportFields_ExportFieldOrder", QueryDirection.ParentQuery)]
+        public virtual ExportFields ExportFields {
+            get {
+                ExportFields returnValue;
+                if (GetInterceptor<ExportFields>("ExportFields", GetExportFieldsImpl, out returnValue)) return returnValue; else return GetExportFieldsImpl();
+            }
+            set {
+                if (!SetInterceptor<ExportFields>("ExportFields", value, SetExportFieldsImpl)) {
+                    SetExportFieldsImpl(value);
+                }
+            }
+        }
+
+        private ExportFields GetExportFieldsImpl() {
+            return this.GetParent<ExportFields>(EntityRelations.ExportFields_ExportFieldOrder, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        /// <summary>
+        /// FieldId holds the Id of the ExportFields parent. Setting FieldId directly writes the
+        /// same column, so the property and the relation always agree.
+        /// </summary>
+        private void SetExportFieldsImpl(ExportFields value) {
+            if ((value == null)) {
+                this.SetNull(this.FieldIdColumn);
+            }
+            else {
+                this.SetColumnValue(this.FieldIdColumn, value, value.IdColumn);
+            }
+            this.OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("ExportFields"));
+        }
+
+        [RelationProperty("ExportSet_ExportFieldOrder", QueryDirection.ParentQuery)]
+        public virtual ExportSet ExportSet {
+            get {
+                ExportSet returnValue;
+                if (GetInterceptor<ExportSet>("ExportSet", GetExportSetImpl, out returnValue)) return returnValue; else return GetExportSetImpl();
+            }
+            set {
+                if (!SetInterceptor<ExportSet>("ExportSet", value, SetExportSetImpl)) {
+                    SetExportSetImpl(value);
+                }
+            }
+        }
+
+        private ExportSet GetExportSetImpl() {
+            return this.GetParent<ExportSet>(EntityRelations.ExportSet_ExportFieldOrder, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        /// <summary>
+        /// ExportSetId takes the parent set's Id, and null clears it. The ExportSetId property
+        /// writes the same column.
+        /// </summary>
+        private void SetExportSetImpl(ExportSet value) {
+            if ((value == null)) {
+                this.SetNull(this.ExportSetIdColumn);
+            }
+            else {
+                this.SetColumnValue(this.ExportSetIdColumn, value, value.IdColumn);
+            }
+            this.OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("ExportSet"));
+        }
+
+        [RelationProperty("ExportFiles_ExportFieldOrder", QueryDirection.ParentQuery)]
+        public virtual ExportFiles ExportFiles {
+            get {
+                ExportFiles returnValue;
+                if (GetInterceptor<ExportFiles>("ExportFiles", GetExportFilesImpl, out returnValue)) return returnValue; else return GetExportFilesImpl();
+            }
+            set {
+                if (!SetInterceptor<ExportFiles>("ExportFiles", value, SetExportFilesImpl)) {
+                    SetExportFilesImpl(value);
+                }
+            }
+        }
+
+        private ExportFiles GetExportFilesImpl() {
+            return this.GetParent<ExportFiles>(EntityRelations.ExportFiles_ExportFieldOrder, PersistenceManager.DefaultQueryStrategy);
+        }
+
+        /// <summary>
+        /// FileNum takes the Id of the ExportFiles parent. For example, a file whose Id is 7 sets
+        /// FileNum to 7. Null clears it.
+        /// </summary>
+        private void SetExportFilesImpl(ExportFiles value) {
+            if ((value == null)) {
+                this.SetNull(this.FileNumColumn);
+            }
+            else {
+                this.SetColumnValue(this.FileNumColumn, value, value.IdColumn);
+            }
+            this.OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs("ExportFiles"));
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn IdColumn {
+            get {
+                return this.TypedTable.IdColumn;
+            }
+        }
+        
+        /// <summary>
+        /// Id has no setter. Unlike every other column here, it is read with the null flag off and
+        /// cast to a plain Int64.
+        /// </summary>
+        [DBDataType(typeof(long))]
+        public virtual System.Int64 Id {
+            get {
+                System.Int64 returnValue;
+                if (GetInterceptor<System.Int64>("Id", GetIdImpl, out returnValue)) return returnValue; else return GetIdImpl();
+            }
+        }
+
+        private System.Int64 GetIdImpl() {
+            return (System.Int64)(this.GetColumnValue(this.IdColumn, typeof(System.Int64), false));
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn FieldIdColumn {
+            get {
+                return this.TypedTable.FieldIdColumn;
+            }
+        }
+        
+        [DBDataType(typeof(long))]
+        public virtual System.Nullable<System.Int64> FieldId {
+            get {
+                System.Nullable<System.Int64> returnValue;
+                if (GetInterceptor<System.Nullable<System.Int64>>("FieldId", GetFieldIdImpl, out returnValue)) return returnValue; else return GetFieldIdImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.Int64>>("FieldId", value, SetFieldIdImpl)) {
+                    SetFieldIdImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.Int64> GetFieldIdImpl() {
+            return (System.Nullable<System.Int64>)(this.GetColumnValue(this.FieldIdColumn, typeof(System.Int64), true));
+        }
+
+        private void SetFieldIdImpl(System.Nullable<System.Int64> value) {
+            this.SetColumnValue(this.FieldIdColumn, value);
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn ColumnNumColumn {
+            get {
+                return this.TypedTable.ColumnNumColumn;
+            }
+        }
+        
+        /// <summary>
+        /// ColumnNum sets a field's position in the export. It may be null, so code that orders
+        /// fields must decide where rows without a position go.
+        /// </summary>
+        [DBDataType(typeof(long))]
+        public virtual System.Nullable<System.Int64> ColumnNum {
+            get {
+                System.Nullable<System.Int64> returnValue;
+                if (GetInterceptor<System.Nullable<System.Int64>>("ColumnNum", GetColumnNumImpl, out returnValue)) return returnValue; else return GetColumnNumImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.Int64>>("ColumnNum", value, SetColumnNumImpl)) {
+                    SetColumnNumImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.Int64> GetColumnNumImpl() {
+            return (System.Nullable<System.Int64>)(this.GetColumnValue(this.ColumnNumColumn, typeof(System.Int64), true));
+        }
+
+        private void SetColumnNumImpl(System.Nullable<System.Int64> value) {
+            this.SetColumnValue(this.ColumnNumColumn, value);
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn ExportSetIdColumn {
+            get {
+                return this.TypedTable.ExportSetIdColumn;
+            }
+        }
+        
+        [DBDataType(typeof(long))]
+        public virtual System.Nullable<System.Int64> ExportSetId {
+            get {
+                System.Nullable<System.Int64> returnValue;
+                if (GetInterceptor<System.Nullable<System.Int64>>("ExportSetId", GetExportSetIdImpl, out returnValue)) return returnValue; else return GetExportSetIdImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.Int64>>("ExportSetId", value, SetExportSetIdImpl)) {
+                    SetExportSetIdImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.Int64> GetExportSetIdImpl() {
+            return (System.Nullable<System.Int64>)(this.GetColumnValue(this.ExportSetIdColumn, typeof(System.Int64), true));
+        }
+
+        private void SetExportSetIdImpl(System.Nullable<System.Int64> value) {
+            this.SetColumnValue(this.ExportSetIdColumn, value);
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn FileNumColumn {
+            get {
+                return this.TypedTable.FileNumColumn;
+            }
+        }
+        
+        [DBDataType(typeof(long))]
+        public virtual System.Nullable<System.Int64> FileNum {
+            get {
+                System.Nullable<System.Int64> returnValue;
+                if (GetInterceptor<System.Nullable<System.Int64>>("FileNum", GetFileNumImpl, out returnValue)) return returnValue; else return GetFileNumImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.Int64>>("FileNum", value, SetFileNumImpl)) {
+                    SetFileNumImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.Int64> GetFileNumImpl() {
+            return (System.Nullable<System.Int64>)(this.GetColumnValue(this.FileNumColumn, typeof(System.Int64), true));
+        }
+
+        private void SetFileNumImpl(System.Nullable<System.Int64> value) {
+            this.SetColumnValue(this.FileNumColumn, value);
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn IncludeColumn {
+            get {
+                return this.TypedTable.IncludeColumn;
+            }
+        }
+        
+        /// <summary>
+        /// Include can hold three states: true, false and a database null. A null reads back as
+        /// null, not false.
+        /// </summary>
+        [DBDataType(typeof(bool))]
+        public virtual System.Nullable<System.Boolean> Include {
+            get {
+                System.Nullable<System.Boolean> returnValue;
+                if (GetInterceptor<System.Nullable<System.Boolean>>("Include", GetIncludeImpl, out returnValue)) return returnValue; else return GetIncludeImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.Boolean>>("Include", value, SetIncludeImpl)) {
+                    SetIncludeImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.Boolean> GetIncludeImpl() {
+            return (System.Nullable<System.Boolean>)(this.GetColumnValue(this.IncludeColumn, typeof(System.Boolean), true));
+        }
+
+        private void SetIncludeImpl(System.Nullable<System.Boolean> value) {
+            this.SetColumnValue(this.IncludeColumn, value);
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn CompanyCodeColumn {
+            get {
+                return this.TypedTable.CompanyCodeColumn;
+            }
+        }
+        
+        /// <summary>
+        /// This is the same column the CompanyInfo relation writes. Assigning a code here changes
+        /// which company that property resolves to.
+        /// </summary>
+        [DBDataType(typeof(long))]
+        public virtual System.Nullable<System.Int64> CompanyCode {
+            get {
+                System.Nullable<System.Int64> returnValue;
+                if (GetInterceptor<System.Nullable<System.Int64>>("CompanyCode", GetCompanyCodeImpl, out returnValue)) return returnValue; else return GetCompanyCodeImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.Int64>>("CompanyCode", value, SetCompanyCodeImpl)) {
+                    SetCompanyCodeImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.Int64> GetCompanyCodeImpl() {
+            return (System.Nullable<System.Int64>)(this.GetColumnValue(this.CompanyCodeColumn, typeof(System.Int64), true));
+        }
+
+        private void SetCompanyCodeImpl(System.Nullable<System.Int64> value) {
+            this.SetColumnValue(this.CompanyCodeColumn, value);
+        }
+
+        [BindingBrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+        public virtual DataColumn ModifyDateColumn {
+            get {
+                return this.TypedTable.ModifyDateColumn;
+            }
+        }
+        
+        [DBDataType(typeof(DateTime))]
+        public virtual System.Nullable<System.DateTime> ModifyDate {
+            get {
+                System.Nullable<System.DateTime> returnValue;
+                if (GetInterceptor<System.Nullable<System.DateTime>>("ModifyDate", GetModifyDateImpl, out returnValue)) return returnValue; else return GetModifyDateImpl();
+            }
+            set {
+                if (!SetInterceptor<System.Nullable<System.DateTime>>("ModifyDate", value, SetModifyDateImpl)) {
+                    SetModifyDateImpl(value);
+                }
+            }
+        }
+
+        private System.Nullable<System.DateTime> GetModifyDateImpl() {
+            return (System.Nullable<System.DateTime>)(this.GetColumnValue(this.ModifyDateColumn, typeof(System.DateTime), true));
+        }
+
+        private void SetModifyDateImpl(System.Nullable<System.DateTime> value) {
+            this.SetColumnValue(this.ModifyDateColumn, value);
+        }
+        
+        /// <summary>
+        /// These are column descriptors for this entity. Id is the one non-nullable column without
+        /// a setter, and its flags differ from the others. Every other column is declared nullable
+        /// and read-write.
+        /// </summary>
+        public static readonly IdeaBlade.Persistence.EntityColumn IdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "Id", typeof(System.Int64), false, true, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn FieldIdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "FieldId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn ColumnNumEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "ColumnNum", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn ExportSetIdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "ExportSetId", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn FileNumEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "FileNum", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn IncludeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "Include", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn CompanyCodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "CompanyCode", typeof(System.Int64), true, false, false, DataSourceAccessType.ReadWrite);
+        public static readonly IdeaBlade.Persistence.EntityColumn ModifyDateEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ExportFieldOrder), "ModifyDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
     }
-
-    #endregion // TypedTable
-
-    #region IRdbEntity Members
-
-    /// <summary>
-    /// An empty clause adds no extra filter to queries for this entity.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual string SqlWhereClause {
-      get { return ""; }
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual bool ForceSqlDistinct {
-      get { return false; }
-    }
-    #endregion // IRdbEntity Members
-
-    #region Columns
-
-    #region IdColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn IdColumn { 
-      get { return TypedTable.IdColumn; } 
-    }
-    #region Column Id Properties
-
-    /// <summary>
-    /// Value for Id:
-    /// </summary>
-    [DBDataType(typeof(Int64))]
-    public virtual long Id { 
-      // Id has no setter here, and its EntityColumn is the only one with the second flag set.
-      get {
-          long interceptorValue;
-          if (this.GetInterceptor<long>("Id", GetIdImpl, out interceptorValue)) return interceptorValue;
-
-          return GetIdImpl();
-      }
-    }
-
-    private long GetIdImpl() {
-      // The last argument is false only for the non-nullable columns, Id and FieldId, and true for
-      // the rest, matching each getter's return type.
-      return (long)GetColumnValue(IdColumn, typeof(long), false);
-    }
-    #endregion // Id
-    #endregion // IdColumn
-
-    #region FieldIdColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn FieldIdColumn { 
-      get { return TypedTable.FieldIdColumn; } 
-    }
-    #region Column FieldId Properties
-
-    /// <summary>
-    /// Value for FieldId:
-    /// </summary>
-    [DBDataType(typeof(Int64))]
-    public virtual long FieldId { 
-      // FieldId is the only settable column that is not nullable: it is a plain long here and its
-      // EntityColumn passes false where the optional columns pass true.
-      get {
-          long interceptorValue;
-          if (this.GetInterceptor<long>("FieldId", GetFieldIdImpl, out interceptorValue)) return interceptorValue;
-
-          return GetFieldIdImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<long>("FieldId", value, SetFieldIdImpl)) SetFieldIdImpl(value);
-      }
-    }
-
-    private long GetFieldIdImpl() {
-      return (long)GetColumnValue(FieldIdColumn, typeof(long), false);
-    }
-    private void SetFieldIdImpl(long value) {
-      SetColumnValue(FieldIdColumn, value);
-    }
-    #endregion // FieldId
-    #endregion // FieldIdColumn
-
-    #region ColumnNumColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn ColumnNumColumn { 
-      get { return TypedTable.ColumnNumColumn; } 
-    }
-    #region Column ColumnNum Properties
-
-    /// <summary>
-    /// Value for ColumnNum:
-    /// </summary>
-    [DBDataType(typeof(Int32))]
-    public virtual Nullable<int> ColumnNum { 
-      // ColumnNum is an optional int; nothing here keeps it unique, ordered or gap-free within an
-      // export set or file.
-      get {
-          Nullable<int> interceptorValue;
-          if (this.GetInterceptor<Nullable<int>>("ColumnNum", GetColumnNumImpl, out interceptorValue)) return interceptorValue;
-
-          return GetColumnNumImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<Nullable<int>>("ColumnNum", value, SetColumnNumImpl)) SetColumnNumImpl(value);
-      }
-    }
-
-    private Nullable<int> GetColumnNumImpl() {
-      return (Nullable<int>)GetColumnValue(ColumnNumColumn, typeof(Int32), true);
-    }
-    private void SetColumnNumImpl(Nullable<int> value) {
-      SetColumnValue(ColumnNumColumn, value);
-    }
-    #endregion // ColumnNum
-    #endregion // ColumnNumColumn
-
-    #region ExportSetIdColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn ExportSetIdColumn { 
-      get { return TypedTable.ExportSetIdColumn; } 
-    }
-    #region Column ExportSetId Properties
-
-    /// <summary>
-    /// Value for ExportSetId:
-    /// </summary>
-    [DBDataType(typeof(Int64))]
-    public virtual Nullable<long> ExportSetId { 
-      // ExportSetId is only an id value; with no relation declared, changing it loads or checks no
-      // export set.
-      get {
-          Nullable<long> interceptorValue;
-          if (this.GetInterceptor<Nullable<long>>("ExportSetId", GetExportSetIdImpl, out interceptorValue)) return interceptorValue;
-
-          return GetExportSetIdImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<Nullable<long>>("ExportSetId", value, SetExportSetIdImpl)) SetExportSetIdImpl(value);
-      }
-    }
-
-    private Nullable<long> GetExportSetIdImpl() {
-      return (Nullable<long>)GetColumnValue(ExportSetIdColumn, typeof(Int64), true);
-    }
-    private void SetExportSetIdImpl(Nullable<long> value) {
-      SetColumnValue(ExportSetIdColumn, value);
-    }
-    #endregion // ExportSetId
-    #endregion // ExportSetIdColumn
-
-    #region FileNumColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn FileNumColumn { 
-      get { return TypedTable.FileNumColumn; } 
-    }
-    #region Column FileNum Properties
-
-    /// <summary>
-    /// Value for FileNum:
-    /// </summary>
-    [DBDataType(typeof(Int32))]
-    public virtual Nullable<int> FileNum { 
-      // FileNum is an optional int with no range enforced here.
-      get {
-          Nullable<int> interceptorValue;
-          if (this.GetInterceptor<Nullable<int>>("FileNum", GetFileNumImpl, out interceptorValue)) return interceptorValue;
-
-          return GetFileNumImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<Nullable<int>>("FileNum", value, SetFileNumImpl)) SetFileNumImpl(value);
-      }
-    }
-
-    private Nullable<int> GetFileNumImpl() {
-      return (Nullable<int>)GetColumnValue(FileNumColumn, typeof(Int32), true);
-    }
-    private void SetFileNumImpl(Nullable<int> value) {
-      SetColumnValue(FileNumColumn, value);
-    }
-    #endregion // FileNum
-    #endregion // FileNumColumn
-
-    #region IncludeColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn IncludeColumn { 
-      get { return TypedTable.IncludeColumn; } 
-    }
-    #region Column Include Properties
-
-    /// <summary>
-    /// Value for Include:
-    /// </summary>
-    [DBDataType(typeof(Boolean))]
-    public virtual Nullable<bool> Include { 
-      // Include has three states: null is stored and returned as null, distinct from false, so
-      // callers decide how an unset value counts.
-      get {
-          Nullable<bool> interceptorValue;
-          if (this.GetInterceptor<Nullable<bool>>("Include", GetIncludeImpl, out interceptorValue)) return interceptorValue;
-
-          return GetIncludeImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<Nullable<bool>>("Include", value, SetIncludeImpl)) SetIncludeImpl(value);
-      }
-    }
-
-    private Nullable<bool> GetIncludeImpl() {
-      return (Nullable<bool>)GetColumnValue(IncludeColumn, typeof(Boolean), true);
-    }
-    private void SetIncludeImpl(Nullable<bool> value) {
-      SetColumnValue(IncludeColumn, value);
-    }
-    #endregion // Include
-    #endregion // IncludeColumn
-
-    #region CompanyCodeColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn CompanyCodeColumn { 
-      get { return TypedTable.CompanyCodeColumn; } 
-    }
-    #region Column CompanyCode Properties
-
-    /// <summary>
-    /// Value for CompanyCode:
-    /// </summary>
-    [DBDataType(typeof(Int64))]
-    public virtual Nullable<long> CompanyCode { 
-      get {
-          Nullable<long> interceptorValue;
-          if (this.GetInterceptor<Nullable<long>>("CompanyCode", GetCompanyCodeImpl, out interceptorValue)) return interceptorValue;
-
-          return GetCompanyCodeImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<Nullable<long>>("CompanyCode", value, SetCompanyCodeImpl)) SetCompanyCodeImpl(value);
-      }
-    }
-
-    private Nullable<long> GetCompanyCodeImpl() {
-      return (Nullable<long>)GetColumnValue(CompanyCodeColumn, typeof(Int64), true);
-    }
-    /// <summary>
-    /// CompanyCode is stored as given; no CompanyInfo relation is declared for this entity.
-    /// </summary>
-    private void SetCompanyCodeImpl(Nullable<long> value) {
-      SetColumnValue(CompanyCodeColumn, value);
-    }
-    #endregion // CompanyCode
-    #endregion // CompanyCodeColumn
-
-    #region ModifyDateColumn
-
-    [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [BindingBrowsable(false)]
-    public virtual DataColumn ModifyDateColumn { 
-      get { return TypedTable.ModifyDateColumn; } 
-    }
-    #region Column ModifyDate Properties
-
-    /// <summary>
-    /// Value for ModifyDate:
-    /// </summary>
-    [DBDataType(typeof(DateTime))]
-    public virtual Nullable<System.DateTime> ModifyDate { 
-      get {
-          Nullable<System.DateTime> interceptorValue;
-          if (this.GetInterceptor<Nullable<System.DateTime>>("ModifyDate", GetModifyDateImpl, out interceptorValue)) return interceptorValue;
-
-          return GetModifyDateImpl();
-      } 
-      set {
-          if (!this.SetInterceptor<Nullable<System.DateTime>>("ModifyDate", value, SetModifyDateImpl)) SetModifyDateImpl(value);
-      }
-    }
-
-    private Nullable<System.DateTime> GetModifyDateImpl() {
-      return (Nullable<System.DateTime>)GetColumnValue(ModifyDateColumn, typeof(DateTime), true);
-    }
-    /// <summary>
-    /// Any value set here is overwritten by GetDate() when the row is saved, through the maps in
-    /// UpdateTableMappingInfo.
-    /// </summary>
-    private void SetModifyDateImpl(Nullable<System.DateTime> value) {
-      SetColumnValue(ModifyDateColumn, value);
-    }
-    #endregion // ModifyDate
-    #endregion // ModifyDateColumn
-    #endregion // Columns
-
-    #region EntityColumns
-
-    /// <summary>
-    /// Static column descriptors for building queries. Names and types must match the mapped
-    /// columns. The flag after the type is false only for Id and FieldId.
-    /// </summary>
-    public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "Id", typeof(Int64), false, true, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn FieldIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "FieldId", typeof(Int64), false, false, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn ColumnNumEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "ColumnNum", typeof(Int32), true, false, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn ExportSetIdEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "ExportSetId", typeof(Int64), true, false, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn FileNumEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "FileNum", typeof(Int32), true, false, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn IncludeEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "Include", typeof(Boolean), true, false, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "CompanyCode", typeof(Int64), true, false, false, 
-      DataSourceAccessType.ReadWrite);
-
-    public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ExportFieldOrder),
-      "ModifyDate", typeof(DateTime), true, false, false, 
-      DataSourceAccessType.ReadWrite);
-    #endregion // EntityColumns
-  }
 }
