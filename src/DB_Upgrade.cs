@@ -237,8 +237,6 @@ namespace Model
                 {
                     return "Error: " + ex.Message;
                 }
-
-                return "Exists";
         }
 }
 }

@@ -199,7 +199,7 @@ namespace Model {
 
     private void ConfirmReliableAuthentication(SessionBundle pSessionBundle, ILoginCredential pCredential, PersistenceManager pManager) {
       IIdentity aIdentity = pSessionBundle.Principal.Identity;
-      string aMsgFormat = "Login of '" + (pCredential == null ? string.Empty : pCredential.UserName) + "' failed: {0}." +
+      string aMsgFormat = "Login of '" + pCredential?.UserName + "' failed: {0}." +
           Environment.NewLine + "Please call support.";
 
       if (aIdentity is AppIdentity) {

@@ -155,13 +155,8 @@ namespace Model
       // Apply changes
       if (mPersMgr.HasChanges()) {
         if (mPersMgr.IsConnected) {
-          try {
-            // Save all detail back.
-            mPersMgr.SaveChanges();
-          } catch (PersistenceManagerSaveException) {
-            // A failed save is passed on to the caller.
-            throw;
-          }
+          // Save all detail back; a failed save is passed on to the caller.
+          mPersMgr.SaveChanges();
         } else {
           mPersMgr.BeginCheckpoint();
         }
