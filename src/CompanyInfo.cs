@@ -15,6 +15,7 @@ namespace Model
         [AllowRpc]
         public static object UpdateModel2(System.Security.Principal.IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs)
         {
+            if (!Employee.IsSysadminPrincipal(pPrincipal, pPm)) return "Not authorized";
             String lMessage = "";
             String lFileName = "";
 

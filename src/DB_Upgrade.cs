@@ -15,6 +15,7 @@ namespace Model
     
         [AllowRpc]
         public static Object UpdateSchema(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
+            if (!Employee.IsSysadminPrincipal(pPrincipal, pPm)) return "Not authorized";
             Int32 checkpoint = 0;
             try {
                 IDataSourceKey key = pPm.GetDataSourceKey(typeof(DB_Upgrade));
@@ -76,6 +77,7 @@ namespace Model
 
         [AllowRpc]
         public static Object AddStoredProc(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
+            if (!Employee.IsSysadminPrincipal(pPrincipal, pPm)) return "Not authorized";
             try {
                 IDataSourceKey key = pPm.GetDataSourceKey(typeof(DB_Upgrade));
                 RdbKey rdbKey = key as RdbKey;

@@ -100,6 +100,17 @@ namespace Model {
         #endregion // Generated. 
 
         /// <summary>
+        /// True only when the principal is a logged-in Employee (its AppIdentity's UserId) marked
+        /// IsSysadmin. The server methods that run a caller's SQL or replace the server's files ask it.
+        /// </summary>
+        public static bool IsSysadminPrincipal(IPrincipal pPrincipal, PersistenceManager pPm) {
+            AppIdentity lIdentity = pPrincipal?.Identity as AppIdentity;
+            if (lIdentity == null || !lIdentity.IsAuthenticated) return false;
+            RdbQuery lQuery = new RdbQuery(typeof(Employee), EmployeeDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, lIdentity.UserId);
+            return pPm.GetEntity<Employee>(lQuery, QueryStrategy.Normal).IsSysadmin == true;
+        }
+
+        /// <summary>
         /// A null part becomes empty and surrounding whitespace is removed. Addresses is read on
         /// every call.
         /// </summary>

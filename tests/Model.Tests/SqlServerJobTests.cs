@@ -2,6 +2,7 @@ using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.IO;
+using System.Security.Principal;
 using System.Xml.Serialization;
 using IdeaBlade.Persistence;
 using Model.ModelHelpers;
@@ -20,6 +21,17 @@ namespace Model.Tests {
 		static string Open() {
 			try { new SqlConnection(Server).Open(); } catch (Exception e) { return e.Message; }
 			throw new InvalidOperationException("a server answered");
+		}
+
+		// a SQLite database with a sysadmin "al" and a clerk "cy", and what the server's login gives each
+		static PersistenceManager Staff(out IPrincipal admin, out IPrincipal clerk) {
+			var staffed = TestDb.NewManager();
+			Employee.Create(staffed, "Al", "Min", "al", 1, null, false, false).IsSysadmin = true;
+			Employee.Create(staffed, "Cy", "Lerk", "cy", 1, null, false, false);
+			staffed.SaveChanges();
+			admin = new LoginManager().Login(new LoginCredential("al", null, ""), staffed);
+			clerk = new LoginManager().Login(new LoginCredential("cy", null, ""), staffed);
+			return staffed;
 		}
 
 		static T FromXml<T>(string xml) { return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xml)); }
@@ -65,15 +77,22 @@ namespace Model.Tests {
 			string oleDb;
 			try { new OleDbConnection(Provider + Server).Dispose(); oleDb = null; } catch (Exception e) { oleDb = e.Message; }
 			Assert.NotNull(oleDb);
-			Assert.Equal("Checkpoint 3 General Error: " + oleDb, DB_Upgrade.UpdateSchema(null, pm, "CREATE TABLE t(x int)\nGO\r\n"));
-			Assert.Equal("General Error: " + oleDb, DB_Upgrade.AddStoredProc(null, pm, "CREATE PROCEDURE p AS SELECT 1"));
+			var staffed = Staff(out IPrincipal admin, out IPrincipal clerk);
+			Assert.Equal("Checkpoint 3 General Error: " + oleDb, DB_Upgrade.UpdateSchema(admin, staffed, "CREATE TABLE t(x int)\nGO\r\n"));
+			Assert.Equal("General Error: " + oleDb, DB_Upgrade.AddStoredProc(admin, staffed, "CREATE PROCEDURE p AS SELECT 1"));
+			foreach (IPrincipal caller in new[] { clerk, null }) {
+				Assert.Equal("Not authorized", DB_Upgrade.UpdateSchema(caller, staffed, "DROP TABLE Customer"));
+				Assert.Equal("Not authorized", DB_Upgrade.AddStoredProc(caller, staffed, "CREATE PROCEDURE p AS SELECT 1"));
+				Assert.Equal("Not authorized", CompanyInfo.UpdateModel2(caller, staffed, "ftp://127.0.0.1:1/", "u", "p"));
+			}
 			Assert.Equal("Error: " + oleDb, DB_Upgrade.CheckStoredProcExists(null, pm, "p"));
 			Assert.Equal("Error: " + oleDb, DB_Upgrade.CheckViewExists(null, pm, "v"));
 		}
 
 		[Fact]
 		public void UpdateModel2_StopsAtItsFixedBinFolder() {
-			var r = (string)CompanyInfo.UpdateModel2(null, pm, "ftp://127.0.0.1:1/", "u", "p");
+			var staffed = Staff(out IPrincipal admin, out _);
+			var r = (string)CompanyInfo.UpdateModel2(admin, staffed, "ftp://127.0.0.1:1/", "u", "p");
 			Assert.StartsWith("Exception: ", r);
 			Assert.Contains(@"C:\inetpub\wwwroot\BackOfficeV1_4\bin", r);
 		}
