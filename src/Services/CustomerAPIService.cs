@@ -15,15 +15,20 @@ namespace Model.Services
     public class CustomerAPIService
     {
         /// <summary>
-        /// Shared by every call on this class. Each query method overwrites its contents, and
-        /// CopyObject and UpdatingOrInserting read whatever the last call left there. Two calls
-        /// running at the same time would work on one list.
+        /// One list per thread. Each query method overwrites its contents, and CopyObject and
+        /// UpdatingOrInserting read what that call left there, so two calls running at the same
+        /// time on two threads don't work on one list.
         /// </summary>
-        static EntityList<Customer> mCustomers;
+        [ThreadStatic]
+        static EntityList<Customer> msCustomers;
+        static EntityList<Customer> mCustomers {
+            get { return msCustomers ?? (msCustomers = new EntityList<Customer>()); }
+            set { msCustomers = value; }
+        }
 
         /// <summary>
-        /// The list is created once per AppDomain and then refilled with ReplaceRange, never
-        /// reassigned.
+        /// The list of the first thread; each other thread's is created on its first use. Then
+        /// each is refilled with ReplaceRange, never reassigned.
         /// </summary>
         static CustomerAPIService()
         {

@@ -165,6 +165,18 @@ namespace Model.Tests {
 		}
 
 		[Fact]
+		public void SearchesRunningOnTwoThreadsEachGiveTheirOwnCustomers() {
+			PersistenceManager shop = Loaded(Shop()), empty = TestDb.NewManager();
+			var start = new System.Threading.Barrier(2);
+			Func<PersistenceManager, System.Threading.Tasks.Task<string[]>> search = pm => System.Threading.Tasks.Task.Run(() => {
+				start.SignalAndWait();
+				return Enumerable.Range(0, 3000).Select(i => string.Join(",", Ids(CustomerAPIService.GetAllCustomers(1, pm)))).Distinct().ToArray();
+			});
+			var both = new[] { search(shop), search(empty) };
+			Assert.Equal(new[] { new[] { "C1,C2,C3" }, new[] { "" } }, both.Select(t => t.Result));
+		}
+
+		[Fact]
 		public void PurchaseSearchesGiveCustomersWhoBoughtSuchItemsInTheRange() {
 			var pm = Loaded(Shop());
 			DateTime from = Now.AddDays(-5);
