@@ -44,9 +44,9 @@ namespace Model
 		}
 		
 		/// <summary>
-		/// Starts from the untrimmed Description, then adds "-category". The subcategory is added
-		/// only when a category exists. "Shoes", "Mens" and "Boots" give "Shoes-Mens-Boots". This
-		/// returns null when Description is null and the category is empty.
+		/// Starts from the trimmed Department, then adds "-category". The subcategory is added
+		/// only when a category exists. "Shoes", "Mens" and "Boots" give "Shoes-Mens-Boots". A
+		/// null Department counts as empty.
 		/// </summary>
 		public string Dept_Cat_SubCat {
 			get {

@@ -25,23 +25,21 @@ namespace Model.UnMappedModels
             Sku = itemArray[4]?.ToString();
             Description = itemArray[5]?.ToString();
             Department = itemArray[6]?.ToString();
-            // Index 7 is skipped, so whatever column sits there is never read.
-            Category = itemArray[8]?.ToString();
-            Vendor = itemArray[9]?.ToString();
-            InvStatusName = itemArray[10]?.ToString();
+            Category = itemArray[7]?.ToString();
+            Vendor = itemArray[8]?.ToString();
+            InvStatusName = itemArray[9]?.ToString();
             // bool.Parse accepts only "True" or "False" in any case, so a null cell or a 0/1 value
             // throws and the whole row fails.
-            IsCategoryPromo = bool.Parse(itemArray[11]?.ToString());
-            IsDepartmentPromo = bool.Parse(itemArray[12]?.ToString());
-            IsDescriptionPromo = bool.Parse(itemArray[13]?.ToString());
-            IsSkuPromo = bool.Parse(itemArray[14]?.ToString());
-            IsVendorPromo = bool.Parse(itemArray[15]?.ToString());
+            IsCategoryPromo = bool.Parse(itemArray[10]?.ToString());
+            IsDepartmentPromo = bool.Parse(itemArray[11]?.ToString());
+            IsDescriptionPromo = bool.Parse(itemArray[12]?.ToString());
+            IsSkuPromo = bool.Parse(itemArray[13]?.ToString());
+            IsVendorPromo = bool.Parse(itemArray[14]?.ToString());
             // long.Parse on a null cell throws, so CompanyCode must always be present.
-            CompanyCode = long.Parse(itemArray[16]?.ToString());
-            Sunday = bool.Parse(itemArray[17]?.ToString());
-            Monday = bool.Parse(itemArray[18]?.ToString());
-            // Index 19 feeds Wednesday directly after Monday, so Tuesday is never set here and
-            // stays false.
+            CompanyCode = long.Parse(itemArray[15]?.ToString());
+            Sunday = bool.Parse(itemArray[16]?.ToString());
+            Monday = bool.Parse(itemArray[17]?.ToString());
+            Tuesday = bool.Parse(itemArray[18]?.ToString());
             Wednesday = bool.Parse(itemArray[19]?.ToString());
             Thursday = bool.Parse(itemArray[20]?.ToString());
             Friday = bool.Parse(itemArray[21]?.ToString());

@@ -128,8 +128,7 @@ namespace Model.UnMappedModels
         }
 
         /// <summary>
-        /// Refreshes this record from an entity; unlike the constructor it leaves UseGlobalDiscount
-        /// and GlobalDiscountPerc untouched.
+        /// Refreshes this record from an entity, the same fields as the constructor.
         /// </summary>
         public void Update(Customer c)
         {
@@ -175,6 +174,8 @@ namespace Model.UnMappedModels
             ResellerId = c.ResellerId;
             LastSaleDate = c.LastSaleDate;
             UseCategoryDiscount = c.IsCatgDisc;
+            UseGlobalDiscount = c.IsGlobalDisc;
+            GlobalDiscountPerc = c.GlobalDiscPerc;
         }
         public long CustomerCode { get; set; }
         public string Customer_Id { get; set; }

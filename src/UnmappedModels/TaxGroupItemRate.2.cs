@@ -105,7 +105,7 @@ namespace Model.UnMappedModels
         /// <summary>
         /// Typed as object, so the insert writes whatever its ToString gives.
         /// </summary>
-        public object TaxGroup_Id { get; private set; }
+        public object TaxGroup_Id { get; set; }
         public long TaxGroupItem_Id { get; set; }
         public long? DepartmentCode { get; set; }
         public string CategoryCode { get; set; }

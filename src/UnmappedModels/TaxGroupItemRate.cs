@@ -22,7 +22,7 @@ namespace Model.UnmappedModels
         public decimal RateValue { get; set; }
         public bool UseExemptionOption { get; set; }
 
-        public object TaxGroup_Id { get; private set; }
+        public object TaxGroup_Id { get; set; }
 
         /// <summary>
         /// Returns SQL text only; nothing is executed here and the persistence manager argument is

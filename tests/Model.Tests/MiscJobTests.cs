@@ -210,10 +210,14 @@ namespace Model.Tests {
 			mine.Department = "Kid's"; other.DepartmentCode = 8;
 			Exec(cs, UM.TaxGroupItemRate.InsertTaxGroupItemRate(null, mine));
 			Exec(cs, TaxGroupItemRate.InsertTaxGroupItemRate(null, other));
+			UM.TaxGroupItemRate parsed = group.TaxGroupItemRates[0];
+			parsed.ItemNum = 5; parsed.TaxGroup_Id = 3L; parsed.TaxGroupItem_Id = 4;
+			Exec(cs, UM.TaxGroupItemRate.InsertTaxGroupItemRate(null, parsed));
+			Exec(cs, TaxGroupItemRate.InsertTaxGroupItemRate(null, new TaxGroupItemRate { ItemNum = 6, TaxGroup_Id = 3L, TaxGroupItem_Id = 4, RateName = "Fed", RateValue = 1m }));
 			var back = Rows(cs, "SELECT * FROM TaxGroupItemRates").Select(r => new UM.TaxGroupItemRate(r)).ToList();
-			Assert.Equal(new[] { "5/3/4//C//True/2.5/St/6.25/False", "5/3/4//C/Kid's/True/2.5/St/6.25/False", "5/3/4/8/C//True/2.5/St/6.25/False" },
+			Assert.Equal(new[] { "5/3/4//C//True/2.5/St/6.25/False", "5/3/4//C/Kid's/True/2.5/St/6.25/False", "5/3/4/8/C//True/2.5/St/6.25/False", "5/3/4/10//Shoes/True/0/State/6.25/False", "6/3/4////False/0/Fed/1/False" },
 				back.Select(r => string.Join("/", r.ItemNum, r.TaxGroup_Id, r.TaxGroupItem_Id, r.DepartmentCode, r.CategoryCode, r.Department, r.IsTaxed, r.IsExemptBelow, r.RateName, r.RateValue, r.UseExemptionOption)));
-			Assert.Equal(3, back.Select(r => r.Guid).Distinct().Count());
+			Assert.Equal(5, back.Select(r => r.Guid).Distinct().Count());
 			Assert.All(new[] { UM.TaxGroupItemRate.CreateTableScript, TaxGroupItemRate.CreateTableScript }, s => Assert.Contains("ADD CONSTRAINT PK_TaxGroupItemRates PRIMARY KEY", s));
 		}
 
@@ -221,11 +225,11 @@ namespace Model.Tests {
 		public void PromotionRowsMapByPosition() {
 			var row = Enumerable.Repeat((object)"True", 34).ToArray();
 			Guid type = Guid.NewGuid(), campaign = Guid.NewGuid();
-			new object[] { "Spring", "2024-03-01", "2024-03-31", "5", "SKU", "Desc", "Dept", "x", "Cat", "Ven", "Status" }.CopyTo(row, 0);
-			row[16] = "1"; row[18] = "False"; row[23] = "Promo"; row[24] = "P1"; row[27] = "10"; row[28] = "2"; row[32] = type; row[33] = campaign;
+			new object[] { "Spring", "2024-03-01", "2024-03-31", "5", "SKU", "Desc", "Dept", "Cat", "Ven", "Status" }.CopyTo(row, 0);
+			row[15] = "1"; row[17] = "False"; row[19] = "False"; row[23] = "Promo"; row[24] = "P1"; row[27] = "10"; row[28] = "2"; row[32] = type; row[33] = campaign;
 			var a = new UM.ActivePromotion(row);
-			Assert.Equal(new object[] { "Spring", new DateTime(2024, 3, 31), 5L, "Cat", "Ven", "Status", 1L, false, true, "Promo", 10, 2, type, campaign },
-				new object[] { a.CampaignName, a.EndDate, a.ItemNum, a.Category, a.Vendor, a.InvStatusName, a.CompanyCode, a.Monday, a.Wednesday, a.Promotion_Name, a.PercentOffPrice, a.TotalItemsInPromo, a.PromoTypeGuid, a.PromoCampaignGuid });
+			Assert.Equal(new object[] { "Spring", new DateTime(2024, 3, 31), 5L, "Cat", "Ven", "Status", 1L, false, true, false, "Promo", 10, 2, type, campaign },
+				new object[] { a.CampaignName, a.EndDate, a.ItemNum, a.Category, a.Vendor, a.InvStatusName, a.CompanyCode, a.Monday, a.Tuesday, a.Wednesday, a.Promotion_Name, a.PercentOffPrice, a.TotalItemsInPromo, a.PromoTypeGuid, a.PromoCampaignGuid });
 			row[1] = ""; row[2] = DBNull.Value;
 			a = new UM.ActivePromotion(row);
 			Assert.Equal(new[] { DateTime.MinValue, DateTime.MaxValue }, new[] { a.StartDate, a.EndDate });
@@ -329,6 +333,11 @@ namespace Model.Tests {
 			cust.CustomerId = "C1"; cust.FirstName = "Ann"; cust.LastName = "Lee"; cust.Addresses = Addresses.Create(pm, 1, "1 Main", null, "Austin", "TX", "78701");
 			var byEntity = new CustomerLookup(cust);
 			Assert.Equal(new object[] { "C1", "Ann Lee", "1 Main", "Austin TX, 78701", 0m }, new object[] { byEntity.Customer_Id, byEntity.FullName, byEntity.Address1, byEntity.CityStateZip, byEntity.StoreCredit });
+			cust.IsGlobalDisc = true; cust.GlobalDiscPerc = 15m;
+			var lookup = new UM.CustomerLookup(cust);
+			cust.IsGlobalDisc = false; cust.GlobalDiscPerc = 5m;
+			lookup.Update(cust);
+			Assert.Equal(new object[] { false, 5m }, new object[] { lookup.UseGlobalDiscount, lookup.GlobalDiscountPerc });
 
 			var item = Inventory.Create(pm, "Widget", "W1", 1L, false, null);
 			item.VendorCode = "V1"; item.Price = 5m; item.ImageUrl = "[{\"imagePublicUrl\":\"u1\"},{\"imagePublicUrl\":\"u2\"}]";
