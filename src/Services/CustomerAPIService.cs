@@ -81,15 +81,17 @@ namespace Model.Services
         /// Checking for duplicate records
         /// </summary>
         /// <param name="CustID"></param>
+        /// <param name="companyCode"></param>
         /// <param name="mPersMgr"></param>
         /// <returns></returns>
-        static bool IsDuplicateObject(string CustID, PersistenceManager mPersMgr)
+        static bool IsDuplicateObject(string CustID, long? companyCode, PersistenceManager mPersMgr)
         {
             RdbQuery queryCustID = new RdbQuery(
                                             typeof(Customer),
                                             CustomerDataRow.CustomerIdEntityColumn,
                                             EntityQueryOp.EQ,
                                             CustID);
+            queryCustID.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
 
             EntityList<Customer> Customers = mPersMgr.GetEntities<Customer>(queryCustID, QueryStrategy.CacheOnly);
             if (Customers.Count > 0)
@@ -111,7 +113,7 @@ namespace Model.Services
             {
                 foreach (cCustomer customer in cCustomers)
                 {
-                    if (!IsDuplicateObject(customer.CustomerId, mPersMgr))
+                    if (!IsDuplicateObject(customer.CustomerId, customer.CompanyCode, mPersMgr))
                     {
                         Customer cust = Customer.Create(mPersMgr, customer.CompanyCode);
                         cust.Addresses = Addresses.Create(mPersMgr, customer.CompanyCode, customer.Address1, customer.Address2, customer.City, customer.State, customer.Zip);
@@ -121,7 +123,7 @@ namespace Model.Services
                     }
                     foreach (Customer cust in mCustomers)
                     {
-                        if (customer.CustomerId == cust.CustomerId)
+                        if (customer.CustomerId == cust.CustomerId && customer.CompanyCode == cust.CompanyCode)
                         {
                             if (cust.FirstName != customer.FirstName)
                                 cust.FirstName = customer.FirstName;
@@ -682,8 +684,8 @@ namespace Model.Services
         public static bool ChangeOrInsertCustomers(IList<cCustomer> customerList, PersistenceManager mPersMgr)
         {
             bool res = false;
-            // Loads every cached Customer regardless of company, so ids from any company can be
-            // matched by UpdatingOrInserting.
+            // Loads every cached Customer; UpdatingOrInserting matches each by its id within its
+            // company.
             mCustomers.ReplaceRange(mPersMgr.GetEntities<Customer>(QueryStrategy.CacheOnly));
             try
             {

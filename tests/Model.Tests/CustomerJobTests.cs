@@ -256,7 +256,8 @@ namespace Model.Tests {
 			c2.Phone = "555-0102";
 			c2.Email = "c2@example.com";
 			var k = new cCustomer(1) { CustomerId = "K-900", FirstName = "Kim", LastName = "Park", Phone = "555-0900", Email = "kim@example.com", Address1 = "9 Pine", City = "Dallas", State = "TX", Zip = "75201" };
-			Assert.True(CustomerAPIService.ChangeOrInsertCustomers(new List<cCustomer> { c2, k }, pm));
+			var c4 = new cCustomer(1) { CustomerId = "C4", LastName = "Mine", City = "Dallas" };
+			Assert.True(CustomerAPIService.ChangeOrInsertCustomers(new List<cCustomer> { c2, k, c4 }, pm));
 
 			IList<cCustomer> back = CustomerAPIService.GetAllCustomers(1, Loaded(cs));
 			cCustomer r2 = back.Single(c => c.CustomerId == "C2");
@@ -264,6 +265,9 @@ namespace Model.Tests {
 			cCustomer rk = back.Single(c => c.CustomerId == "K-900");
 			Assert.Equal(new[] { "Kim", "Park", "555-0900", "kim@example.com", "9 Pine", "Dallas", "TX", "75201" },
 				new[] { rk.FirstName, rk.LastName, rk.Phone, rk.Email, rk.Address1, rk.City, rk.State, rk.Zip });
+			// company 2's own C4 is another customer, left as it was
+			Assert.Equal(new[] { "Mine", "Dallas" }, new[] { back.Single(c => c.CustomerId == "C4").LastName, back.Single(c => c.CustomerId == "C4").City });
+			Assert.Equal(new[] { "Other", "Boston" }, CustomerAPIService.GetAllCustomers(2, Loaded(cs)).Select(c => c.LastName + "," + c.City).Single().Split(','));
 		}
 	}
 }
