@@ -46,10 +46,9 @@ namespace Model.UnMappedModels
             Saturday = bool.Parse(itemArray[22]?.ToString());
             Promotion_Name = itemArray[23]?.ToString();
             Promotion_Code = itemArray[24]?.ToString();
-            // These two promotion-type quantities are parsed as bool here, while PromotionType
-            // reads the same values as int.
-            RequiredBuyQuantity = bool.Parse(itemArray[25]?.ToString());
-            GetQuantity = bool.Parse(itemArray[26]?.ToString());
+            // These two promotion-type quantities are ints, as PromotionType reads them.
+            RequiredBuyQuantity = int.Parse(itemArray[25]?.ToString());
+            GetQuantity = int.Parse(itemArray[26]?.ToString());
             // int.Parse rejects decimal text such as "10.5", so a fractional percentage throws.
             PercentOffPrice = int.Parse(itemArray[27]?.ToString());
             TotalItemsInPromo = int.Parse(itemArray[28]?.ToString());
@@ -86,8 +85,8 @@ namespace Model.UnMappedModels
         public bool Saturday { get; set; }
         public string Promotion_Name { get; set; }
         public string Promotion_Code { get; set; }
-        public bool RequiredBuyQuantity { get; set; }
-        public bool GetQuantity { get; set; }
+        public int RequiredBuyQuantity { get; set; }
+        public int GetQuantity { get; set; }
         public int PercentOffPrice { get; set; }
         public int TotalItemsInPromo { get; set; }
         public bool AllowMultipleUse { get; set; }

@@ -226,10 +226,10 @@ namespace Model.Tests {
 			var row = Enumerable.Repeat((object)"True", 34).ToArray();
 			Guid type = Guid.NewGuid(), campaign = Guid.NewGuid();
 			new object[] { "Spring", "2024-03-01", "2024-03-31", "5", "SKU", "Desc", "Dept", "Cat", "Ven", "Status" }.CopyTo(row, 0);
-			row[15] = "1"; row[17] = "False"; row[19] = "False"; row[23] = "Promo"; row[24] = "P1"; row[27] = "10"; row[28] = "2"; row[32] = type; row[33] = campaign;
+			row[15] = "1"; row[17] = "False"; row[19] = "False"; row[23] = "Promo"; row[24] = "P1"; row[25] = "2"; row[26] = "1"; row[27] = "10"; row[28] = "2"; row[32] = type; row[33] = campaign;
 			var a = new UM.ActivePromotion(row);
-			Assert.Equal(new object[] { "Spring", new DateTime(2024, 3, 31), 5L, "Cat", "Ven", "Status", 1L, false, true, false, "Promo", 10, 2, type, campaign },
-				new object[] { a.CampaignName, a.EndDate, a.ItemNum, a.Category, a.Vendor, a.InvStatusName, a.CompanyCode, a.Monday, a.Tuesday, a.Wednesday, a.Promotion_Name, a.PercentOffPrice, a.TotalItemsInPromo, a.PromoTypeGuid, a.PromoCampaignGuid });
+			Assert.Equal(new object[] { "Spring", new DateTime(2024, 3, 31), 5L, "Cat", "Ven", "Status", 1L, false, true, false, "Promo", 2, 1, 10, 2, type, campaign },
+				new object[] { a.CampaignName, a.EndDate, a.ItemNum, a.Category, a.Vendor, a.InvStatusName, a.CompanyCode, a.Monday, a.Tuesday, a.Wednesday, a.Promotion_Name, a.RequiredBuyQuantity, a.GetQuantity, a.PercentOffPrice, a.TotalItemsInPromo, a.PromoTypeGuid, a.PromoCampaignGuid });
 			row[1] = ""; row[2] = DBNull.Value;
 			a = new UM.ActivePromotion(row);
 			Assert.Equal(new[] { DateTime.MinValue, DateTime.MaxValue }, new[] { a.StartDate, a.EndDate });
