@@ -265,9 +265,11 @@ namespace Model.Tests {
 			cCustomer rk = back.Single(c => c.CustomerId == "K-900");
 			Assert.Equal(new[] { "Kim", "Park", "555-0900", "kim@example.com", "9 Pine", "Dallas", "TX", "75201" },
 				new[] { rk.FirstName, rk.LastName, rk.Phone, rk.Email, rk.Address1, rk.City, rk.State, rk.Zip });
+			cCustomer r4 = back.Single(c => c.CustomerId == "C4");
+			Assert.Equal(new[] { "Mine", "Dallas" }, new[] { r4.LastName, r4.City });
 			// company 2's own C4 is another customer, left as it was
-			Assert.Equal(new[] { "Mine", "Dallas" }, new[] { back.Single(c => c.CustomerId == "C4").LastName, back.Single(c => c.CustomerId == "C4").City });
-			Assert.Equal(new[] { "Other", "Boston" }, CustomerAPIService.GetAllCustomers(2, Loaded(cs)).Select(c => c.LastName + "," + c.City).Single().Split(','));
+			cCustomer other = CustomerAPIService.GetAllCustomers(2, Loaded(cs)).Single();
+			Assert.Equal(new[] { "C4", "Other", "Boston" }, new[] { other.CustomerId, other.LastName, other.City });
 		}
 	}
 }
